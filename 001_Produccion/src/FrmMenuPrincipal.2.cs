@@ -13,33 +13,8 @@ using Microsoft.VisualBasic.CompilerServices;
 
 namespace Produccion
 {
-    [DesignerGenerated]
     public partial class FrmMenuPrincipal : DevComponents.DotNetBar.Office2007RibbonForm
 {
-	private object Count;
-
-	internal virtual DevComponents.DotNetBar.SuperTabControl SuperTabControl1 { get; set; }
-	internal virtual DevComponents.DotNetBar.Controls.DataGridViewX DgvListaLiberaciones { get; set; }
-	internal virtual DevComponents.DotNetBar.LabelX LblInfoLiberaciones { get; set; }
-	internal virtual ComboBox DgvComboEtapas { get; set; }
-	internal virtual DevComponents.DotNetBar.Controls.CheckBoxX CheckFecha { get; set; }
-	internal virtual DateTimePicker dtpFecFinOC { get; set; }
-	internal virtual DateTimePicker dtpFecIniOC { get; set; }
-	internal virtual DevComponents.DotNetBar.Controls.CheckBoxX CheckUltMesOC { get; set; }
-	internal virtual DevComponents.DotNetBar.Controls.CheckBoxX CheckHoyOC { get; set; }
-	internal virtual DevComponents.DotNetBar.Controls.CheckBoxX ChecMesAntOC { get; set; }
-	internal virtual DevComponents.DotNetBar.Controls.CheckBoxX CheckTodasOC { get; set; }
-	internal virtual DevComponents.DotNetBar.SuperTabItem SuperTabItemLiberaciones { get; set; }
-	internal virtual DevComponents.DotNetBar.LabelX LblInfoOP { get; set; }
-	internal virtual ComboBox DgvComboEtapasOP { get; set; }
-	internal virtual ComboBox cmbEtapas { get; set; }
-	internal virtual ComboBox cmbEtapaReceta { get; set; }
-	internal virtual ComboBox cmbEtapasMat { get; set; }
-	internal virtual DevComponents.DotNetBar.LabelX lblinfoLiberacion { get; set; }
-
-	private OrdenProduccion unaOp;
-	private ParametrosPro parametros;
-
 	private void Filtrar_Liberaciones()
 	{
 		// The tab stays hidden until the first successful load sets it visible, so stages are
