@@ -1,0 +1,27 @@
+using System.Windows.Forms;
+
+namespace Produccion
+{
+    /// <summary>
+    /// Centralisation filters: date range, order numbers, family and subfamily, of which
+    /// SoloUnCheckBox keeps one group active. A titled window with its filter fields until its
+    /// screen is written.
+    /// </summary>
+    public partial class FrmCentralizacionPrixus : DevComponents.DotNetBar.Office2007Form
+    {
+        internal DateTimePicker DtpFecIni = new DateTimePicker { Name = "DtpFecIni" };
+        internal DateTimePicker DtpFecFin = new DateTimePicker { Name = "DtpFecFin" };
+        internal TextBox TxtCodOP0 = new TextBox { Name = "TxtCodOP0" };
+        internal TextBox TxtCodOP1 = new TextBox { Name = "TxtCodOP1" };
+        internal TextBox TxtCodFam = new TextBox { Name = "TxtCodFam" };
+        internal TextBox TxtCodSub = new TextBox { Name = "TxtCodSub" };
+
+        public FrmCentralizacionPrixus()
+        {
+            var filtros = new FlowLayoutPanel { Dock = DockStyle.Fill };
+            filtros.Controls.AddRange(new Control[] { DtpFecIni, DtpFecFin, TxtCodOP0, TxtCodOP1, TxtCodFam, TxtCodSub });
+            this.Controls.Add(filtros);
+            this.Text = "Centralización";
+        }
+    }
+}
