@@ -38,7 +38,7 @@ namespace Stimulsoft.Report.Engine
         public override string ToString()
         {
             var sb = new StringBuilder();
-            foreach (StiRenderedBand b in Bands)
+            foreach (StiRenderedBand b in Bands.Where(x => x.Texts.Any(t => !string.IsNullOrWhiteSpace(t.Value))))
                 sb.AppendLine(string.Join(" | ", b.Texts.Select(t => (t.Value ?? "").Replace("\r\n", " ").Replace("\n", " "))
                     .Where(v => v.Trim().Length > 0)));
             return sb.ToString();
@@ -115,6 +115,7 @@ namespace Stimulsoft.Report.Engine
         void RenderPage(StiPage p)
         {
             page = p;
+            foreach (StiDataSource s in report.Dictionary.DataSources) s.Position = 0;
             NewPage();
             var bands = p.Components.OfType<StiBand>().ToList();
             foreach (StiReportTitleBand b in bands.OfType<StiReportTitleBand>()) Print(b);
@@ -246,13 +247,13 @@ namespace Stimulsoft.Report.Engine
             {
                 double room = page.PageHeight - page.Margins.Top - page.Margins.Bottom
                     - page.Components.OfType<StiPageFooterBand>().Where(b => b.Enabled).Sum(b => b.ClientRectangle.Height);
-                if (used + band.ClientRectangle.Height > room && body)
+                if (used + Math.Max(band.ClientRectangle.Height, 0.6) > room && body)
                 {
                     ClosePage();
                     NewPage();
                 }
             }
-            used += band.ClientRectangle.Height;
+            used += band.ClientRectangle.Height > 0 || band.Components.Count == 0 ? band.ClientRectangle.Height : 0.6;
             body |= !pageBand;
             var rb = new StiRenderedBand { Name = band.Name };
             foreach (StiSimpleText text in band.Components.OfType<StiSimpleText>().Where(t => t.Enabled).OrderBy(t => t.ClientRectangle.Left))
