@@ -68,8 +68,8 @@ namespace Stimulsoft.Report.Components
         public StiInteraction Interaction { get; set; }
         public bool CanGrow { get; set; }
         public bool CanShrink { get; set; }
-        public StiBrush Brush { get; set; }
-        public StiBorder Border { get; set; }
+        public StiBrush Brush { get; set; } = new StiSolidBrush(Color.Transparent);
+        public StiBorder Border { get; set; } = new StiBorder(StiBorderSides.None, Color.Black, 1, StiPenStyle.Solid, false, 4, null, false);
 
         public event EventHandler BeforePrint, BeginRender, Rendering, EndRender;
         internal void InvokeBeforePrint() { BeforePrint?.Invoke(this, EventArgs.Empty); }
