@@ -41,10 +41,7 @@ namespace Stimulsoft.Report.Viewer
             }
         }
 
-        /// <summary>Number (0-based) of the page shown.</summary>
-        public int PageIndex { get { return indice; } }
-
-        public void MostrarPagina(int n)
+        void MostrarPagina(int n)
         {
             int total = report == null ? 0 : report.RenderedPages.Count;
             indice = total == 0 ? 0 : System.Math.Max(0, System.Math.Min(n, total - 1));
