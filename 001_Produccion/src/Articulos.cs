@@ -72,6 +72,10 @@ namespace Produccion
             _bd = new BD(strCon);
         }
 
+        public Articulos() : this(MdlVariables.StrCon)
+        {
+        }
+
         #region Declaraciones de Variables
         string _codunipro;
         string _stockbodega;

@@ -30,6 +30,18 @@ namespace Produccion {
             _bd = new BD(strCon);
         }
 
+        public ClsEtapas() : this(MdlVariables.StrCon)
+        {
+        }
+
+        /// <summary>
+        /// All stages of DBA.ETAPAS (columns cod_etapa, nom_etapa), ordered by code.
+        /// </summary>
+        public System.Data.DataTable CargarEtapas()
+        {
+            return BaseDatos.Consultar(MdlVariables.StrCon, "SELECT cod_etapa, nom_etapa FROM DBA.ETAPAS ORDER BY cod_etapa", new SqlParameter[0]) ?? new System.Data.DataTable();
+        }
+
         public virtual string CodEtapa
         {
             get

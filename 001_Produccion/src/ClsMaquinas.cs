@@ -59,6 +59,9 @@ namespace Produccion {
 		public ClsMaquinas(string strCon) {
 			_bd = new BD(strCon);
 		}
+
+		public ClsMaquinas( ) : this( MdlVariables.StrCon ) {
+		}
 		
 		public virtual string CodMaquina {
 			get {

@@ -261,9 +261,9 @@ namespace Produccion
 						// for example 2048 shown through BytesToString.
 						string fichero = BytesToString(Conversions.ToLong(row["tamaño"])).ToString();
 						string fecha = row["fecha_creacion"].ToString();
-						var dgvRow = new DevComponents.DotNetBar.SuperGrid.GridRow(archivo, fichero, ShellServices.GetFileType(archivo), fecha, row["tamaño"].ToString(), null);
+						var dgvRow = new DevComponents.DotNetBar.SuperGrid.GridRow(archivo, fichero, Clasificadores.ShellServices.GetFileType(archivo), fecha, row["tamaño"].ToString(), null);
 						dgvRow.RowHeight = 0;
-						dgvRow.Cells[0].CellStyles.Default.Image = ShellServices.GetFileImage(archivo, false, true);
+						dgvRow.Cells[0].CellStyles.Default.Image = Clasificadores.ShellServices.GetFileImage(archivo, false, true);
 						tabla.Rows.Add(dgvRow);
 					}
 

@@ -23,7 +23,7 @@ namespace Produccion
                 // method.
                 if (!(IsDBNull(txtcodreceta.Text) && IsNothing(txtcodreceta.Text)) || txtcodreceta.Text != "")
                 {
-                    unareceta.NomReceta = txtcodreceta.Text;
+                    unareceta.NomReceta = txtNomReceta.Text;
                     unareceta.CodArticulo = txtcodarticulo.Text;
                     unareceta.codEtapa = Conversions.ToInteger(XCA.Cells[DgvEtapasColumnCodEtapa.Index].Value);
                     unareceta.periodo = Convert.ToInt32(txtPeriodo.Value);
@@ -131,7 +131,7 @@ namespace Produccion
             {
                 if (!(IsDBNull(txtcodreceta.Text) && IsNothing(txtcodreceta.Text)) || txtcodreceta.Text != "")
                 {
-                    unareceta.NomReceta = txtcodreceta.Text;
+                    unareceta.NomReceta = txtNomReceta.Text;
                     unareceta.CodArticulo = txtcodarticulo.Text;
                     // Every row in this grid is filed under the one selected stage code.
                     unareceta.codEtapa = Conversions.ToInteger(XCodEtapa);
@@ -176,7 +176,7 @@ namespace Produccion
             {
                 if (!(IsDBNull(txtcodreceta.Text) && IsNothing(txtcodreceta.Text)) || txtcodreceta.Text != "")
                 {
-                    unareceta.NomReceta = txtcodreceta.Text;
+                    unareceta.NomReceta = txtNomReceta.Text;
                     unareceta.CodArticulo = txtcodarticulo.Text;
                     unareceta.codEtapa = Conversions.ToInteger(XCodEtapa);
                     unareceta.codComponente = XCA.Cells[codinsumo.Index].Value.ToString();
@@ -221,7 +221,7 @@ namespace Produccion
                     // other methods.
                     if (es_valido(txtcodreceta.Text, false))
                     {
-                        unareceta.NomReceta = txtcodreceta.Text;
+                        unareceta.NomReceta = txtNomReceta.Text;
                         unareceta.CodArticulo = txtcodarticulo.Text;
                         unareceta.codEtapa = Conversions.ToInteger(XCodEtapa);
                         unareceta.periodo = Convert.ToInt32(txtPeriodo.Value);

@@ -306,6 +306,10 @@ namespace Produccion
         public FrmRecetas()
         {
             InitializeComponent();
+            // The maker's helpers reach the program's database and session through these.
+            Configuracion.configIni = MdlVariables.StrCon;
+            Sistema.usuario.codigo = MdlVariables.login_id ?? "";
+            Sistema.usuario.nombre = MdlVariables.login_id ?? "";
         }
 
         /// <summary>
@@ -635,7 +639,7 @@ namespace Produccion
         {
 
             //Acceder a la llamada de un formulario
-            SeleccionarMateriasPrimas articulos = new SeleccionarMateriasPrimas();
+            SeleccionarMateriasPrimas articulos = new SeleccionarMateriasPrimas(DgvMateriasPrimas.CurrentRow);
 
             try
             {
@@ -661,7 +665,7 @@ namespace Produccion
                 //Capturar el valor que se encuentra en el dgv
                 else if (DgvMateriasPrimas.Columns[e.ColumnIndex].Name == "DgvcolumMPUnidad" && e.RowIndex >= 0)
                 {
-                    SeleccionarUnidades articulo = new SeleccionarUnidades();
+                    SeleccionarUnidades articulo = new SeleccionarUnidades(DgvMateriasPrimas.CurrentRow);
                     articulo.NombreArticulo(DgvMateriasPrimas.CurrentCell.Value);
                     Funciones.AltaFormFirmar(articulo);
                 }
@@ -1084,7 +1088,7 @@ namespace Produccion
         {
 
             //Acceder a la llamada de un formulario
-            SeleccionarMateriasPrimas articulos = new SeleccionarMateriasPrimas();
+            SeleccionarMateriasPrimas articulos = new SeleccionarMateriasPrimas(DgvMateriasPrimas.CurrentRow);
 
             try
             {
@@ -1109,7 +1113,7 @@ namespace Produccion
                 //Capturar el valor que se encuentra en el dgv
                 else if (DgvMateriasPrimas.Columns[e.ColumnIndex].Name == "DgvcolumMPUnidad" && e.RowIndex >= 0)
                 {
-                    SeleccionarUnidades articulo = new SeleccionarUnidades();
+                    SeleccionarUnidades articulo = new SeleccionarUnidades(DgvMateriasPrimas.CurrentRow);
                     articulo.NombreArticulo(DgvMateriasPrimas.CurrentCell.Value);
                     Funciones.AltaFormFirmar(articulo);
                 }
@@ -1168,7 +1172,7 @@ namespace Produccion
         private void DgvInsumos_CellContentDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             //Acceder a la llamada de un formulario
-            SeleccionarMermas articulos = new SeleccionarMermas();
+            SeleccionarMermas articulos = new SeleccionarMermas(DgvInsumos.CurrentRow);
 
             try
             {
@@ -1194,7 +1198,7 @@ namespace Produccion
                 //Capturar el valor que se encuentra en el dgv
                 else if (DgvInsumos.Columns[e.ColumnIndex].Name == "DgvInsumoColumnUnidad" && e.RowIndex >= 0)
                 {
-                    SeleccionarUnidades articulo = new SeleccionarUnidades();
+                    SeleccionarUnidades articulo = new SeleccionarUnidades(DgvInsumos.CurrentRow);
                     articulo.NombreArticulo(DgvInsumos.CurrentCell.Value);
                     articulo.BringToFront();
                     Funciones.AltaFormFirmar(articulo);
@@ -1412,7 +1416,7 @@ namespace Produccion
         {
 
             // Acceder al formulario
-            SeleccionarMermas Mermas = new SeleccionarMermas();
+            SeleccionarMermas Mermas = new SeleccionarMermas(DtInsumos);
 
             try
             {
@@ -1454,11 +1458,11 @@ namespace Produccion
                     if (resultStr.Equals("True"))
                     {
                         // Single quotes are doubled so the name can sit inside the SQL literal.
-                        string sql = "select cod_articulo cod, nom_articulo nom,umed from DBA.ARTICULOS where nom_articulo ='" + fila["unidad"].ToString().Replace("'", "''") + "'";
+                        string sql = "select cod_articulo cod, nom_articulo nom, cod_umedida umed from DBA.ARTICULOS where nom_articulo ='" + fila["normbre"].ToString().Replace("'", "''") + "'";
 
                         dt_datos = objgererico.TraerDataTable("t", sql);
 
-                        DgvInsumos.Rows.Add();
+                        int nueva = DgvInsumos.Rows.Add();
 
                         string unidadMedida = String.Empty;
 
@@ -1466,15 +1470,15 @@ namespace Produccion
                         {
                             // Rows.Count - 2 is the last real row, since the placeholder row is
                             // always last.
-                            DgvInsumos.Rows[DgvInsumos.Rows.Count - 2].Cells["codinsumo"].Value = Funciones.LimpiarString(fila["codigo"].ToString());
-                            DgvInsumos.Rows[DgvInsumos.Rows.Count - 2].Cells["nominsumo"].Value = Funciones.LimpiarString(fila["normbre"].ToString());
+                            DgvInsumos.Rows[nueva].Cells["codinsumo"].Value = Funciones.LimpiarString(fila["codigo"].ToString());
+                            DgvInsumos.Rows[nueva].Cells["nominsumo"].Value = Funciones.LimpiarString(fila["normbre"].ToString());
 
-                            DgvInsumos.Rows[DgvInsumos.Rows.Count - 2].Cells["DgvInsumoColumnUnidad"].Value = Funciones.LimpiarString(fila["unidad"].ToString());
+                            DgvInsumos.Rows[nueva].Cells["DgvInsumoColumnUnidad"].Value = Funciones.LimpiarString(fila["unidad"].ToString());
 
                             // Supply rows always carry stage code 4.
-                            DgvInsumos.Rows[DgvInsumos.Rows.Count - 2].Cells["ColumnCodEtapa"].Value = 4;
+                            DgvInsumos.Rows[nueva].Cells["ColumnCodEtapa"].Value = 4;
 
-                            DgvInsumos.Rows[DgvInsumos.Rows.Count - 2].Cells["DgvInsumosUnidadMedida"].Value = ControlUnimedida.UM_NEMONICO[Convert.ToInt32(item["umed"])];
+                            DgvInsumos.Rows[nueva].Cells["DgvInsumosUnidadMedida"].Value = ControlUnimedida.UM_NEMONICO[Convert.ToInt32(item["umed"])];
                         }
                     }
 
@@ -1561,7 +1565,7 @@ namespace Produccion
         private void DgvEtapas_CellContentDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             //Acceder al formulario
-            SeleccionarEtapas Etapas = new SeleccionarEtapas();
+            SeleccionarEtapas Etapas = new SeleccionarEtapas(DgvEtapas.CurrentRow);
 
             try
             {
@@ -1588,7 +1592,7 @@ namespace Produccion
                 //Capturar el valor que se encuentra en el dgv
                 else if (DgvEtapas.Columns[e.ColumnIndex].Name == "DgvEtapasColumnUniMed" && e.RowIndex >= 0)
                 {
-                    SeleccionarUnidades articulo = new SeleccionarUnidades();
+                    SeleccionarUnidades articulo = new SeleccionarUnidades(DgvEtapas.CurrentRow);
                     articulo.NombreArticulo(DgvEtapas.CurrentCell.Value);
                     Funciones.AltaFormFirmar(articulo);
                 }
@@ -1596,7 +1600,7 @@ namespace Produccion
                 //Capturar el valor que se encuentra en el dgv
                 else if (DgvEtapas.Columns[e.ColumnIndex].Name == "DgvEtapasColumnCodEtapa" && e.RowIndex >= 0)
                 {
-                    SeleccionarUnidades articulo = new SeleccionarUnidades();
+                    SeleccionarUnidades articulo = new SeleccionarUnidades(DgvEtapas.CurrentRow);
                     articulo.NombreArticulo(DgvEtapas.CurrentCell.Value);
                     Funciones.AltaFormFirmar(articulo);
                 }
@@ -1613,7 +1617,7 @@ namespace Produccion
         private void DgvEtapas_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             //Acceder al formulario
-            SeleccionarEtapas Etapas = new SeleccionarEtapas();
+            SeleccionarEtapas Etapas = new SeleccionarEtapas(DgvEtapas.CurrentRow);
 
             try
             {
@@ -1640,14 +1644,14 @@ namespace Produccion
                 //Capturar el valor que se encuentra en el dgv
                 else if (DgvEtapas.Columns[e.ColumnIndex].Name == "DgvEtapasColumnUniMed" && e.RowIndex >= 0)
                 {
-                    SeleccionarUnidades articulo = new SeleccionarUnidades();
+                    SeleccionarUnidades articulo = new SeleccionarUnidades(DgvEtapas.CurrentRow);
                     articulo.NombreArticulo(DgvEtapas.CurrentCell.Value);
                 }
 
                 //Capturar el valor que se encuentra en el dgv
                 else if (DgvEtapas.Columns[e.ColumnIndex].Name == "DgvEtapasColumnCodEtapa" && e.RowIndex >= 0)
                 {
-                    SeleccionarUnidades articulo = new SeleccionarUnidades();
+                    SeleccionarUnidades articulo = new SeleccionarUnidades(DgvEtapas.CurrentRow);
                     articulo.NombreArticulo(DgvEtapas.CurrentCell.Value);
                 }
             }
@@ -1759,7 +1763,11 @@ namespace Produccion
 
             try
             {
-                Funciones.AltaFormFirmar(articulo);
+                if (Funciones.AltaFormFirmar(articulo) == DialogResult.OK)
+                {
+                    txtcodarticulo.Text = articulo.Eleccion["cod_articulo"].ToString();
+                    txtnomarticulo.Text = articulo.Eleccion["nom_articulo"].ToString();
+                }
             }
             catch (Exception ex)
             {
@@ -2092,7 +2100,7 @@ namespace Produccion
             {
                 unareceta.actidad_unidad_medida_base = Convert.ToDecimal(TxtCantidadBase.Value);
             }
-            unareceta.predeterminada = prederterminar;
+            unareceta.predeterminada = predeterminada;
             unareceta.unidad_medida_base = CmbUnidad.SelectedIndex + 1;
             unareceta.unidad_medida_alternativa = CmbUnidadAlt.SelectedIndex + 1;
             unareceta.registrado_por = Sistema.usuario.nombre;
@@ -2116,7 +2124,7 @@ namespace Produccion
                 {
                     // The new code is read back after the insert, and the form switches to edit
                     // mode.
-                    txtcodreceta.Text = unareceta.CodReceta().ToString();
+                    txtcodreceta.Text = unareceta.CodReceta;
                     nuevoregistro = false;
                     codrecta = txtcodreceta.Text;
                     BtnEliminar.Enabled = true;
@@ -2537,7 +2545,8 @@ namespace Produccion
 
         private void Button8_Click(object sender, EventArgs e)//Recetas de Receta
         {
-            SeleccionarReceta receta = new SeleccionarReceta();
+            SeleccionarReceta receta = new SeleccionarReceta(this);
+            Funciones.AltaFormFirmar(receta);
           
         }
 
@@ -2598,7 +2607,7 @@ namespace Produccion
         private void DgvMaquinas_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             //Acceder al formulario
-            SeleccionarMaquinas maquinas = new SeleccionarMaquinas();
+            SeleccionarMaquinas maquinas = new SeleccionarMaquinas(DgvMaquinas.CurrentRow);
             try
             {
                 if (this.DgvMaquinas.Columns[e.ColumnIndex].Name == "nommaquina" && e.RowIndex >= 0)
@@ -2625,7 +2634,7 @@ namespace Produccion
                 //Capturar el valor que se encuentra en el dgv
                 else if (DgvMaquinas.Columns[e.ColumnIndex].Name == "dgvmaquinatipocosto" && e.RowIndex >= 0)
                 {
-                    SeleccionarTipoDeUnidades tipoUnidad = new SeleccionarTipoDeUnidades();
+                    SeleccionarTipoDeUnidades tipoUnidad = new SeleccionarTipoDeUnidades(DgvMaquinas.CurrentRow);
                     tipoUnidad.TipoUnidad(DgvMaquinas.CurrentCell.Value);
                     Funciones.AltaFormFirmar(tipoUnidad);
                 }
@@ -2640,7 +2649,7 @@ namespace Produccion
         private void DgvProductosTerminados_CellContentDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             //Acceder al formulario
-            SeleccionarArticulosProductoTerminados articulo = new SeleccionarArticulosProductoTerminados();
+            SeleccionarArticulosProductoTerminados articulo = new SeleccionarArticulosProductoTerminados(DgvProductosTerminados.CurrentRow);
 
             try
             {
@@ -2666,7 +2675,7 @@ namespace Produccion
                 //Capturar el valor que se encuentra en el dgv
                 else if (DgvProductosTerminados.Columns[e.ColumnIndex].Name == "DgvProductosTerminadosUnidadMedida" && e.RowIndex >= 0)
                 {
-                    SeleccionarUnidades unidad = new SeleccionarUnidades();
+                    SeleccionarUnidades unidad = new SeleccionarUnidades(DgvProductosTerminados.CurrentRow);
                     unidad.NombreArticuloPT(DgvProductosTerminados.CurrentCell.Value);
                     Funciones.AltaFormFirmar(unidad);
                 }
@@ -2681,7 +2690,7 @@ namespace Produccion
         private void DgvProductosTerminados_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             //Acceder al formulario
-            SeleccionarArticulosProductoTerminados articulo = new SeleccionarArticulosProductoTerminados();
+            SeleccionarArticulosProductoTerminados articulo = new SeleccionarArticulosProductoTerminados(DgvProductosTerminados.CurrentRow);
 
             try
             {
@@ -2707,7 +2716,7 @@ namespace Produccion
                 //Capturar el valor que se encuentra en el dgv
                 else if (DgvProductosTerminados.Columns[e.ColumnIndex].Name == "DgvProductosTerminadosUnidadMedida" && e.RowIndex >= 0)
                 {
-                    SeleccionarUnidades unidad = new SeleccionarUnidades();
+                    SeleccionarUnidades unidad = new SeleccionarUnidades(DgvProductosTerminados.CurrentRow);
                     unidad.NombreArticuloPT(DgvProductosTerminados.CurrentCell.Value);
                     unidad.BringToFront();
                     Funciones.AltaFormFirmar(unidad);
