@@ -951,7 +951,7 @@ namespace Produccion
             query += "         a.nom_articulo nom_a,";
             query += "         a.cod_umedida umedida,";
             query += "         rm.cantidad cant,";
-            query += "         registrado_por,modificado_por,modificado,creado";
+            query += "         rm.registrado_por,rm.modificado_por,rm.modificado,rm.creado";
             query += " from    DBA.RECETAS_MATERIAS_PRIMAS rm";
             query += "         inner join dba.articulos a  on a.cod_articulo = rm.cod_articulo";
             query += "         inner join DBA.recetas_etapas re on re.COD_RECETA = rm.COD_RECETA";
