@@ -590,6 +590,11 @@ namespace Produccion
             return devolver;
         }
 
+        public Boolean Leer()
+        {
+            return Leer(false);
+        }
+
         //sin datos de fmaillia para cuando es un produco que se termina una presentación
         public Boolean Leer(Boolean generacion)
         {

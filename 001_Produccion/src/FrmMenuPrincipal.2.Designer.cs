@@ -550,6 +550,42 @@ namespace Produccion
 
 
 
+        /// <summary>
+        /// Fills the branch filters of the releases and materials lists: "TODAS" (0) first, then
+        /// the branches.
+        /// </summary>
+        private void llenaComboSucursal()
+        {
+            var da = new SqlDataAdapter("SELECT 0 AS codsuc, 'TODAS' AS nomsuc UNION ALL SELECT codsuc, nomsuc FROM priSucursales", MdlVariables.StrCon);
+            var ds = new DataSet();
+            da.Fill(ds);
+            foreach (ComboBox combo in new[] { cmbSucursalLiberacion, cmbSucursalMat })
+            {
+                combo.DisplayMember = "nomsuc";
+                combo.ValueMember = "codsuc";
+                combo.DataSource = ds.Tables[0].Copy();
+            }
+        }
+
+        /// <summary>
+        /// Puts the cost totals of the checked releases into the total boxes. The click on the
+        /// check box is committed first, so the row just clicked counts.
+        /// </summary>
+        private void Calcula_Totales()
+        {
+            DgvLiberaciones.CommitEdit(DataGridViewDataErrorContexts.Commit);
+            string[] columnas = { "CostoCosto", "CostoInsumo", "CostoMP", "costoMaquinaria", "costo" };
+            TextBox[] cajas = { CostoCosto, CostoInsumo, CostoMP, CostoMaquinaria, TextBox2 };
+            decimal[] totales = new decimal[columnas.Length];
+            foreach (DataGridViewRow fila in DgvLiberaciones.Rows)
+                if (Conversions.ToBoolean(fila.Cells["CheckBox"].Value))
+                    for (int i = 0; i < columnas.Length; i++)
+                        if (!(fila.Cells[columnas[i]].Value is DBNull))
+                            totales[i] += Conversions.ToDecimal(fila.Cells[columnas[i]].Value);
+            for (int i = 0; i < columnas.Length; i++)
+                cajas[i].Text = System.Convert.ToString(totales[i]);
+        }
+
        private void DgvLiberaciones_CellContentClick(object sender, System.Windows.Forms.DataGridViewCellEventArgs e)
         {
             if (e.ColumnIndex == this.DgvLiberaciones.Columns["CheckBox"].Index)

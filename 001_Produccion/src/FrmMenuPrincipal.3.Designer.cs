@@ -522,6 +522,68 @@ namespace Produccion
             }
         }
 
+        /// <summary>
+        /// Lists the recipes of the period in txtperiodo with the detail of the type chosen in
+        /// cmbTipoReceta (recipe, stages, machines, MP, supplies, PT, costs), the costs of the month
+        /// in cmbMesReceta, narrowed by stage, recipe code and article when given. Nothing is listed
+        /// before a type is chosen.
+        /// </summary>
+        private void Filtrar_Receta()
+        {
+            int tipo = cmbTipoReceta.SelectedIndex;
+            if (tipo < 0)
+                return;
+            int mes = Math.Max(cmbMesReceta.SelectedIndex + 1, 1);
+            string costo = "d.costo" + (mes > 1 ? mes.ToString() : "");
+            string clave = " ON d.codReceta = r.codReceta AND d.codArticulo = r.codArticulo AND d.periodo = r.periodo";
+            string etapa = " LEFT JOIN proEtapas e ON e.codEtapa = d.codEtapa AND e.periodo = d.periodo";
+            string[] detalle = {
+                ", (SELECT COUNT(*) FROM proRecetaEtapas d WHERE" + clave.Substring(3) + ") AS etapas, r.cantidadBase AS cantidad, u.nomuni, a.medalt AS umedAlt, r.porcentajeMerma AS merma, q.costo, q.costo / NULLIF(r.cantidadBase, 0) AS costoUnit, a.coduni AS unidadBase",
+                ", d.codEtapa, e.nomEtapa, d.factor, " + costo + " AS costo",
+                ", d.codEtapa, e.nomEtapa, d.codMaquina, m.nomMaquina, d.uniHora, " + costo + " AS costo",
+                ", d.codEtapa, e.nomEtapa, d.codComponente, c.nomart AS nomMP, u.nomuni, d.cantidad, " + costo + " AS costo, d.unidadMedida",
+                ", d.codEtapa, e.nomEtapa, d.codComponente, c.nomart AS nomInsumo, u.nomuni, d.cantidad, d.cantidadPro, " + costo + " AS costo, d.unidadMedida",
+                ", d.codEtapa, e.nomEtapa, d.codComponente, c.nomart AS nomPT, u.nomuni, d.cantidad, " + costo + " AS costo, d.unidadMedida",
+                ", d.codEtapa, e.nomEtapa, d.codCosto, k.nomCosto, " + costo + " AS costo" };
+            string componente = " LEFT JOIN invArticulos c ON c.codbus = d.codComponente LEFT JOIN invUnidadMedida u ON u.coduni = d.unidadMedida";
+            string[] uniones = {
+                " LEFT JOIN invUnidadMedida u ON u.coduni = a.coduni LEFT JOIN (SELECT d.codReceta, d.codArticulo, d.periodo, SUM(" + costo + ") AS costo FROM proRecetaEtapas d GROUP BY d.codReceta, d.codArticulo, d.periodo) q ON q.codReceta = r.codReceta AND q.codArticulo = r.codArticulo AND q.periodo = r.periodo",
+                " INNER JOIN proRecetaEtapas d" + clave + etapa,
+                " INNER JOIN proRecetaMaquina d" + clave + etapa + " LEFT JOIN proMaquinas m ON m.codMaquina = d.codMaquina AND m.periodo = d.periodo",
+                " INNER JOIN proRecetaMP d" + clave + etapa + componente,
+                " INNER JOIN proRecetaInsumos d" + clave + etapa + componente,
+                " INNER JOIN proRecetaPT d" + clave + etapa + componente,
+                " INNER JOIN proRecetaCostos d" + clave + etapa + " LEFT JOIN proCostos k ON k.codCosto = d.codCosto" };
+            string sql = "SELECT r.codReceta, r.nomReceta, r.codArticulo, a.nomart" + detalle[tipo]
+                + " FROM proReceta r INNER JOIN invArticulos a ON a.codbus = r.codArticulo" + uniones[tipo]
+                + " WHERE r.periodo = @periodo AND (@codreceta = 0 OR r.codReceta = @codreceta) AND (@codarticulo = '' OR r.codArticulo = @codarticulo)"
+                + (tipo > 0 ? " AND (@etapa = 0 OR d.codEtapa = @etapa)" : "")
+                + " ORDER BY r.codReceta";
+
+            lblInfoRecetas.Text = "Cargando Datos Espere un Momento ... ";
+            dgvRecetas.DataSource = null;
+            Application.DoEvents();
+            try
+            {
+                var da = new System.Data.SqlClient.SqlDataAdapter(sql, MdlVariables.StrCon);
+                da.SelectCommand.Parameters.AddWithValue("@periodo", (int)txtperiodo.Value);
+                da.SelectCommand.Parameters.AddWithValue("@codreceta", (int)Microsoft.VisualBasic.Conversion.Val(txtcodreceta.Text));
+                da.SelectCommand.Parameters.AddWithValue("@codarticulo", txtcodarticulo.Text.Trim());
+                da.SelectCommand.Parameters.AddWithValue("@etapa", (int)Microsoft.VisualBasic.Conversion.Val(Convert.ToString(cmbEtapaReceta.SelectedValue)));
+                var ds = new System.Data.DataSet();
+                da.Fill(ds);
+                dgvRecetas.DataSource = ds.Tables[0];
+                SuperTabItemRecetas.Visible = true;
+                SuperTabControl1.SelectedTab = SuperTabItemRecetas;
+                formatGridReceta();
+            }
+            catch (System.Data.SqlClient.SqlException ex)
+            {
+                MdlVariables.Log(MdlVariables.dirdellog, "ERROR – Listado de recetas: " + ex.Message, null, true, MessageBoxIcon.Error, "Error");
+            }
+            lblInfoRecetas.Text = Microsoft.VisualBasic.Strings.Format(dgvRecetas.RowCount, "###,###,###,##0") + " Resultados";
+        }
+
         private void btnFiltrarRecetas_Click(object sender, EventArgs e)
         {
             Filtrar_Receta();

@@ -1,0 +1,9 @@
+namespace Produccion
+{
+    /// <summary>
+    /// Type of the main window's unRegistro field; the first commit names it and uses no member.
+    /// </summary>
+    public class Registro
+    {
+    }
+}
