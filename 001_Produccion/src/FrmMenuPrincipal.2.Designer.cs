@@ -75,9 +75,9 @@ namespace Produccion
                 withBlock["Etapa"] = Conversions.ToString(this.cmbEtapas.SelectedValue);
                 withBlock["Sucursal"] = Conversions.ToString(this.cmbSucursalLiberacion.SelectedValue);
 
-                this.DgvListaLiberaciones.BackgroundColor = System.Drawing.Color.White;
+                this.DgvLiberaciones.BackgroundColor = System.Drawing.Color.White;
                 this.lblinfoLiberacion.Text = "Cargando Datos Espere un Momento ... ";
-                this.DgvListaOP.DataSource = null;
+                this.DgvLiberaciones.DataSource = null;
                 Application.DoEvents();
 
                 var dsResult = unaentrada.GrillaLiberaciones(withBlock);
@@ -96,7 +96,8 @@ namespace Produccion
                     check.FalseValue = "0";
                     check.TrueValue = "1";
                     check.Width = 40;
-                    this.DgvLiberaciones.Columns.Insert(0, check);
+                    if (!this.DgvLiberaciones.Columns.Contains("CheckBox"))
+                        this.DgvLiberaciones.Columns.Insert(0, check);
 
                     {
                         var withBlock_1 = this.DgvLiberaciones;
@@ -580,7 +581,7 @@ namespace Produccion
             foreach (DataGridViewRow fila in DgvLiberaciones.Rows)
                 if (Conversions.ToBoolean(fila.Cells["CheckBox"].Value))
                     for (int i = 0; i < columnas.Length; i++)
-                        if (!(fila.Cells[columnas[i]].Value is DBNull))
+                        if (!(fila.Cells[columnas[i]].Value is DBNull) && Conversions.ToString(fila.Cells[columnas[i]].Value) != "")
                             totales[i] += Conversions.ToDecimal(fila.Cells[columnas[i]].Value);
             for (int i = 0; i < columnas.Length; i++)
                 cajas[i].Text = System.Convert.ToString(totales[i]);

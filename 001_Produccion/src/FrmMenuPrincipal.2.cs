@@ -236,11 +236,11 @@ namespace Produccion
 		strsql += "UNION ALL ";
 		strsql += "SELECT codEtapa,nometapa FROM proetapas WHERE periodo=@periodo";
 		SqlDataAdapter da = new SqlDataAdapter(strsql, Procon);
-		da.SelectCommand.Parameters.AddWithValue("@periodo", parametros.periodo);
+		da.SelectCommand.Parameters.AddWithValue("@periodo", soloReceta ? txtperiodo.Value.ToString() : parametros.periodo);
 		var ds = new DataSet();
 		da.Fill(ds);
 		// Handlers are detached so that assigning DataSource does not raise SelectedValueChanged
-		// and start a query mid-binding. Only the full-load branch reattaches them.
+		// and start a query mid-binding. They are reattached once the binding is done.
 		cmbEtapaReceta.SelectedValueChanged -= cmbEtapaReceta_SelectedValueChanged;
 		DgvComboEtapas.SelectedValueChanged -= DgvComboEtapas_SelectedValueChanged;
 		DgvComboEtapasOP.SelectedValueChanged -= DgvComboEtapasOP_SelectedValueChanged;
@@ -276,13 +276,12 @@ namespace Produccion
 			with_5.DataSource = ds.Tables[0].Copy();
 			with_5.DisplayMember = "nometapa";
 			with_5.ValueMember = "codEtapa";
-
-			cmbEtapaReceta.SelectedValueChanged += cmbEtapaReceta_SelectedValueChanged;
-			DgvComboEtapas.SelectedValueChanged += DgvComboEtapas_SelectedValueChanged;
-			DgvComboEtapasOP.SelectedValueChanged += DgvComboEtapasOP_SelectedValueChanged;
-			cmbEtapas.SelectedValueChanged += cmbEtapas_SelectedValueChanged;
-			cmbEtapasMat.SelectedValueChanged += cmbEtapasMat_SelectedValueChanged;
 		}
+		cmbEtapaReceta.SelectedValueChanged += cmbEtapaReceta_SelectedValueChanged;
+		DgvComboEtapas.SelectedValueChanged += DgvComboEtapas_SelectedValueChanged;
+		DgvComboEtapasOP.SelectedValueChanged += DgvComboEtapasOP_SelectedValueChanged;
+		cmbEtapas.SelectedValueChanged += cmbEtapas_SelectedValueChanged;
+		cmbEtapasMat.SelectedValueChanged += cmbEtapasMat_SelectedValueChanged;
 	}
 
 	private void CheckUltMesOC_CheckedChanged_1(object sender, EventArgs e)
@@ -328,20 +327,11 @@ namespace Produccion
 		IEnumerator enumerator = null;
 		IEnumerator enumerator2 = null;
 		object migridobject;
-		if (LblInfoOP.Visible == true)
+		Control etiqueta = LblInfoOP.Visible ? LblInfoOP : lblinfoLiberacion.Visible ? lblinfoLiberacion : LblInfoLiberaciones.Visible ? (Control)LblInfoLiberaciones : null;
+		if (etiqueta != null)
 		{
-			LblInfoOP.Text = "Generando Archivo Excel un Momento ... ";
-			textoinicial = LblInfoOP.Text;
-		}
-		else if (lblinfoLiberacion.Visible == true)
-		{
-			lblinfoLiberacion.Text = "Generando Archivo Excel un Momento ... ";
-			textoinicial = lblinfoLiberacion.Text;
-		}
-		else if (LblInfoLiberaciones.Visible == true)
-		{
-			LblInfoLiberaciones.Text = "Generando Archivo Excel un Momento ... ";
-			textoinicial = LblInfoLiberaciones.Text;
+			textoinicial = etiqueta.Text;
+			etiqueta.Text = "Generando Archivo Excel un Momento ... ";
 		}
 		Application.DoEvents();
 
@@ -444,9 +434,8 @@ namespace Produccion
 		}
 		finally
 		{
-			LblInfoOP.Text = textoinicial;
-			lblinfoLiberacion.Text = textoinicial;
-			LblInfoLiberaciones.Text = textoinicial;
+			if (etiqueta != null)
+				etiqueta.Text = textoinicial;
 		}
 		functionReturnValue = true;
 		return functionReturnValue;

@@ -153,7 +153,7 @@ namespace Produccion
 
         private void txtperiodo_ValueChanged(object sender, EventArgs e)
         {
-            carga_etapas();
+            carga_etapas(true);
             Filtrar_Receta();
         }
 
@@ -297,7 +297,8 @@ namespace Produccion
                 checkBoxColumn.FalseValue = "0";
                 checkBoxColumn.TrueValue = "1";
                 checkBoxColumn.Width = 40;
-                DgvLiberaciones.Columns.Insert(0, checkBoxColumn);
+                if (!dgvMateriales.Columns.Contains("CheckBox"))
+                    dgvMateriales.Columns.Insert(0, checkBoxColumn);
                 var withBlock1 = dgvMateriales;
                 withBlock1.ColumnHeadersVisible = true;
                 withBlock1.AllowUserToOrderColumns = true;
@@ -313,9 +314,9 @@ namespace Produccion
                 withBlock1.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
                 withBlock1.BackgroundColor = Color.White;
                 withBlock1.AllowUserToAddRows = false;
-                foreach (DataGridViewColumn column2 in DgvLiberaciones.Columns)
+                foreach (DataGridViewColumn column2 in dgvMateriales.Columns)
                     column2.Visible = false;
-                DgvLiberaciones.Columns["CheckBox"].Visible = false;
+                dgvMateriales.Columns["CheckBox"].Visible = false;
  
                 column = dgvMateriales.Columns["notapedido"];
                 column.Width = 45;

@@ -102,7 +102,7 @@ namespace Produccion
         private void BtnEliminarLiberacion_Click(object sender, EventArgs e)
         {
             string respuesta = Conversions.ToString(Interaction.MsgBox("¿ Esta seguro que desea eliminar las liberaciones seleccionadas?", MsgBoxStyle.YesNo | MsgBoxStyle.Information, "Informacion"));
-            bool respuestaEliminar = default;
+            bool respuestaEliminar = true;
 
             if (Conversions.ToDouble(respuesta) == (double)MsgBoxResult.Yes)
             {
@@ -111,14 +111,8 @@ namespace Produccion
                     if (Conversions.ToBoolean(dato.Cells["CheckBox"].Value))
                     {
                         unaentrada.Id = Conversions.ToInteger(dato.Cells["id"].Value);
-                        if (unaentrada.EliminarLiberacion())
-                        {
-                            respuestaEliminar = true;
-                        }
-                        else
-                        {
+                        if (!unaentrada.EliminarLiberacion())
                             respuestaEliminar = false;
-                        }
 
                     }
                 }
@@ -243,6 +237,7 @@ namespace Produccion
                         System.Threading.Thread.Sleep(3000);
                         MdlVariables.modoexit = Conversions.ToString(1);
                         Application.Exit();
+                        break;
                     }
                 }
 

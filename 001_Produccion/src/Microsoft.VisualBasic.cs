@@ -75,7 +75,7 @@ namespace Produccion
             // The tab's Tag holds the state code set by the menu buttons. It must be set before
             // this method runs.
             param["Estado"] = SuperTabItemListadoOP.Tag.ToString();
-            DgvListaLiberaciones.BackgroundColor = Color.White;
+            DgvListaOP.BackgroundColor = Color.White;
             LblInfoOP.Text = "Cargando Datos Espere un Momento ... ";
             // The grid is emptied and DoEvents is called so the "loading" label repaints before
             // the blocking query starts. Other queued UI events can also run during that call.
@@ -324,7 +324,7 @@ namespace Produccion
 
         private void ButtonItem2_Click(System.Object sender, System.EventArgs e)
         {
-            if (SuperTabItemListadoOP.Visible & Operators.CompareString(SuperTabItemListadoOP.Tag.ToString(), "3", false) == 0)
+            if (SuperTabItemListadoOP.Visible & Operators.CompareString(SuperTabItemListadoOP.Tag.ToString(), "4", false) == 0)
                 SuperTabControl1.SelectedTab = SuperTabItemListadoOP;
             else
             {
