@@ -23,5 +23,18 @@ namespace Produccion
             this.Controls.Add(filtros);
             this.Text = "Centralización";
         }
+
+        /// <summary>
+        /// Empties the filter fields before another filter group is enabled.
+        /// </summary>
+        public void Limpiar()
+        {
+            DtpFecIni.Value = System.DateTime.Today;
+            DtpFecFin.Value = System.DateTime.Today;
+            TxtCodOP0.Clear();
+            TxtCodOP1.Clear();
+            TxtCodFam.Clear();
+            TxtCodSub.Clear();
+        }
     }
 }
