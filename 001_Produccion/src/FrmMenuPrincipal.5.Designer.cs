@@ -197,11 +197,20 @@ namespace Produccion
 
         private void FrmMenuPrincipal_Shown(object sender, EventArgs e)
         {
-            MdlVariables.LiberarRechazadas = Conversions.ToInteger(cargarParametroLiberacionRechazada());
-            MdlVariables.noConsiderarHora = Conversions.ToInteger(cargarParametrosNoConsiderarHora());
+            try
+            {
+                MdlVariables.LiberarRechazadas = Conversions.ToInteger(cargarParametroLiberacionRechazada());
+                MdlVariables.noConsiderarHora = Conversions.ToInteger(cargarParametrosNoConsiderarHora());
 
-            MdlVariables.bodegaMerma = Conversions.ToInteger(cargarParametrosBodegaMerma());
-            MdlVariables.cerrarOpAlCompletarSaldo = Conversions.ToInteger(cargarParametrosCerrarOpAlCompletarSaldo());
+                MdlVariables.bodegaMerma = Conversions.ToInteger(cargarParametrosBodegaMerma());
+                MdlVariables.cerrarOpAlCompletarSaldo = Conversions.ToInteger(cargarParametrosCerrarOpAlCompletarSaldo());
+            }
+            catch (SqlClient.SqlException ex)
+            {
+                // Without the database the settings keep their defaults; Load has already shown
+                // the connection error.
+                MdlVariables.Log(MdlVariables.dirdellog, "ERROR – Parametros: " + ex.Message, null);
+            }
         }
 
         private void TabItemProduccion_Click(object sender, EventArgs e)

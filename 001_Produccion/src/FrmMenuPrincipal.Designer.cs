@@ -2270,7 +2270,6 @@ namespace Produccion
             // ItemContainer7
             //
             this._ItemContainer7.Name = "ItemContainer7";
-            this._ItemContainer7.LayoutOrientation = DevComponents.DotNetBar.eOrientation.Vertical;
             this._ItemContainer7.SubItems.AddRange(new DevComponents.DotNetBar.BaseItem[] { this._BtnOpEmitidas, this._BtnOpEnProceso, this._BtnCotPendientes, this._BtnOpFinalizadas });
             //
             // BtnProgramarOP
