@@ -4,6 +4,9 @@ using System.Globalization;
 using System.Threading;
 using Xunit;
 
+// Tests share the database, the culture and MdlVariables' statics: one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Produccion.Tests
 {
     /// <summary>
