@@ -16,9 +16,7 @@ namespace Produccion.Tests
     {
         public BaseDatosTests()
         {
-            Thread.CurrentThread.CurrentCulture = new CultureInfo("es-CL");
-            MdlVariables.StrCon = "Data Source=127.0.0.1,1433;Initial Catalog=Peldarex_76000000;User ID=sa;Password=x;Connect Timeout=10";
-            MdlVariables.msg_error_bd = false;
+            Entorno.Preparar();
         }
 
         private static ClsEtapas Etapa(string codigo, string nombre)
