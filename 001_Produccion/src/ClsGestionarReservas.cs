@@ -72,7 +72,9 @@ namespace Produccion
 
             string strSql = string.Format("EXEC sp_proPlanLeer {0}",tipo);
 
-            _tReservas.Load(miBD.obtenerDatos(strSql));
+            var dr = miBD.obtenerDatos(strSql);
+            if (dr != null)
+                _tReservas.Load(dr);
 
             return _tReservas;
         }

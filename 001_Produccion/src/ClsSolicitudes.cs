@@ -183,7 +183,7 @@ namespace Produccion
                     if (tiposolicitud == row.Cells[My.MyProject.Forms.FrmSolicitar.tipo.Index].Value.ToString() & codigoEtapa == row.Cells[My.MyProject.Forms.FrmSolicitar.dgvSolicitarColumnEtapa.Index].Value.ToString())
                     {
                         // si existe el ID en el diccionario
-                        if (dListaEnc.ContainsKey(idKey) & (idOP == "MP" | idOP == "INSUMO" | idOP == "MP/PT" | idOP == "PT"))
+                        if (dListaEnc.ContainsKey(idKey) & (idOP == "MP" | idOP == "INSUMO" | idOP == "MP/PT" | idOP == "PT" | idOP == "MEZCLA"))
                         {
                             // The next line number is the count of saved lines already recorded
                             // for this header. For example, with 3 lines stored, the next line is
@@ -303,6 +303,15 @@ namespace Produccion
                             unDetalleinv.coduni = unArticulo.coduni.ToString();
                             unDetalleinv.costo = unArticulo.costo;
                         }
+                        else
+                        {
+                            unDetalleinv.codfam = "";
+                            unDetalleinv.codsub = "";
+                            unDetalleinv.codart = "";
+                            unDetalleinv.nomart = Conversions.ToString(row.Cells[My.MyProject.Forms.FrmSolicitar.dgvSolicitarColumnNomArt.Index].Value);
+                            unDetalleinv.coduni = "0";
+                            unDetalleinv.costo = "0";
+                        }
 
                         string cantidad_s = row.Cells[My.MyProject.Forms.FrmSolicitar.dgvSolicitarColumnCantidad.Index].Value.ToString();
                         unDetalleinv.cantidad = cantidad_s;
@@ -313,15 +322,14 @@ namespace Produccion
                         unDetalleinv.stockBodegaDestino = Conversions.ToString(0);
                         unDetalleinv.stockGralOrigen = Conversions.ToString(0);
                         unDetalleinv.stockGralDestino = Conversions.ToString(0);
-                        // A line id is only generated while the field is still empty.
-                        if (Information.IsNothing(unDetalleinv.idLinea) || unDetalleinv.idLinea == "")
-                            unDetalleinv.idLinea = NuevoIdLinea();
+                        // Each line gets its own id.
+                        unDetalleinv.idLinea = NuevoIdLinea();
 
                         if (unDetalleinv.Grabar_Detalle())
                         {
-                            // Records which document each saved line number belongs to. This map
-                            // is what the line counting above relies on.
-                            dLineasSol[unDetalleinv.numlin] = Conversions.ToLong(unDetalleinv.numinv);
+                            // Records each saved line under (document, line), with its document.
+                            // The line counting above counts a document's entries.
+                            dLineasSol[unDetalleinv.numinv + "_" + unDetalleinv.numlin] = Conversions.ToLong(unDetalleinv.numinv);
                             grabarOK = true;
                         }
                         else
@@ -385,9 +393,9 @@ namespace Produccion
                 // emptied so it does not take part in the lookup.
                 MdlVariables.codigobus = row["codComponente"].ToString();
                 unArticulo.codbar = "";
-                unArticulo.Leer(false);
-                newRow.Cells[My.MyProject.Forms.FrmSolicitar.dgvSolicitarColumnNomArt.Index].Value = unArticulo.nomart;
-                newRow.Cells[My.MyProject.Forms.FrmSolicitar.dgvSolicitarColumnStock.Index].Value = unArticulo.stogen;
+                bool encontrado = unArticulo.Leer(false);
+                newRow.Cells[My.MyProject.Forms.FrmSolicitar.dgvSolicitarColumnNomArt.Index].Value = encontrado ? unArticulo.nomart : "";
+                newRow.Cells[My.MyProject.Forms.FrmSolicitar.dgvSolicitarColumnStock.Index].Value = encontrado ? unArticulo.stogen : "0";
                 newRow.Cells[My.MyProject.Forms.FrmSolicitar.dgvSolicitarColumnFecEntrega.Index].Value = fecini.AddDays(-1.0D);
                 if (tipo != "INSUMO")
                 {

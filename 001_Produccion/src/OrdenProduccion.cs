@@ -680,8 +680,7 @@ namespace Produccion
                 }
             }
 
-            // If obtenerDatos returned null, this Close call throws.
-            dr.Close();
+            dr?.Close();
             _bd.CerrarBD();
             return functionReturnValue;
         }
@@ -717,7 +716,7 @@ namespace Produccion
                 }
             }
 
-            dr.Close();
+            dr?.Close();
             _bd.CerrarBD();
             return functionReturnValue;
         }
@@ -948,7 +947,7 @@ namespace Produccion
             sql += " SELECT    COALESCE(MAX(idOp),0) as idOp";
             sql += " FROM [proOP] ";
             var dr = _bd.obtenerDatos(sql);
-            if (dr.Read())
+            if (dr != null && dr.Read())
             {
                 if (!(dr["idOp"] is DBNull))
                     _idOp = Conversions.ToString(dr["idOp"]);
@@ -959,7 +958,7 @@ namespace Produccion
                 functionReturnValue = false;
             }
 
-            dr.Close();
+            dr?.Close();
             return functionReturnValue;
         }
 
@@ -982,7 +981,7 @@ namespace Produccion
             var dr = _bd.obtenerDatos(sql);
             if (!(dr is null))
                 tabla.Load(dr);
-            dr.Close();
+            dr?.Close();
             return tabla;
         }
 
@@ -1001,7 +1000,7 @@ namespace Produccion
             var dr = _bd.obtenerDatos(sql);
             if (!(dr is null))
                 tabla.Load(dr);
-            dr.Close();
+            dr?.Close();
             return tabla;
         }
 
@@ -1017,7 +1016,7 @@ namespace Produccion
             var dr = _bd.obtenerDatos(sql);
             if (!(dr is null))
                 tabla.Load(dr);
-            dr.Close();
+            dr?.Close();
             return tabla;
         }
 
@@ -1036,7 +1035,7 @@ namespace Produccion
             var dr = _bd.obtenerDatos(sql);
             if (!(dr is null))
                 tabla.Load(dr);
-            dr.Close();
+            dr?.Close();
             return tabla;
         }
 
@@ -1058,7 +1057,7 @@ namespace Produccion
             var dr = _bd.obtenerDatos(sql);
             if (!(dr is null))
                 tabla.Load(dr);
-            dr.Close();
+            dr?.Close();
             return tabla;
         }
 
@@ -1076,7 +1075,7 @@ namespace Produccion
             var dr = _bd.obtenerDatos(sql);
             if (!(dr is null))
                 table.Load(dr);
-            dr.Close();
+            dr?.Close();
             return table;
         }
 
@@ -1097,7 +1096,7 @@ namespace Produccion
                         ordenes.Add(dr["idOp"].ToString());
             }
 
-            dr.Close();
+            dr?.Close();
             return ordenes;
         }
 
@@ -1133,7 +1132,7 @@ namespace Produccion
             // false.
             if (tabla.Rows.Count > 0)
                 functionReturnValue = true;
-            dr.Close();
+            dr?.Close();
             _bd.CerrarBD();
             return functionReturnValue;
         }
@@ -1153,7 +1152,7 @@ namespace Produccion
             dr = _bd.obtenerDatos(sql);
             if (dr is null)
                 functionReturnValue = false;
-            dr.Close();
+            dr?.Close();
             _bd.CerrarBD();
             return functionReturnValue;
         }
@@ -1180,7 +1179,7 @@ namespace Produccion
                     functionReturnValue = dr["respuesta"].ToString();
             }
 
-            dr.Close();
+            dr?.Close();
             _bd.CerrarBD();
             return functionReturnValue;
         }
@@ -1208,7 +1207,7 @@ namespace Produccion
                 }
             }
 
-            dr.Close();
+            dr?.Close();
             _bd.CerrarBD();
             return functionReturnValue;
         }
@@ -1234,7 +1233,7 @@ namespace Produccion
                 }
             }
 
-            dr.Close();
+            dr?.Close();
             _bd.CerrarBD();
             return functionReturnValue;
         }
@@ -1256,7 +1255,7 @@ namespace Produccion
                     functionReturnValue = Conversions.ToInteger(dr["respuesta"].ToString());
             }
 
-            dr.Close();
+            dr?.Close();
             _bd.CerrarBD();
             return functionReturnValue;
         }
@@ -1278,7 +1277,7 @@ namespace Produccion
                     functionReturnValue = dr["respuesta"].ToString();
             }
 
-            dr.Close();
+            dr?.Close();
             _bd.CerrarBD();
             return functionReturnValue;
         }
@@ -1395,7 +1394,7 @@ namespace Produccion
                     functionReturnValue = true;
             }
 
-            dr.Close();
+            dr?.Close();
             _bd.CerrarBD();
             return functionReturnValue;
         }
@@ -1432,7 +1431,7 @@ namespace Produccion
                     functionReturnValue = true;
             }
 
-            dr.Close();
+            dr?.Close();
             _bd.CerrarBD();
             return functionReturnValue;
         }
@@ -1524,7 +1523,7 @@ namespace Produccion
             var dr = _bd.obtenerDatos(sql);
             if (!(dr is null))
                 tabla.Load(dr);
-            dr.Close();
+            dr?.Close();
             return tabla;
         }
 
@@ -1614,10 +1613,11 @@ namespace Produccion
             if (!(dr is null))
             {
                 while (dr.Read())
-                    functionReturnValue = Conversions.ToDate(dr["fechainicio"].ToString());
+                    if (!(dr["fechainicio"] is DBNull))
+                        functionReturnValue = Conversions.ToDate(dr["fechainicio"].ToString());
             }
 
-            dr.Close();
+            dr?.Close();
             _bd.CerrarBD();
             return functionReturnValue;
         }
@@ -1667,7 +1667,7 @@ namespace Produccion
             var dr = _bd.obtenerDatos(sql);
             if (!(dr is null))
                 tabla.Load(dr);
-            dr.Close();
+            dr?.Close();
             return tabla;
         }
 
@@ -1770,7 +1770,7 @@ namespace Produccion
                 }
             }
 
-            dr.Close();
+            dr?.Close();
             _bd.CerrarBD();
             return functionReturnValue;
         }
@@ -1886,7 +1886,7 @@ namespace Produccion
                 }
             }
 
-            dr.Close();
+            dr?.Close();
             _bd.CerrarBD();
             return functionReturnValue;
         }
