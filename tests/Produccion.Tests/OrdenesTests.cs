@@ -1,0 +1,242 @@
+using System;
+using System.Data;
+using System.Data.SqlClient;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Produccion.Tests
+{
+    /// <summary>
+    /// Production orders: FrmGeneracionOP (order from an order note, its requisitions), FrmProgramarOP
+    /// (stages around a stoppage), FrmPedidosaOp, and the rules they rest on. Rows use keys 9000-9999.
+    /// </summary>
+    public class OrdenesTests
+    {
+        private readonly string periodo;
+
+        public OrdenesTests()
+        {
+            Entorno.Preparar();
+            periodo = MdlVariables.PeriodoSistema();
+            Ejecutar("DELETE FROM invDetalle WHERE coddoc = 8 AND numinv IN (SELECT numinv FROM invEncabezado WHERE coddoc = 8 AND docref1 BETWEEN 9000 AND 9999)");
+            Ejecutar("DELETE FROM invEncabezado WHERE coddoc = 8 AND docref1 BETWEEN 9000 AND 9999");
+            Ejecutar("DELETE FROM proOPEtapas WHERE idOp BETWEEN 9000 AND 9999");
+            Ejecutar("DELETE FROM proOPDetalleNP WHERE idOP BETWEEN 9000 AND 9999");
+            Ejecutar("DELETE FROM proReferencias WHERE idop BETWEEN 9000 AND 9999");
+            Ejecutar("DELETE FROM proOP WHERE idOP BETWEEN 9000 AND 9999");
+            Ejecutar("DELETE FROM proPlanReservas WHERE codigo BETWEEN 9000 AND 9999");
+            Ejecutar("DELETE FROM invArticulos WHERE codbus IN ('9001','9002','9003','9004','9005')");
+            Ejecutar("INSERT INTO invArticulos (codbus, codfam, codsub, codart, nomart, coduni, costo, codunipro) VALUES ('9001','90','01','9001','Pan',1,0,1), ('9002','90','01','9002','Harina',1,10,0), ('9003','90','01','9003','Sal',1,1,0), ('9004','90','01','9004','Agua',1,0,0), ('9005','90','01','9005','Bolsa',1,0,0)");
+            Ejecutar("DELETE FROM proetapas WHERE codEtapa IN (9001, 9002) AND periodo = " + periodo);
+            Ejecutar("INSERT INTO proetapas (codEtapa, periodo, nomEtapa) VALUES (9001, " + periodo + ", 'Amasado'), (9002, " + periodo + ", 'Horneado')");
+            foreach (string tabla in new[] { "proReceta", "proRecetaEtapas", "proRecetaMP", "proRecetaInsumos", "proRecetaMezclas" })
+                Ejecutar("DELETE FROM " + tabla + " WHERE codReceta = 9001");
+            Ejecutar("INSERT INTO proReceta (codReceta, codArticulo, periodo, nomReceta, cantidadBase, porcentajeMerma, predeterminada) VALUES (9001, '9001', " + periodo + ", 'Pan', 100, 0, 1)");
+            Ejecutar("INSERT INTO proRecetaEtapas (codReceta, codArticulo, codEtapa, periodo, factor) VALUES (9001, '9001', 9001, " + periodo + ", 100), (9001, '9001', 9002, " + periodo + ", 100)");
+            // Stage 9002's raw material 9099 is no article: its line must not take the previous article's data.
+            Ejecutar("INSERT INTO proRecetaMP (codReceta, codArticulo, codEtapa, periodo, codComponente, cantidad, porcentaje) VALUES (9001, '9001', 9001, " + periodo + ", '9002', 20, 0), (9001, '9001', 9002, " + periodo + ", '9099', 1, 0)");
+            Ejecutar("INSERT INTO proRecetaInsumos (codReceta, codArticulo, codEtapa, periodo, codComponente, cantidad, cantidadPro, tipo) VALUES (9001, '9001', 9002, " + periodo + ", '9005', 2, 500, 1)");
+            Ejecutar("DELETE FROM proMezclaArticulos WHERE codMezcla = 9001");
+            Ejecutar("DELETE FROM proMezclas WHERE codMezcla = 9001");
+            Ejecutar("INSERT INTO proMezclas (codMezcla, nomMezcla) VALUES (9001, 'Salmuera')");
+            Ejecutar("INSERT INTO proMezclaArticulos (codMezcla, codComponente, cantidad, porcentaje) VALUES (9001, '9003', 2, 0), (9001, '9004', 30, 0)");
+            Ejecutar("INSERT INTO proRecetaMezclas (codReceta, codEtapa, codArticulo, codMezcla) VALUES (9001, 9001, '9001', 9001)");
+            Ejecutar("DELETE FROM cotNotaPedidoDetalle WHERE numdoc = 9001");
+            Ejecutar("DELETE FROM cotNotaPedido WHERE numdoc = 9001");
+            Ejecutar("INSERT INTO cotNotaPedido (coddoc, numdoc, rut, nomcte) VALUES (2, 9001, '9001-1', 'Panadería')");
+            Ejecutar("INSERT INTO cotNotaPedidoDetalle (coddoc, numdoc, numlin, cod_articulo, nomart, cantidad) VALUES (2, 9001, 1, '9001', 'Pan', 1000)");
+        }
+
+        private static void Ejecutar(string sql)
+        {
+            using (var conn = new SqlConnection(MdlVariables.StrCon))
+            {
+                conn.Open();
+                new SqlCommand(sql, conn).ExecuteNonQuery();
+            }
+        }
+
+        private static DataTable Tabla(string sql)
+        {
+            var tabla = new DataTable();
+            using (var conn = new SqlConnection(MdlVariables.StrCon))
+                new SqlDataAdapter(sql, conn).Fill(tabla);
+            return tabla;
+        }
+
+        /// <summary>An order as FrmGeneracionOP saves it: stage 9001 (2 h) and 9002 (1 h), 1000 units.</summary>
+        private static void Orden(int idop, int maquina)
+        {
+            Ejecutar("INSERT INTO proOP (idOP, codbus, fecha_ingreso, tipoOP, ultetapa, codSuc) VALUES (" + idop + ", '9001', '2040-01-02', 1, 9002, 1)");
+            Ejecutar("INSERT INTO proOPEtapas (idOp, linea, etapa, inicio, maquina, cantTotal, cantProceso, formula, duracion, ultetapa) VALUES (" + idop + ", 1, 9001, '2040-01-02 08:00', " + maquina + ", 1000, 1000, 9001, 2, 0), (" + idop + ", 2, 9002, '2040-01-02 10:00', " + maquina + ", 1000, 1000, 9001, 1, 1)");
+        }
+
+        /// <summary>Runs accion while a timer answers each modal window it opens with responder.</summary>
+        private static void ConDialogos(Action accion, Action<Form> responder)
+        {
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                    if (f.Modal && f.Visible)
+                        responder(f);
+            };
+            timer.Start();
+            try { accion(); }
+            finally { timer.Dispose(); }
+        }
+
+        /// <summary>A message box: its first button (Yes, or OK).</summary>
+        private static void Aceptar(Form caja)
+        {
+            Button boton = caja.Controls.OfType<Button>().FirstOrDefault();
+            if (boton != null) boton.PerformClick(); else caja.Close();
+        }
+
+        private static void Evento(object formulario, string manejador, EventArgs e)
+        {
+            formulario.GetType().GetMethod(manejador, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(formulario, new object[] { null, e });
+        }
+
+        [Fact]
+        public void FrmGeneracionOP_CreaLeeCambiaYBorraUnaOrdenDeNotaDePedido()
+        {
+            var f = new FrmGeneracionOP();
+            f.Show();
+            f.BtnNueva.PerformClick();
+            f.txtNumeroOP.Text = "9101";
+            f.txtDocumento.Text = "9001";
+            Evento(f, "txtDocumento_KeyPress", new KeyPressEventArgs('\r'));
+            Evento(f, "DgvDocumento_CellDoubleClick", new DataGridViewCellEventArgs(0, 0));
+            Assert.Equal("9001", f.txtCodbus.Text);
+            Assert.Equal("Pan", f.lblNomart.Text);
+            f.BtnEtapasReceta.PerformClick();
+            f.DgvEtapas.Rows[0].Cells["dgvDuracion"].Value = "2";
+            f.DgvEtapas.Rows[1].Cells["dgvDuracion"].Value = "1";
+            ConDialogos(() => f.BtnGrabar.PerformClick(), Aceptar);
+            f.Close();
+
+            DataTable etapas = Tabla("SELECT etapa, duracion, cantTotal, ultetapa FROM proOPEtapas WHERE idOp = 9101 ORDER BY linea");
+            Assert.Equal(new[] { 9001, 9002 }, etapas.Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["etapa"])));
+            Assert.Equal(2M, etapas.Rows[0]["duracion"]);
+            Assert.Equal(1000M, etapas.Rows[1]["cantTotal"]);
+            DataTable np = Tabla("SELECT d.NP, d.cantidad, d.idlinea, l.idlinea AS linea FROM proOPDetalleNP d, cotNotaPedidoDetalle l WHERE d.idOP = 9101 AND l.numdoc = 9001");
+            Assert.Single(np.Rows);
+            Assert.Equal(np.Rows[0]["linea"].ToString(), np.Rows[0]["idlinea"].ToString());
+            Assert.Equal(1, Tabla("SELECT * FROM proReferencias WHERE idop = 9101 AND numref = 9001").Rows.Count);
+
+            // The main window's order list opens it with { type, order, branch }.
+            var g = new FrmGeneracionOP { Tag = new[] { "1", "9101", "1" } };
+            g.Show();
+            Assert.Equal("9001", g.txtCodbus.Text);
+            Assert.Equal("9001", g.txtDocumento.Text);
+            Assert.Equal(2, g.DgvEtapas.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
+            g.txtObservaciones.Text = "urgente";
+            g.chkNulo.Checked = true;
+            ConDialogos(() => g.BtnGrabar.PerformClick(), Aceptar);
+            DataTable op = Tabla("SELECT observaciones, nulo FROM proOP WHERE idOP = 9101");
+            Assert.Equal("urgente", op.Rows[0]["observaciones"]);
+            Assert.Equal(1, Convert.ToInt32(op.Rows[0]["nulo"]));
+            Assert.Equal(2, Tabla("SELECT * FROM proOPEtapas WHERE idOp = 9101").Rows.Count);
+            Assert.Single(Tabla("SELECT * FROM proOPDetalleNP WHERE idOP = 9101").Rows);
+
+            ConDialogos(() => g.BtnEliminar.PerformClick(), Aceptar);
+            g.Close();
+            Assert.Empty(Tabla("SELECT * FROM proOP WHERE idOP = 9101").Rows);
+            Assert.Empty(Tabla("SELECT * FROM proOPEtapas WHERE idOp = 9101").Rows);
+        }
+
+        [Fact]
+        public void FrmGeneracionOP_GeneraYGrabaLasSolicitudesDeLaOrden()
+        {
+            Orden(9102, 0);
+            var f = new FrmGeneracionOP { Tag = new[] { "1", "9102", "1" } };
+            f.Show();
+            ConDialogos(() => f.BtnSolicitudes.PerformClick(), dialogo =>
+            {
+                if (dialogo is FrmSolicitar solicitar) solicitar.BtnAceptar.PerformClick(); else Aceptar(dialogo);
+            });
+            f.Close();
+
+            // One document per stage and kind: stage 9001 MEZCLA and MP, stage 9002 INSUMO and MP.
+            DataTable docs = Tabla("SELECT numinv, docref2, tipo, tipref1, cantidad_total FROM invEncabezado WHERE coddoc = 8 AND docref1 = 9102 ORDER BY numinv");
+            Assert.Equal(4, docs.Rows.Count);
+            DataTable lineas = Tabla("SELECT d.numinv, d.codbus, d.cantidad FROM invDetalle d JOIN invEncabezado e ON e.coddoc = d.coddoc AND e.numinv = d.numinv WHERE d.coddoc = 8 AND e.docref1 = 9102");
+            Assert.Equal(200M, lineas.Select("codbus = '9002'").Single()["cantidad"]);
+            Assert.Equal(4M, lineas.Select("codbus = '9005'").Single()["cantidad"]);
+            var mezcla = docs.Rows.Cast<DataRow>().Single(d => lineas.Select("codbus = '9003' AND numinv = " + d["numinv"]).Length == 1);
+            Assert.Equal(320M, mezcla["cantidad_total"]);
+        }
+
+        [Fact]
+        public void ClsSolicitudes_NumeraCadaLineaConSuIdYSuPropioArticulo()
+        {
+            Orden(9103, 0);
+            Assert.NotNull(new ClsSolicitudes("9103", false).solCreadas());
+            DataTable lineas = Tabla("SELECT d.numinv, d.numlin, d.codbus, d.nomart, d.codfam, d.idLinea FROM invDetalle d JOIN invEncabezado e ON e.coddoc = d.coddoc AND e.numinv = d.numinv WHERE d.coddoc = 8 AND e.docref1 = 9103");
+            // The mixture's two components are lines 1 and 2 of one document; every line has its own id.
+            Assert.Equal(5, lineas.Rows.Count);
+            var mezcla = lineas.Select("codbus IN ('9003', '9004')", "numlin");
+            Assert.Equal(mezcla[0]["numinv"], mezcla[1]["numinv"]);
+            Assert.Equal(new[] { 1, 2 }, mezcla.Select(r => Convert.ToInt32(r["numlin"])));
+            Assert.Equal(5, lineas.Rows.Cast<DataRow>().Select(r => r["idLinea"].ToString()).Distinct().Count());
+            DataRow sinArticulo = lineas.Select("codbus = '9099'").Single();
+            Assert.Equal("", sinArticulo["nomart"].ToString().Trim());
+            Assert.Equal("", sinArticulo["codfam"].ToString());
+        }
+
+        [Fact]
+        public void FrmProgramarOP_ProgramaLasEtapasAlrededorDeUnaDetencion()
+        {
+            Orden(9104, 9001);
+            var f = new FrmProgramarOP();
+            f.Show();
+            f.txtMaquina.Text = "9001";
+            ConDialogos(() => f.BtnDetencion.PerformClick(), dialogo =>
+            {
+                var detencion = (FrmAgregaDetencionMasiva)dialogo;
+                detencion.txtDescripcion.Text = "Mantención";
+                detencion.dtpDesde.Value = detencion.dtpHasta.Value = new DateTime(2040, 1, 2);
+                detencion.TimeIni.Value = new DateTime(2040, 1, 2, 10, 0, 0);
+                detencion.TimeFin.Value = new DateTime(2040, 1, 2, 11, 0, 0);
+                detencion.ButtonX1.PerformClick();
+            });
+            Assert.Contains(f.DgvDetenciones.Rows.Cast<DataGridViewRow>(), r => r.Cells["descripcion"].Value.ToString() == "Mantención");
+            f.txtNumeroOP.Text = "9104";
+            f.BtnLeer.PerformClick();
+            f.dtpInicio.Value = new DateTime(2040, 1, 2, 9, 0, 0);
+            f.BtnProgramar.PerformClick();
+            f.Close();
+
+            // Stage 9001 (2 h) runs 9:00-10:00 and 11:00-12:00; stage 9002 (1 h) follows it.
+            DataTable etapas = Tabla("SELECT inicio, termino FROM proOPEtapas WHERE idOp = 9104 ORDER BY linea");
+            Assert.Equal(new DateTime(2040, 1, 2, 9, 0, 0), etapas.Rows[0]["inicio"]);
+            Assert.Equal(new DateTime(2040, 1, 2, 12, 0, 0), etapas.Rows[0]["termino"]);
+            Assert.Equal(new DateTime(2040, 1, 2, 12, 0, 0), etapas.Rows[1]["inicio"]);
+            Assert.Equal(new DateTime(2040, 1, 2, 13, 0, 0), etapas.Rows[1]["termino"]);
+        }
+
+        [Fact]
+        public void Programacion_SaltaDetencionesYEtapasDeOtraOrden()
+        {
+            // Machine 9002: stopped 8:00-9:00, order 9105's stage 9:00-10:00.
+            var reserva = new ClsGestionarReservas { Tipo = 1, Codigo = 9002, Inicio = new DateTime(2040, 2, 1, 8, 0, 0), Termino = new DateTime(2040, 2, 1, 9, 0, 0), Descripcion = "Corte de luz" };
+            Assert.True(reserva.Insertar());
+            Ejecutar("INSERT INTO proOP (idOP, codbus, fecha_ingreso) VALUES (9105, '9001', '2040-02-01')");
+            Ejecutar("INSERT INTO proOPEtapas (idOp, linea, etapa, inicio, termino, maquina) VALUES (9105, 1, 9001, '2040-02-01 09:00', '2040-02-01 10:00', 9002)");
+
+            var etapa = new OrdenProduccion(MdlVariables.StrCon) { IdOp = "9106", Etapa = 9001, CodMaquina = "9002" };
+            Assert.Equal(new DateTime(2040, 2, 1, 10, 0, 0), Convert.ToDateTime(etapa.Fecha_Disponible(new DateTime(2040, 2, 1, 8, 0, 0))));
+            Assert.Equal(new DateTime(2040, 2, 1, 7, 30, 0), Convert.ToDateTime(etapa.Fecha_Disponible(new DateTime(2040, 2, 1, 7, 30, 0))));
+            Assert.Equal(new DateTime(2040, 2, 1, 11, 0, 0), etapa.Calcular_Fecha_Fin(new DateTime(2040, 2, 1, 7, 0, 0), 8));
+            Assert.Equal(8, etapa.Contar_Cuartos_Disponibles(new DateTime(2040, 2, 1, 7, 0, 0), new DateTime(2040, 2, 1, 11, 0, 0)));
+            Assert.Equal(1, etapa.Fecha_Disponible_SimulacionDescanso(new DateTime(2040, 2, 1, 8, 30, 0)));
+            etapa.Inicio = new DateTime(2040, 2, 1, 8, 0, 0);
+            etapa.Termino = new DateTime(2040, 2, 1, 11, 0, 0);
+            Assert.True(etapa.MaquinaOP_uso());
+            Assert.Contains(reserva.tReservas(1).Rows.Cast<DataRow>(), r => r["descripcion"].ToString() == "Corte de luz");
+        }
+    }
+}
