@@ -219,6 +219,28 @@ namespace Produccion.Tests
         }
 
         [Fact]
+        public void FrmPedidosaOp_MuestraLasOrdenesDeLaNotaYGrabaSusReferencias()
+        {
+            Orden(9107, 0);
+            Ejecutar("UPDATE cotNotaPedido SET comentarios = 'Entrega en bodega' WHERE numdoc = 9001");
+            Ejecutar("INSERT INTO proOPDetalleNP (idOP, NP, codbus, cantidad, idlinea) SELECT 9107, 9001, '9001', 1000, CAST(idlinea AS varchar(20)) FROM cotNotaPedidoDetalle WHERE numdoc = 9001");
+            var f = new FrmPedidosaOp();
+            f.Show();
+            f.txtNP.Text = "9001";
+            f.BtnBuscar.PerformClick();
+            Assert.Equal("Entrega en bodega", f.lblComentario.Text);
+            Assert.Equal(new[] { "9107" }, f.LstOrdenes.Items.Cast<string>());
+            Assert.Equal(9107, Convert.ToInt32(f.DgvLineas.Rows[0].Cells["IDOP"].Value));
+            f.DgvLineas.CurrentCell = f.DgvLineas.Rows[0].Cells["IDOP"];
+            f.DgvLineas.BeginEdit(true);
+            f.DgvLineas.EditingControl.Text = "9108";
+            ConDialogos(() => f.BtnGrabar.PerformClick(), Aceptar);
+            f.Close();
+            DataTable referencia = Tabla("SELECT tipo, sol, codbus FROM proReferencias WHERE numref = 9001 AND idop = 9108");
+            Assert.Equal("9001", referencia.Rows.Cast<DataRow>().Single()["codbus"]);
+        }
+
+        [Fact]
         public void Programacion_SaltaDetencionesYEtapasDeOtraOrden()
         {
             // Machine 9002: stopped 8:00-9:00, order 9105's stage 9:00-10:00.
