@@ -192,3 +192,22 @@ LANGUAGE sql AS $$
     FROM proOPEtapas e JOIN proOP o ON o.idOP = e.idOp LEFT JOIN invArticulos a ON a.codbus = o.codbus
     WHERE COALESCE(o.nulo, 0) = 0 ORDER BY e.idOp, e.linea
 $$;
+
+-- OrdenProduccion.Detalle_Orden (FrmReprogramarOP): the stages of orders desde..hasta (0 = no limit) on the machines
+-- listed ('' = all), of one article, client and branch ('' or 0 = all).
+CREATE FUNCTION sp_proOrden_Detalle(p_maquinas varchar, p_desde bigint, p_hasta bigint, p_codbus varchar, p_rut varchar,
+    p_codsucursal integer DEFAULT 0)
+RETURNS TABLE (idOp integer, linea integer, etapa integer, nomEtapa varchar, codbus varchar, nomart varchar, maquina integer,
+    turno integer, cantProceso numeric, inicio timestamp, termino timestamp, rut varchar, nomcte varchar)
+LANGUAGE sql AS $$
+    SELECT e.idOp, e.linea, e.etapa, (SELECT s.nomEtapa FROM proetapas s WHERE s.codEtapa = e.etapa ORDER BY s.periodo DESC LIMIT 1),
+        o.codbus, a.nomart, e.maquina, e.turno, e.cantProceso, e.inicio, e.termino, n.rut, n.nomcte
+    FROM proOPEtapas e JOIN proOP o ON o.idOP = e.idOp LEFT JOIN invArticulos a ON a.codbus = o.codbus
+    LEFT JOIN LATERAL (SELECT c.rut, c.nomcte FROM proOPDetalleNP d JOIN cotNotaPedido c ON c.coddoc = 2 AND c.numdoc = d.NP
+                       WHERE d.idOP = o.idOP LIMIT 1) n ON true
+    WHERE e.idOp >= p_desde AND (p_hasta = 0 OR e.idOp <= p_hasta) AND COALESCE(o.nulo, 0) = 0
+      AND (COALESCE(p_maquinas, '') = '' OR e.maquina::varchar = ANY (string_to_array(replace(p_maquinas, ' ', ''), ',')))
+      AND (COALESCE(p_codbus, '') = '' OR o.codbus = p_codbus) AND (COALESCE(p_rut, '') = '' OR n.rut = p_rut)
+      AND (COALESCE(p_codsucursal, 0) = 0 OR o.codSuc = p_codsucursal)
+    ORDER BY e.inicio, e.idOp, e.linea
+$$;

@@ -1,13 +1,26 @@
+using System;
+using System.Data;
+using Microsoft.VisualBasic.CompilerServices;
+
 namespace Produccion
 {
     /// <summary>
-    /// Cronograma de Órdenes de Producción: a titled window until its screen is written.
+    /// Cronograma OP: every stage of the orders (OrdenProduccion.EtapasOpAll) by machine and start.
     /// </summary>
-    public partial class FrmCronogramaOP : DevComponents.DotNetBar.Office2007Form
+    public partial class FrmCronogramaOP
     {
         public FrmCronogramaOP()
         {
-            this.Text = "Cronograma de Órdenes de Producción";
+            InitializeComponent();
+        }
+
+        private void BtnActualizar_Click(object sender, EventArgs e)
+        {
+            DataView etapas = new OrdenProduccion(MdlVariables.StrCon).EtapasOpAll().DefaultView;
+            int maquina = Conversions.ToInteger("0" + txtMaquina.Text.Trim());
+            etapas.RowFilter = maquina == 0 ? "" : "maquina = " + maquina;
+            etapas.Sort = "maquina, inicio";
+            DgvCronograma.DataSource = etapas;
         }
     }
 }

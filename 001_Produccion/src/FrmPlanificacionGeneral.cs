@@ -1,13 +1,22 @@
+using System;
+
 namespace Produccion
 {
     /// <summary>
-    /// Planificación General: a titled window until its screen is written.
+    /// Planificación General: the stages of every order (OrdenProduccion.EtapasOpAll) and the machine
+    /// stoppages (ClsGestionarReservas.tReservas, sp_proPlanLeer).
     /// </summary>
-    public partial class FrmPlanificacionGeneral : DevComponents.DotNetBar.Office2007Form
+    public partial class FrmPlanificacionGeneral
     {
         public FrmPlanificacionGeneral()
         {
-            this.Text = "Planificación General";
+            InitializeComponent();
+        }
+
+        private void BtnActualizar_Click(object sender, EventArgs e)
+        {
+            DgvEtapas.DataSource = new OrdenProduccion(MdlVariables.StrCon).EtapasOpAll();
+            DgvDetenciones.DataSource = new ClsGestionarReservas().tReservas(1);
         }
     }
 }

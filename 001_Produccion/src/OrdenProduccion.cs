@@ -1069,7 +1069,7 @@ namespace Produccion
             sql = sql + " sp_proOrden_Detalle '" + Texto(maquinas) + "'";
             sql = sql + "," + Conversions.ToString(desde);
             sql = sql + "," + Conversions.ToString(hasta);
-            sql = sql + ", '" + Texto(_codbus) + "' ";
+            sql = sql + ", '" + Texto(codbus) + "' ";
             sql = sql + ", '" + Texto(rut) + "' ";
             sql += string.Format(", {0}", Entero(codSucursal));
             var dr = _bd.obtenerDatos(sql);

@@ -70,7 +70,7 @@ namespace Produccion.Tests
         private static void Orden(int idop, int maquina)
         {
             Ejecutar("INSERT INTO proOP (idOP, codbus, fecha_ingreso, tipoOP, ultetapa, codSuc) VALUES (" + idop + ", '9001', '2040-01-02', 1, 9002, 1)");
-            Ejecutar("INSERT INTO proOPEtapas (idOp, linea, etapa, inicio, maquina, cantTotal, cantProceso, formula, duracion, ultetapa) VALUES (" + idop + ", 1, 9001, '2040-01-02 08:00', " + maquina + ", 1000, 1000, 9001, 2, 0), (" + idop + ", 2, 9002, '2040-01-02 10:00', " + maquina + ", 1000, 1000, 9001, 1, 1)");
+            Ejecutar("INSERT INTO proOPEtapas (idOp, linea, etapa, inicio, termino, maquina, cantTotal, cantProceso, formula, duracion, ultetapa) VALUES (" + idop + ", 1, 9001, '2040-01-02 08:00', '2040-01-02 10:00', " + maquina + ", 1000, 1000, 9001, 2, 0), (" + idop + ", 2, 9002, '2040-01-02 10:00', '2040-01-02 11:00', " + maquina + ", 1000, 1000, 9001, 1, 1)");
         }
 
         /// <summary>Runs accion while a timer answers each modal window it opens with responder.</summary>
@@ -238,6 +238,69 @@ namespace Produccion.Tests
             f.Close();
             DataTable referencia = Tabla("SELECT tipo, sol, codbus FROM proReferencias WHERE numref = 9001 AND idop = 9108");
             Assert.Equal("9001", referencia.Rows.Cast<DataRow>().Single()["codbus"]);
+        }
+
+        [Fact]
+        public void FrmReprogramarOP_FiltraLasEtapasYGrabaElCambio()
+        {
+            Orden(9109, 9003);
+            var f = new FrmReprogramarOP();
+            f.Show();
+            f.txtMaquinas.Text = "9003";
+            f.txtDesde.Text = "9109";
+            f.txtHasta.Text = "9109";
+            f.BtnBuscar.PerformClick();
+            Assert.Equal(2, f.DgvEtapas.Rows.Count);
+            Assert.Equal("Amasado", f.DgvEtapas.Rows[0].Cells["nomEtapa"].Value);
+            f.DgvEtapas.CurrentCell = f.DgvEtapas.Rows[0].Cells["turno"];
+            f.DgvEtapas.BeginEdit(true);
+            f.DgvEtapas.EditingControl.Text = "2";
+            f.BtnGrabar.PerformClick();
+            f.Close();
+            DataTable etapas = Tabla("SELECT turno, maquina, inicio FROM proOPEtapas WHERE idOp = 9109 ORDER BY linea");
+            Assert.Equal(new[] { 2, 0 }, etapas.Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["turno"])));
+            Assert.Equal(9003, Convert.ToInt32(etapas.Rows[0]["maquina"]));
+            Assert.Equal(new DateTime(2040, 1, 2, 8, 0, 0), etapas.Rows[0]["inicio"]);
+        }
+
+        [Fact]
+        public void VistasDelPrograma_MuestranLasEtapasYLasDetenciones()
+        {
+            Orden(9110, 9004);
+            Assert.True(new ClsGestionarReservas { Tipo = 1, Codigo = 9004, Inicio = new DateTime(2040, 3, 1, 8, 0, 0), Termino = new DateTime(2040, 3, 1, 9, 0, 0), Descripcion = "Inventario" }.Insertar());
+            var cronograma = new FrmCronogramaOP();
+            cronograma.Show();
+            cronograma.txtMaquina.Text = "9004";
+            cronograma.BtnActualizar.PerformClick();
+            Assert.Equal(new[] { "9001", "9002" }, cronograma.DgvCronograma.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["etapa"].Value.ToString()));
+            cronograma.Close();
+            var plan = new FrmPlanificacionGeneral();
+            plan.Show();
+            Assert.Contains(plan.DgvEtapas.Rows.Cast<DataGridViewRow>(), r => r.Cells["idOp"].Value.ToString() == "9110");
+            Assert.Contains(plan.DgvDetenciones.Rows.Cast<DataGridViewRow>(), r => r.Cells["descripcion"].Value.ToString() == "Inventario");
+            plan.Close();
+        }
+
+        [Fact]
+        public void BotonesDelRibbon_AbrenLasFormasDeOrdenes()
+        {
+            var menu = new FrmMenuPrincipal();
+            try
+            {
+                menu.BtnIngresoOrden.PerformClick();
+                menu.BtnProgramarOP.PerformClick();
+                menu.BtnPedidosOp.PerformClick();
+                Assert.True(My.MyProject.Forms.FrmGeneracionOP.Visible);
+                Assert.True(My.MyProject.Forms.FrmProgramarOP.Visible);
+                Assert.True(My.MyProject.Forms.FrmPedidosaOp.Visible);
+            }
+            finally
+            {
+                My.MyProject.Forms.FrmGeneracionOP.Close();
+                My.MyProject.Forms.FrmProgramarOP.Close();
+                My.MyProject.Forms.FrmPedidosaOp.Close();
+                menu.Dispose();
+            }
         }
 
         [Fact]
