@@ -613,7 +613,7 @@ namespace Produccion
 
             SqlDataReader dr = _bd.obtenerDatos(sql);
 
-            if (dr.Read())
+            if (dr != null && dr.Read())
             {
                 if (!(Information.IsDBNull(dr["codfam"]))) _codfam = Convert.ToString(dr["codfam"]);
                 if (!(Information.IsDBNull(dr["codsub"]))) _codsub = Convert.ToString(dr["codsub"]);
@@ -654,7 +654,7 @@ namespace Produccion
                 _isondatabase = false;
                 devolver = false;
             }
-            dr.Close();
+            dr?.Close();
 
             _bd.CerrarBD();
 
@@ -674,7 +674,7 @@ namespace Produccion
 
             SqlDataReader dr = _bd.obtenerDatos(sql);
 
-            if (dr.Read())
+            if (dr != null && dr.Read())
             {
                 if (!(Information.IsDBNull(dr["codfam"]))) _codfam = Convert.ToString(dr["codfam"]);
                 if (!(Information.IsDBNull(dr["codsub"]))) _codsub = Convert.ToString(dr["codsub"]);
@@ -713,7 +713,7 @@ namespace Produccion
                 _isondatabase = false;
                 devolver = false;
             }
-            dr.Close();
+            dr?.Close();
 
             _bd.CerrarBD();
 

@@ -115,13 +115,21 @@ namespace Produccion.Tests
             f.BtnEtapasReceta.PerformClick();
             f.DgvEtapas.Rows[0].Cells["dgvDuracion"].Value = "2";
             f.DgvEtapas.Rows[1].Cells["dgvDuracion"].Value = "1";
+            ConDialogos(() => f.BtnInicios.PerformClick(), dialogo =>
+            {
+                var inicios = (FrmIniciosEtapa)dialogo;
+                inicios.DgvEtapas.Rows[1].Cells["fecini"].Value = new DateTime(2040, 1, 3);
+                inicios.DgvEtapas.Rows[1].Cells["horaini"].Value = new DateTime(2040, 1, 3, 14, 30, 0);
+                inicios.Close();
+            });
             ConDialogos(() => f.BtnGrabar.PerformClick(), Aceptar);
             f.Close();
 
-            DataTable etapas = Tabla("SELECT etapa, duracion, cantTotal, ultetapa FROM proOPEtapas WHERE idOp = 9101 ORDER BY linea");
+            DataTable etapas = Tabla("SELECT etapa, duracion, cantTotal, inicio FROM proOPEtapas WHERE idOp = 9101 ORDER BY linea");
             Assert.Equal(new[] { 9001, 9002 }, etapas.Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["etapa"])));
             Assert.Equal(2M, etapas.Rows[0]["duracion"]);
             Assert.Equal(1000M, etapas.Rows[1]["cantTotal"]);
+            Assert.Equal(new DateTime(2040, 1, 3, 14, 30, 0), etapas.Rows[1]["inicio"]);
             DataTable np = Tabla("SELECT d.NP, d.cantidad, d.idlinea, l.idlinea AS linea FROM proOPDetalleNP d, cotNotaPedidoDetalle l WHERE d.idOP = 9101 AND l.numdoc = 9001");
             Assert.Single(np.Rows);
             Assert.Equal(np.Rows[0]["linea"].ToString(), np.Rows[0]["idlinea"].ToString());
