@@ -54,7 +54,7 @@ namespace Produccion
 
         private DevComponents.DotNetBar.ButtonX Boton(string nombre, string texto, int x, int y)
         {
-            var boton = new DevComponents.DotNetBar.ButtonX { Name = nombre, Text = texto, Location = new System.Drawing.Point(x, y), Size = new System.Drawing.Size(110, 25) };
+            var boton = new DevComponents.DotNetBar.ButtonX { Name = nombre, Text = texto, Location = new System.Drawing.Point(x, y), Size = new System.Drawing.Size(140, 25) };
             this.Controls.Add(boton);
             return boton;
         }
@@ -70,7 +70,7 @@ namespace Produccion
             this.txtCodbus = new DevComponents.DotNetBar.Controls.TextBoxX { Name = "txtCodbus", Location = new System.Drawing.Point(110, 100), Width = 120 };
             this.lblNomart = Etiqueta("", 235, 100);
             this.txtCantidad = new DevComponents.DotNetBar.Controls.TextBoxX { Name = "txtCantidad", Location = new System.Drawing.Point(110, 130), Width = 80 };
-            this.dtpFecha = new DevComponents.Editors.DateTimeAdv.DateTimeInput { Name = "dtpFecha", Location = new System.Drawing.Point(110, 160), Width = 150 };
+            this.dtpFecha = new DevComponents.Editors.DateTimeAdv.DateTimeInput { Name = "dtpFecha", Location = new System.Drawing.Point(110, 160), Width = 150, Format = DevComponents.Editors.eDateTimePickerFormat.Short };
             this.txtEstado = new DevComponents.DotNetBar.Controls.TextBoxX { Name = "txtEstado", Text = "0", Location = new System.Drawing.Point(110, 190), Width = 40 };
             this.chkNulo = new DevComponents.DotNetBar.Controls.CheckBoxX { Name = "chkNulo", Text = "Nula", Location = new System.Drawing.Point(160, 190), Width = 60 };
             this.txtObservaciones = new DevComponents.DotNetBar.Controls.TextBoxX { Name = "txtObservaciones", Location = new System.Drawing.Point(110, 220), Width = 380 };
@@ -93,12 +93,12 @@ namespace Produccion
             this.dgvInicio = new CalendarColumn { Name = "dgvInicio", HeaderText = "Inicio Programado", Width = 150 };
             this.DgvEtapas.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] { this.dgvEtapa, this.dgvNomEtapa, this.dgvDuracion, this.dgvMaquina, this.dgvInicio });
             this.BtnNueva = Boton("BtnNueva", "Nueva", 200, 8);
-            this.BtnLeer = Boton("BtnLeer", "Leer", 315, 8);
+            this.BtnLeer = Boton("BtnLeer", "Leer", 345, 8);
             this.BtnEtapasReceta = Boton("BtnEtapasReceta", "Etapas de la Receta", 10, 460);
-            this.BtnInicios = Boton("BtnInicios", "Inicios de Etapa", 125, 460);
-            this.BtnGrabar = Boton("BtnGrabar", "Grabar", 425, 460);
-            this.BtnSolicitudes = Boton("BtnSolicitudes", "Generar Solicitudes", 540, 460);
-            this.BtnEliminar = Boton("BtnEliminar", "Eliminar", 770, 460);
+            this.BtnInicios = Boton("BtnInicios", "Inicios de Etapa", 155, 460);
+            this.BtnGrabar = Boton("BtnGrabar", "Grabar", 450, 460);
+            this.BtnSolicitudes = Boton("BtnSolicitudes", "Generar Solicitudes", 595, 460);
+            this.BtnEliminar = Boton("BtnEliminar", "Eliminar", 740, 460);
             this.txtDocumento.ButtonCustomClick += new System.EventHandler(this.txtDocumento_ButtonCustomClick);
             this.txtDocumento.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtDocumento_KeyPress);
             this.txtCodbus.Leave += new System.EventHandler(this.txtCodbus_Leave);
