@@ -216,7 +216,11 @@ namespace Produccion.Tests
             f.BtnLeer.PerformClick();
             f.dtpInicio.Value = new DateTime(2040, 1, 2, 9, 0, 0);
             f.BtnProgramar.PerformClick();
+            f.BtnSimular.PerformClick();
             f.Close();
+            DataTable simulada = Tabla("SELECT inicio, termino FROM proOPEtapasSim WHERE idOp = 9104 ORDER BY linea");
+            Assert.Equal(new DateTime(2040, 1, 2, 12, 0, 0), simulada.Rows[0]["termino"]);
+            Assert.Equal(new DateTime(2040, 1, 2, 13, 0, 0), simulada.Rows[1]["termino"]);
 
             // Stage 9001 (2 h) runs 9:00-10:00 and 11:00-12:00; stage 9002 (1 h) follows it.
             DataTable etapas = Tabla("SELECT inicio, termino FROM proOPEtapas WHERE idOp = 9104 ORDER BY linea");
