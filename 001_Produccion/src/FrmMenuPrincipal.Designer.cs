@@ -289,6 +289,7 @@ namespace Produccion
         private DevComponents.DotNetBar.LabelX _LabelX3;
         private System.ComponentModel.BackgroundWorker _BackgroundWorkerSensorUsuario;
         private DevComponents.DotNetBar.ButtonItem _BtnProgramarOP;
+        internal DevComponents.DotNetBar.ButtonItem BtnPlanificacionOP, BtnReplanificacion, btnPlanificacionGeneral;
         private System.Windows.Forms.ContextMenuStrip _ContextMenuProgramar;
         private System.Windows.Forms.ToolStripMenuItem _AbrirNuevaProgramarOP;
         private DevComponents.DotNetBar.Controls.CheckBoxX _CheckHoyOP;
@@ -2039,6 +2040,9 @@ namespace Produccion
             this._ItemContainer7 = new DevComponents.DotNetBar.ItemContainer();
             this._BtnProgramarOP = new DevComponents.DotNetBar.ButtonItem();
             this._BtnPedidosOp = new DevComponents.DotNetBar.ButtonItem();
+            this.BtnPlanificacionOP = new DevComponents.DotNetBar.ButtonItem { Name = "BtnPlanificacionOP", Text = "Cronograma OP" };
+            this.BtnReplanificacion = new DevComponents.DotNetBar.ButtonItem { Name = "BtnReplanificacion", Text = "Reprogramar OP" };
+            this.btnPlanificacionGeneral = new DevComponents.DotNetBar.ButtonItem { Name = "btnPlanificacionGeneral", Text = "Planificación General" };
             this._RibbonBar1 = new DevComponents.DotNetBar.RibbonBar();
             this._BtnEntradaProceso = new DevComponents.DotNetBar.ButtonItem();
             this._BtnLiberaciones = new DevComponents.DotNetBar.ButtonItem();
@@ -2286,7 +2290,7 @@ namespace Produccion
             //
             this._RibbonBar1.Name = "RibbonBar1";
             this._RibbonBar1.Text = "Ordenes de Producción";
-            this._RibbonBar1.Items.AddRange(new DevComponents.DotNetBar.BaseItem[] { this._BtnIngresoOrden, this._ItemContainer7, this._BtnProgramarOP, this._BtnPedidosOp });
+            this._RibbonBar1.Items.AddRange(new DevComponents.DotNetBar.BaseItem[] { this._BtnIngresoOrden, this._ItemContainer7, this._BtnProgramarOP, this._BtnPedidosOp, this.BtnPlanificacionOP, this.BtnReplanificacion, this.btnPlanificacionGeneral });
             //
             // BtnEntradaProceso
             //
@@ -3723,6 +3727,9 @@ namespace Produccion
             this._BtnProgramarOP.Click += new System.EventHandler(this.ButtonItem9_Click);
             this._BtnProgramarOP.MouseUp += new System.Windows.Forms.MouseEventHandler(this.BtnProgramarOP_MouseUp);
             this._BtnPedidosOp.Click += new System.EventHandler(this.BtnPedidosOp_Click_2);
+            this.BtnPlanificacionOP.Click += new System.EventHandler(this.BtnPlanificacionOP_Click);
+            this.BtnReplanificacion.Click += new System.EventHandler(this.BtnReplanificacion_Click_1);
+            this.btnPlanificacionGeneral.Click += new System.EventHandler(this.btnPlanificacionGeneral_Click);
             this._BtnEntradaProceso.Click += new System.EventHandler(this.BtnEntradaProceso_Click);
             this._BtnLiberaciones.Click += new System.EventHandler(this.BtnLiberaciones_Click);
             this._BtnLiberacionesOP.Click += new System.EventHandler(this.BtnLiberacionesOP_Click);

@@ -297,20 +297,19 @@ namespace Produccion.Tests
         public void BotonesDelRibbon_AbrenLasFormasDeOrdenes()
         {
             var menu = new FrmMenuPrincipal();
+            var formas = new Form[0];
             try
             {
-                menu.BtnIngresoOrden.PerformClick();
-                menu.BtnProgramarOP.PerformClick();
-                menu.BtnPedidosOp.PerformClick();
-                Assert.True(My.MyProject.Forms.FrmGeneracionOP.Visible);
-                Assert.True(My.MyProject.Forms.FrmProgramarOP.Visible);
-                Assert.True(My.MyProject.Forms.FrmPedidosaOp.Visible);
+                foreach (var boton in new[] { menu.BtnIngresoOrden, menu.BtnProgramarOP, menu.BtnPedidosOp, menu.BtnPlanificacionOP, menu.BtnReplanificacion, menu.btnPlanificacionGeneral })
+                    boton.PerformClick();
+                var f = My.MyProject.Forms;
+                formas = new Form[] { f.FrmGeneracionOP, f.FrmProgramarOP, f.FrmPedidosaOp, f.FrmCronogramaOP, f.FrmReprogramarOP, f.FrmPlanificacionGeneral };
+                Assert.All(formas, forma => Assert.True(forma.Visible));
             }
             finally
             {
-                My.MyProject.Forms.FrmGeneracionOP.Close();
-                My.MyProject.Forms.FrmProgramarOP.Close();
-                My.MyProject.Forms.FrmPedidosaOp.Close();
+                foreach (Form forma in formas)
+                    forma.Close();
                 menu.Dispose();
             }
         }
