@@ -12,6 +12,7 @@ namespace Produccion
         internal DevComponents.DotNetBar.LabelX LabelX6;
         internal DevComponents.DotNetBar.LabelX LabelX7;
         internal DevComponents.DotNetBar.LabelX lblNomart;
+        internal DevComponents.DotNetBar.LabelX lblCreada;
         internal DevComponents.DotNetBar.Controls.TextBoxX txtNumeroOP;
         internal DevComponents.DotNetBar.Controls.CheckBoxX chkNotaPedido;
         internal DevComponents.DotNetBar.Controls.CheckBoxX chkSolicitud;
@@ -73,6 +74,7 @@ namespace Produccion
             this.dtpFecha = new DevComponents.Editors.DateTimeAdv.DateTimeInput { Name = "dtpFecha", Location = new System.Drawing.Point(110, 160), Width = 150, Format = DevComponents.Editors.eDateTimePickerFormat.Short };
             this.txtEstado = new DevComponents.DotNetBar.Controls.TextBoxX { Name = "txtEstado", Text = "0", Location = new System.Drawing.Point(110, 190), Width = 40 };
             this.chkNulo = new DevComponents.DotNetBar.Controls.CheckBoxX { Name = "chkNulo", Text = "Nula", Location = new System.Drawing.Point(160, 190), Width = 60 };
+            this.lblCreada = Etiqueta("", 235, 190);
             this.txtObservaciones = new DevComponents.DotNetBar.Controls.TextBoxX { Name = "txtObservaciones", Location = new System.Drawing.Point(110, 220), Width = 380 };
             this.LabelX1 = Etiqueta("N° OP", 10, 10);
             this.LabelX2 = Etiqueta("Origen", 10, 40);

@@ -47,6 +47,7 @@ namespace Produccion
             txtDocumento.Text = "";
             txtCodbus.Text = "";
             lblNomart.Text = "";
+            lblCreada.Text = "";
             txtCantidad.Text = "";
             txtEstado.Text = "0";
             chkNulo.Checked = false;
@@ -75,6 +76,8 @@ namespace Produccion
             txtEstado.Text = unaOp.estado ?? "0";
             chkNulo.Checked = unaOp.nulo == 1;
             txtObservaciones.Text = unaOp.observaciones;
+            if (unaOp.LeerCreadoModificado())
+                lblCreada.Text = "Creada por " + unaOp.Loging + " el " + unaOp.Fecing.ToString("g") + ", modificada por " + unaOp.Logmod + " el " + unaOp.Fecmod.ToString("g");
             DgvEtapas.Rows.Clear();
             foreach (DataRow fila in new OrdenProduccion(MdlVariables.StrCon).EtapasOpAll().Select("idOp = " + Conversions.ToInteger(unaOp.IdOp), "linea"))
             {

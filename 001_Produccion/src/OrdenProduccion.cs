@@ -594,8 +594,7 @@ namespace Produccion
             _isondatabase = false;
             bool functionReturnValue;
             string sql = "select loging,fecing,logmod,fecmod from proOP";
-            // Looks up by Numeroop, not IdOp, so Numeroop must be set first.
-            sql = sql + "   WHERE idop='" + Conversions.ToString(_numeroop) + "'";
+            sql = sql + "   WHERE idop=0" + Entero(_idOp);
             var dr = _bd.obtenerDatos(sql);
             if (dr is null)
                 functionReturnValue = false;

@@ -141,6 +141,7 @@ namespace Produccion.Tests
             Assert.Equal("9001", g.txtCodbus.Text);
             Assert.Equal("9001", g.txtDocumento.Text);
             Assert.Equal(2, g.DgvEtapas.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
+            Assert.StartsWith("Creada por " + MdlVariables.login_id + " el ", g.lblCreada.Text);
             g.txtObservaciones.Text = "urgente";
             g.chkNulo.Checked = true;
             ConDialogos(() => g.BtnGrabar.PerformClick(), Aceptar);
