@@ -8,7 +8,8 @@ namespace Produccion
 {
     /// <summary>
     /// Orden de Producción: creates, reads, changes and deletes an order (OrdenProduccion) made for an
-    /// order note line or a warehouse request, with its stages and planned starts (FrmIniciosEtapa), and
+    /// order note line or a warehouse request (closed when the order is saved, ActualizaEstadoSolicitud),
+    /// with its stages and planned starts (FrmIniciosEtapa), and
     /// generates its requisitions (ClsSolicitudes). The main window's order list opens it with a Tag of
     /// { type, order, branch }.
     /// </summary>
@@ -264,6 +265,8 @@ namespace Produccion
             unaOp.cantAlt = 0M;
             unaOp.idlinea = idlinea;
             unaOp.GrabarOPDetalleDoc(Origen);
+            if (Origen == 2)
+                unaOp.ActualizaEstadoSolicitud();
             unaOp.estado = txtEstado.Text.Trim();
             unaOp.grabarEstadoProop();
             unaOp.nulo = chkNulo.Checked ? 1 : 0;
