@@ -47,12 +47,6 @@ CREATE TABLE proProcesos (id serial PRIMARY KEY, idOP integer NOT NULL, linea in
 -- ClsReferencias (sp_proreferencias): which order a document (order note or request) went to.
 CREATE TABLE proReferencias (numref integer, tipo integer, idop integer, sol integer, codbus varchar(20));
 
--- PROVISIONAL: owned by 70_liberaciones.sql (OrdenProduccion.Mezclas joins them)
-CREATE TABLE proMezclas (codMezcla integer PRIMARY KEY, nomMezcla varchar(100));
-CREATE TABLE proMezclaArticulos (codMezcla integer NOT NULL, codComponente varchar(20) NOT NULL, cantidad numeric(18,4) DEFAULT 0,
-    unidadMedida integer DEFAULT 0, costo numeric(18,4) DEFAULT 0, porcentaje integer DEFAULT 0);
--- END PROVISIONAL
-
 -- Dates come as the program's text ('31-05-2024 14:05:00', or only the time for an unset DateTime): NULL then.
 CREATE FUNCTION pro_fecha(p varchar) RETURNS timestamp LANGUAGE sql IMMUTABLE AS
 $$ SELECT CASE WHEN p ~ '^\d{1,2}-\d{1,2}-\d{4}' THEN p::timestamp END $$;

@@ -40,7 +40,7 @@ namespace Produccion.Tests
             Ejecutar("INSERT INTO proRecetaInsumos (codReceta, codArticulo, codEtapa, periodo, codComponente, cantidad, cantidadPro, tipo) VALUES (9001, '9001', 9002, " + periodo + ", '9005', 2, 500, 1)");
             Ejecutar("DELETE FROM proMezclaArticulos WHERE codMezcla = 9001");
             Ejecutar("DELETE FROM proMezclas WHERE codMezcla = 9001");
-            Ejecutar("INSERT INTO proMezclas (codMezcla, nomMezcla) VALUES (9001, 'Salmuera')");
+            Ejecutar("INSERT INTO proMezclas (codMezcla, descripcion) VALUES (9001, 'Salmuera')");
             Ejecutar("INSERT INTO proMezclaArticulos (codMezcla, codComponente, cantidad, porcentaje) VALUES (9001, '9003', 2, 0), (9001, '9004', 30, 0)");
             Ejecutar("INSERT INTO proRecetaMezclas (codReceta, codEtapa, codArticulo, codMezcla) VALUES (9001, 9001, '9001', 9001)");
             Ejecutar("DELETE FROM cotNotaPedidoDetalle WHERE numdoc = 9001");
