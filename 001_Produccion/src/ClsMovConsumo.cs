@@ -32,7 +32,7 @@ namespace Produccion
                             "INNER JOIN proOPDetalleNP NP ON OP.idOP=NP.idOP And OP.estado=1";
             // The Sel. column is added before Load so the checkbox column sits first and defaults
             // to false on every loaded row.
-            if (!this.TMaestro.Columns.Contains("Sel.")) this._tMaestro.Columns.Add("Sel.", typeof(bool), Conversions.ToString(false));
+            if (!this.TMaestro.Columns.Contains("Sel.")) this._tMaestro.Columns.Add("Sel.", typeof(bool)).DefaultValue = false;
             this._tMaestro.Load(miDB.obtenerDatos(Query));                        
         }
 
@@ -57,7 +57,7 @@ namespace Produccion
             _tMaestro.Rows.Clear();
             String Query = "SELECT  NP.NP, OP.IDOP AS OP, OP.CODBUS AS ARTICULO, NP.CANTIDAD, OP.fecing FROM proOP  OP " +
                             "INNER JOIN proOPDetalleNP NP ON OP.idOP=NP.idOP And OP.estado=1";
-            if (!this.TMaestro.Columns.Contains("Sel.")) this._tMaestro.Columns.Add("Sel.", typeof(bool), Conversions.ToString(false));
+            if (!this.TMaestro.Columns.Contains("Sel.")) this._tMaestro.Columns.Add("Sel.", typeof(bool)).DefaultValue = false;
             this._tMaestro.Load(miDB.obtenerDatos(Query));
             return this.TMaestro;
         }
@@ -122,6 +122,7 @@ namespace Produccion
                     xmlstr.Append("<?xml version=\"1.0\" encoding=\"iso-8859-1\"?>");
                     //serialize our dataset
                     dstListLocal.WriteXml(mem, XmlWriteMode.IgnoreSchema);
+                    dstListLocal.Tables.Remove(miTabla);
                     //read the stream into a string
                     xmlstr.Append(UTF8Encoding.UTF8.GetString(mem.ToArray()));
                 }

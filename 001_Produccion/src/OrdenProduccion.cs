@@ -57,7 +57,6 @@ namespace Produccion
         private string _nulo;
         private int _numeroop;
         private decimal _costo;
-        private int parteentradarechazado;
 
         public OrdenProduccion(string strCon)
         {
@@ -1338,20 +1337,16 @@ namespace Produccion
             }
         }
 
-        /// <summary>
-        /// This property and Parteentradarechazo1 use two different fields; only
-        /// Parteentradarechazo1 is written to the database.
-        /// </summary>
         public int parteentradarechazo
         {
             get
             {
-                return parteentradarechazado;
+                return _parteentradarechazo;
             }
 
             set
             {
-                parteentradarechazado = value;
+                _parteentradarechazo = value;
             }
         }
 
