@@ -32,7 +32,8 @@ namespace Produccion
         private DataTable Seleccionadas()
         {
             DgvMaestro.EndEdit();
-            BindingContext[mov.TMaestro].EndCurrentEdit();
+            foreach (DataRow fila in mov.TMaestro.Rows)
+                fila.EndEdit();
             DataTable tabla = mov.TMaestro.Clone();
             foreach (DataRow fila in mov.TMaestro.Select("[Sel.] = true"))
                 tabla.ImportRow(fila);
