@@ -1,27 +1,36 @@
+using System;
 using System.Windows.Forms;
 
 namespace Produccion
 {
     /// <summary>
-    /// Centralisation filters: date range, order numbers, family and subfamily, of which
-    /// SoloUnCheckBox keeps one group active. A titled window with its filter fields until its
-    /// screen is written.
+    /// Centralisation filters: date range, order numbers, family and subfamily. One SoloUnCheckBox
+    /// per group box keeps one group ticked and enabled; the form has no query of its own.
     /// </summary>
     public partial class FrmCentralizacionPrixus : DevComponents.DotNetBar.Office2007Form
     {
-        internal DateTimePicker DtpFecIni = new DateTimePicker { Name = "DtpFecIni" };
-        internal DateTimePicker DtpFecFin = new DateTimePicker { Name = "DtpFecFin" };
-        internal TextBox TxtCodOP0 = new TextBox { Name = "TxtCodOP0" };
-        internal TextBox TxtCodOP1 = new TextBox { Name = "TxtCodOP1" };
-        internal TextBox TxtCodFam = new TextBox { Name = "TxtCodFam" };
-        internal TextBox TxtCodSub = new TextBox { Name = "TxtCodSub" };
+        private SoloUnCheckBox[] grupos;
 
         public FrmCentralizacionPrixus()
         {
-            var filtros = new FlowLayoutPanel { Dock = DockStyle.Fill };
-            filtros.Controls.AddRange(new Control[] { DtpFecIni, DtpFecFin, TxtCodOP0, TxtCodOP1, TxtCodFam, TxtCodSub });
-            this.Controls.Add(filtros);
-            this.Text = "Centralización";
+            InitializeComponent();
+        }
+
+        private void FrmCentralizacionPrixus_Load(object sender, EventArgs e)
+        {
+            grupos = new SoloUnCheckBox[] { new SoloUnCheckBox(ChkFechas), new SoloUnCheckBox(ChkOP), new SoloUnCheckBox(ChkFamilia) };
+        }
+
+        /// <summary>
+        /// The group list is shared by all instances: it is emptied when the form closes.
+        /// </summary>
+        private void FrmCentralizacionPrixus_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            if (grupos == null)
+                return;
+            grupos[0].Destructor();
+            foreach (SoloUnCheckBox grupo in grupos)
+                grupo.Dispose();
         }
 
         /// <summary>

@@ -107,7 +107,7 @@ namespace Produccion
         /// </summary>
         private void HabilitarGroup(int numero)
         {
-            Limpiar();
+            Produccion.My.MyProject.Forms.FrmCentralizacionPrixus.Limpiar();
             // Controls are reached through the default form instance in My.Forms, not through this
             // object.
             switch (numero)

@@ -167,5 +167,33 @@ namespace Produccion.Tests
             DataTable ninguna = mov.TMaestro.Clone();
             Assert.Null(mov.Devolver(ref ninguna));
         }
+
+        [Fact]
+        public void FrmCentralizacionPrixus_UnSoloGrupoDeFiltrosActivo_TambienAlReabrir()
+        {
+            for (int vez = 0; vez < 2; vez++)
+            {
+                var frm = Produccion.My.MyProject.Forms.FrmCentralizacionPrixus;
+                try
+                {
+                    frm.Show();
+                    Assert.True(frm.ChkFechas.Checked);
+                    frm.TxtCodFam.Text = "F1";
+                    frm.ChkOP.Checked = true;
+                    Assert.False(frm.ChkFechas.Checked);
+                    Assert.True(frm.TxtCodOP0.Enabled);
+                    Assert.False(frm.DtpFecIni.Enabled);
+                    Assert.Equal("", frm.TxtCodFam.Text);
+                    frm.ChkFamilia.Checked = true;
+                    Assert.False(frm.ChkOP.Checked);
+                    Assert.True(frm.TxtCodFam.Enabled && frm.TxtCodSub.Enabled);
+                    Assert.False(frm.TxtCodOP0.Enabled);
+                }
+                finally
+                {
+                    frm.Close();
+                }
+            }
+        }
     }
 }
