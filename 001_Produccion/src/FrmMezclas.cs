@@ -1,13 +1,26 @@
+using System;
+using Microsoft.VisualBasic.CompilerServices;
+
 namespace Produccion
 {
     /// <summary>
-    /// Mezclas: a titled window until its screen is written.
+    /// Mezclas: the mix components that a recipe's stage gives an article (OrdenProduccion.Mezclas).
     /// </summary>
     public partial class FrmMezclas : DevComponents.DotNetBar.Office2007Form
     {
+        private OrdenProduccion unaOp = new OrdenProduccion(MdlVariables.StrCon);
+
         public FrmMezclas()
         {
-            this.Text = "Mezclas";
+            InitializeComponent();
+        }
+
+        private void BtnBuscar_Click(object sender, EventArgs e)
+        {
+            unaOp.Formula = Conversions.ToInteger("0" + TxtReceta.Text.Trim());
+            unaOp.Etapa = Conversions.ToInteger("0" + TxtEtapa.Text.Trim());
+            unaOp.Codbus = TxtArticulo.Text.Trim();
+            DgvMezclas.DataSource = unaOp.Mezclas();
         }
     }
 }

@@ -195,5 +195,82 @@ namespace Produccion.Tests
                 }
             }
         }
+
+        [Fact]
+        public void FrmEntradaProceso_ListaLaEtapaConLoLiberadoYLeeSuReceta()
+        {
+            Liberacion(10006);
+            Sql("DELETE FROM proOPEtapas WHERE idOp = 10006");
+            Sql("INSERT INTO proOPEtapas (idOp, linea, etapa, inicio, formula, ultetapa, cantTotal) VALUES (10006, 1, 10, '10-05-2040 08:00:00', 10066, 1, 50)");
+            var frm = new FrmEntradaProceso();
+            try
+            {
+                frm.Show();
+                frm.DtpFecIni.Value = new DateTime(2040, 5, 1);
+                frm.DtpFecFin.Value = new DateTime(2040, 5, 31);
+                frm.TxtEtapa.Text = "10";
+                frm.BtnBuscar.PerformClick();
+                DataGridViewRow fila = null;
+                foreach (DataGridViewRow f in frm.DgvEtapas.Rows)
+                    if (Convert.ToInt32(f.Cells["IdOP"].Value) == 10006)
+                        fila = f;
+                Assert.Equal(100M, Convert.ToDecimal(fila.Cells["cantliberada"].Value));
+                frm.DgvEtapas.CurrentCell = fila.Cells["IdOP"];
+                Assert.Equal("OP 10006  etapa 10  fórmula 10066  (última etapa)", frm.LblEtapa.Text);
+            }
+            finally
+            {
+                frm.Close();
+            }
+        }
+
+        [Fact]
+        public void FrmMezclas_MuestraLosComponentesDeLaMezclaDeLaReceta()
+        {
+            Sql("DELETE FROM proMezclas WHERE codMezcla = 10007; DELETE FROM proMezclaArticulos WHERE codMezcla = 10007; DELETE FROM proRecetaMezclas WHERE codMezcla = 10007; DELETE FROM invArticulos WHERE codbus = 'I10-10007'");
+            Sql("INSERT INTO invArticulos (codbus, nomart) VALUES ('I10-10007', 'Resina')");
+            Sql("INSERT INTO proMezclas (codMezcla, descripcion) VALUES (10007, 'Mezcla base')");
+            Sql("INSERT INTO proMezclaArticulos (codMezcla, codComponente, cantidad, porcentaje) VALUES (10007, 'I10-10007', 2.5, 40)");
+            Sql("INSERT INTO proRecetaMezclas (codReceta, codEtapa, codArticulo, codMezcla) VALUES (10070, 10, 'I10-10077', 10007)");
+            var frm = new FrmMezclas();
+            try
+            {
+                frm.Show();
+                frm.TxtReceta.Text = "10070";
+                frm.TxtEtapa.Text = "10";
+                frm.TxtArticulo.Text = "I10-10077";
+                frm.BtnBuscar.PerformClick();
+                Assert.Equal(1, frm.DgvMezclas.Rows.Count);
+                Assert.Equal("Resina", frm.DgvMezclas.Rows[0].Cells["nomart"].Value);
+                Assert.Equal(2.5M, Convert.ToDecimal(frm.DgvMezclas.Rows[0].Cells["cantidad"].Value));
+            }
+            finally
+            {
+                frm.Close();
+            }
+        }
+
+        [Fact]
+        public void FrmPerfiles_MuestraLosNodosDelUsuario_SinFilaNoHayPermiso()
+        {
+            Sql("DELETE FROM proPermisos WHERE login_id = 'i10-10008'");
+            Sql("INSERT INTO proPermisos (login_id, nodo, permiso) VALUES ('i10-10008', '006', 1), ('i10-10008', '010', 0)");
+            string login = MdlVariables.login_id;
+            MdlVariables.login_id = "i10-10008";
+            var frm = new FrmPerfiles();
+            try
+            {
+                frm.Show();
+                var tabla = (DataTable)frm.DgvPermisos.DataSource;
+                Assert.True((bool)tabla.Select("Nodo = 'nodo006'")[0]["Permiso"]);
+                Assert.False((bool)tabla.Select("Nodo = 'nodo010'")[0]["Permiso"]);
+                Assert.False((bool)tabla.Select("Nodo = 'nodo035'")[0]["Permiso"]);
+            }
+            finally
+            {
+                frm.Close();
+                MdlVariables.login_id = login;
+            }
+        }
     }
 }
