@@ -13,6 +13,13 @@ CREATE TABLE proDevoluciones (
     loging varchar(50), rutempresa varchar(12), fecing timestamp DEFAULT now()
 );
 
+-- Materials each release consumed: the consumption document (coddoc/numdoc, 0: not consumed yet) and the
+-- accounting voucher (tipcom/numcom, 0: not posted).
+CREATE TABLE proLiberacionMateriales (
+    idLiberacion integer NOT NULL, codbus varchar(20), cantidad numeric(18,4) DEFAULT 0, costouni numeric(18,4) DEFAULT 0,
+    coddoc integer DEFAULT 0, numdoc integer DEFAULT 0, tipo integer DEFAULT 0, tipcom integer DEFAULT 0, numcom integer DEFAULT 0
+);
+
 -- PROVISIONAL: owned by 60_ordenes.sql
 -- OrdenProduccion.OPenProceso / LeerCalidad: orders with a process row.
 CREATE TABLE IF NOT EXISTS proProcesos (id serial, idOP integer NOT NULL);
@@ -73,4 +80,47 @@ LANGUAGE sql AS $$
     FROM proOPEtapas E JOIN proOP O ON O.idOP = E.idOp LEFT JOIN invArticulos A ON A.codbus = O.codbus
     WHERE E.inicio::date BETWEEN p_fecini AND p_fecfin AND (p_etapa = 0 OR E.etapa = p_etapa)
     ORDER BY E.idOp, E.linea $$;
+-- END PROVISIONAL
+
+-- PROVISIONAL: owned by 80_listados.sql
+-- ClsEntradaProceso: releases ended between the dates (timestamps as text) of stage Etapa and branch Sucursal
+-- ('' or 0: all), their materials (Consumido, Contabilizado 0/1, NULL: all; np 0: all), and the delete.
+CREATE OR REPLACE FUNCTION sp_proLiberacion_Sel_Listado(p_fecini varchar, p_fecfin varchar, p_etapa varchar, p_sucursal varchar)
+RETURNS TABLE (id integer, idOP integer, linea integer, etapa integer, nomEtapa varchar, codbus varchar, nomart varchar,
+    inicio timestamp, termino timestamp, cantidadBase numeric, cantidadBaseAlt numeric, cantProceso numeric, cantalt numeric,
+    codmaquina integer, nomMaquina varchar, costo numeric, CostoMP numeric, CostoInsumo numeric, CostoCosto numeric,
+    costoMaquinaria numeric)
+LANGUAGE sql AS $$
+    SELECT L.id, L.idOP, L.linea, L.etapa,
+        (SELECT T.nomEtapa FROM proetapas T WHERE T.codEtapa = L.etapa ORDER BY T.periodo DESC LIMIT 1), L.codbus, A.nomart,
+        L.inicio, L.termino, L.cantidadBase, L.cantidadBaseAlt, E.cantProceso, E.cantAlt, L.maquina,
+        (SELECT M.nomMaquina FROM proMaquinas M WHERE M.codMaquina = L.maquina ORDER BY M.periodo DESC LIMIT 1),
+        L.costo, 0::numeric, 0::numeric, 0::numeric, 0::numeric
+    FROM proLiberacion L LEFT JOIN invArticulos A ON A.codbus = L.codbus
+    LEFT JOIN proOPEtapas E ON E.idOp = L.idOP AND E.linea = L.linea
+    WHERE L.termino BETWEEN p_fecini::timestamp AND p_fecfin::timestamp
+      AND COALESCE(NULLIF(p_etapa, ''), '0') IN ('0', L.etapa::varchar)
+      AND COALESCE(NULLIF(p_sucursal, ''), '0') IN ('0', L.codsuc::varchar)
+    ORDER BY L.id $$;
+
+CREATE OR REPLACE FUNCTION sp_proMateriales_Sel_Listado(p_fecini varchar, p_fecfin varchar, p_etapa varchar, p_sucursal varchar,
+    p_consumido varchar DEFAULT NULL, p_contabilizado varchar DEFAULT NULL, p_np varchar DEFAULT '0')
+RETURNS TABLE (notapedido integer, idop integer, idliberacion integer, etapa integer, fechaliberacion timestamp, codart varchar,
+    nomart varchar, cantidad numeric, costouni numeric, costototal numeric, coddoc integer, numdoc integer, tipo integer,
+    tipcom integer, numcom integer, codsuc integer)
+LANGUAGE sql AS $$
+    SELECT (SELECT MIN(N.NP) FROM proOPDetalleNP N WHERE N.idOP = L.idOP), L.idOP, L.id, L.etapa, L.termino, M.codbus, A.nomart,
+        M.cantidad, M.costouni, M.cantidad * M.costouni, M.coddoc, M.numdoc, M.tipo, M.tipcom, M.numcom, L.codsuc
+    FROM proLiberacionMateriales M JOIN proLiberacion L ON L.id = M.idLiberacion LEFT JOIN invArticulos A ON A.codbus = M.codbus
+    WHERE L.termino BETWEEN p_fecini::timestamp AND p_fecfin::timestamp
+      AND COALESCE(NULLIF(p_etapa, ''), '0') IN ('0', L.etapa::varchar)
+      AND COALESCE(NULLIF(p_sucursal, ''), '0') IN ('0', L.codsuc::varchar)
+      AND (p_consumido IS NULL OR (M.numdoc <> 0) = (p_consumido = '1'))
+      AND (p_contabilizado IS NULL OR (M.numcom <> 0) = (p_contabilizado = '1'))
+      AND (COALESCE(NULLIF(p_np, ''), '0') = '0' OR EXISTS (SELECT 1 FROM proOPDetalleNP N WHERE N.idOP = L.idOP AND N.NP::varchar = p_np))
+    ORDER BY L.id, M.codbus $$;
+
+CREATE OR REPLACE FUNCTION sp_proLiberacion_Del(p_id integer) RETURNS void LANGUAGE sql AS $$
+    DELETE FROM proLiberacionMateriales WHERE idLiberacion = p_id;
+    DELETE FROM proLiberacion WHERE id = p_id $$;
 -- END PROVISIONAL

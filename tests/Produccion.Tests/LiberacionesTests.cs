@@ -272,5 +272,62 @@ namespace Produccion.Tests
                 MdlVariables.login_id = login;
             }
         }
+
+        private static DataGridViewRow Fila(DataGridView grilla, string columna, int valor)
+        {
+            foreach (DataGridViewRow f in grilla.Rows)
+                if (Convert.ToInt32(f.Cells[columna].Value) == valor)
+                    return f;
+            return null;
+        }
+
+        [Fact]
+        public void FrmLiberacionDinamicaNueva_ListaYEliminaLaLiberacion()
+        {
+            Liberacion(10009);
+            var frm = new FrmLiberacionDinamicaNueva();
+            try
+            {
+                frm.Show();
+                frm.DtpFecIni.Value = new DateTime(2040, 3, 15);
+                frm.DtpFecFin.Value = new DateTime(2040, 3, 15);
+                frm.TxtEtapa.Text = "10";
+                frm.BtnBuscar.PerformClick();
+                frm.DgvLiberaciones.CurrentCell = Fila(frm.DgvLiberaciones, "id", 10009).Cells["id"];
+                frm.BtnEliminar.PerformClick();
+                Assert.Null(Fila(frm.DgvLiberaciones, "id", 10009));
+                Assert.Null(FrmCalidad.LeerLiberacion(10009));
+            }
+            finally
+            {
+                frm.Close();
+            }
+        }
+
+        [Fact]
+        public void FrmConsumoMateriales_PorConsumirDejaFueraLoYaConsumido()
+        {
+            Solicitud(10010);
+            Sql("DELETE FROM proLiberacionMateriales WHERE idLiberacion = 10010");
+            Sql("INSERT INTO proLiberacionMateriales (idLiberacion, codbus, cantidad, costouni, numdoc) VALUES (10010, 'I10-10010', 2, 1.5, 0), (10010, 'I10-10010', 3, 1.5, 10010)");
+            var frm = new FrmConsumoMateriales();
+            try
+            {
+                frm.Show();
+                frm.DtpFecIni.Value = new DateTime(2040, 3, 15);
+                frm.DtpFecFin.Value = new DateTime(2040, 3, 15);
+                frm.TxtNP.Text = "10010";
+                frm.BtnBuscar.PerformClick();
+                Assert.Equal(2, frm.DgvMateriales.Rows.Count);
+                frm.ChkPorConsumir.Checked = true;
+                frm.BtnBuscar.PerformClick();
+                Assert.Equal(1, frm.DgvMateriales.Rows.Count);
+                Assert.Equal(3M, Convert.ToDecimal(frm.DgvMateriales.Rows[0].Cells["costototal"].Value));
+            }
+            finally
+            {
+                frm.Close();
+            }
+        }
     }
 }
