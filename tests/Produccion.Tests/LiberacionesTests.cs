@@ -329,5 +329,25 @@ namespace Produccion.Tests
                 frm.Close();
             }
         }
+
+        [Fact]
+        public void AyuLiberacion_ListaLaLiberacionConSusColumnasEnOrden()
+        {
+            Liberacion(10011);
+            var ayuda = new ayuLiberacion();
+            try
+            {
+                ayuda.Show();
+                DataGridViewRow fila = Fila(ayuda.dgvAyuda, ayuda.dgvAyuda.Columns[0].Name, 10011);
+                Assert.Equal("Numero liberacion", ayuda.dgvAyuda.Columns[0].HeaderText);
+                Assert.Equal(10011, Convert.ToInt32(fila.Cells[1].Value));
+                Assert.Equal("I10-10011", fila.Cells[2].Value);
+                Assert.Equal(100M, Convert.ToDecimal(fila.Cells[3].Value));
+            }
+            finally
+            {
+                ayuda.Close();
+            }
+        }
     }
 }
