@@ -326,7 +326,7 @@ namespace Reports
 
         public void DataBand4__Rendering(object sender, System.EventArgs e)
         {
-            this.Text203_Sum1.CalcItem((object)this.sp_proInformeLiberacion_NP.costo);
+            this.Text203_Sum1.CalcItem((object)this.sp_proInformeLiberacion_Sol.costo);
             this.Text204_Sum1.CalcItem((object)(this.sp_proInformeLiberacion_Sol.costo * this.sp_proInformeLiberacion_Sol.cantliberada));
         }
 

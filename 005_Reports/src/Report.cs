@@ -599,7 +599,7 @@ namespace Reports
             // This footer adds two aggregates kept separately, one over DataBand4 and one over
             // DataBand3. Text203_Sum1 and Text203_Sum2 hold them, and the _End method adds them.
             // For example, 10,000 and 2,500 print as 12,500.
-            e.Value = "#%#{Sum(DataBand4,sp_proInformeLiberacion_NP.costo)+ Sum(DataBand3,sp_proInformeLiberacion_NP.costo)}";
+            e.Value = "#%#{Sum(DataBand4,sp_proInformeLiberacion_Sol.costo)+ Sum(DataBand3,sp_proInformeLiberacion_NP.costo)}";
             e.StoreToPrinted = true;
         }
         
