@@ -74,11 +74,11 @@ namespace Produccion
 
                 // Every report receives the current company RUT as the RutEmpresa variable.
                 informe_Recep["RutEmpresa"] = MdlVariables.rutempresa;
-                // Only the planning report takes the first shift as its turno variable.
+                // Only the planning report takes the first shift as its codTurno variable.
                 if(informe == 6)
                 {
                     var objturnos = new ClsTurnos(MdlVariables.StrCon);
-                    informe_Recep["turno"] = objturnos.Primer_Turno();
+                    informe_Recep["codTurno"] = objturnos.Primer_Turno();
                 }
 
                 // Rendering happens before the viewer is built, so data errors reach the catch and
