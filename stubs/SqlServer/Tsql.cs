@@ -30,7 +30,7 @@ namespace SqlServer
     static class Tsql
     {
         static readonly Regex Lexer = new Regex(@"\s+|--[^\n]*|/\*[\s\S]*?\*/|(?<s>[Nn]?'(?:[^']|'')*')|\[(?<b>[^\]]*)\]|""(?<q>[^""]*)""" +
-            @"|(?<r>\$\$[\s\S]*?\$\$)|(?<p>@@?[\w]+)|(?<n>\d+(?:\.\d+)?(?:[eE][+-]?\d+)?|\.\d+)|(?<w>[\p{L}_#][\w$#]*)|(?<o><>|>=|<=|!=|::|\|\||=>)|(?<o>.)");
+            @"|(?<r>\$\$[\s\S]*?\$\$)|(?<p>@@?[\w]+)|(?<n>\d+(?:\.\d*)?(?:[eE][+-]?\d+)?|\.\d+)|(?<w>[\p{L}_#][\w$#]*)|(?<o><>|>=|<=|!=|::|\|\||=>)|(?<o>.)");
         static readonly HashSet<string> Starts = new HashSet<string>(StringComparer.OrdinalIgnoreCase)
             { "SELECT", "INSERT", "UPDATE", "DELETE", "IF", "EXEC", "EXECUTE", "SET", "DECLARE", "USE", "WITH", "TRUNCATE", "ELSE", "PRINT", "BEGIN", "END", "CREATE", "DROP", "ALTER" };
         static readonly HashSet<string> Reserved = new HashSet<string>(("all and any array as asc both case cast check collate column constraint create " +
