@@ -37,7 +37,7 @@ RETURNS TABLE (OP integer, etapa integer, nomEtapa varchar, codCosto integer, no
 LANGUAGE sql AS $$
     SELECT l.idOP, l.etapa, nombre_etapa(l.etapa), rc.codCosto, c.nomCosto,
         SUM(l.cantidadBase * (ARRAY[rc.costo, rc.costo2, rc.costo3, rc.costo4, rc.costo5, rc.costo6, rc.costo7, rc.costo8,
-            rc.costo9, rc.costo10, rc.costo11, rc.costo12])[p_mes]),
+            rc.costo9, rc.costo10, rc.costo11, rc.costo12])[p_mes])::numeric(18,4),
         u.nomuni, op.codbus, a.nomart, SUM(l.cantidadBase), COALESCE(SUM(l.cantidadBase) / NULLIF(e.cantTotal, 0), 0)
     FROM proLiberacion l
     JOIN proOP op ON op.idOP = l.idOP
@@ -82,7 +82,7 @@ LANGUAGE sql AS $$
     JOIN (SELECT DISTINCT idOP, NP FROM proOPDetalleNP) d ON d.idOP = op.idOP
     JOIN proOPEtapas e ON e.idOp = op.idOP
     LEFT JOIN LATERAL (SELECT SUM(cantidadBase) AS cantidad,
-        SUM(cantidadBase * CASE WHEN p_tipoCosto = 1 THEN costoActualizado ELSE costo END) AS costo
+        SUM(cantidadBase * CASE WHEN p_tipoCosto = 1 THEN costoActualizado ELSE costo END)::numeric(18,4) AS costo
         FROM proLiberacion WHERE idOP = op.idOP AND linea = e.linea) l ON true
     LEFT JOIN invArticulos a ON a.codbus = op.codbus
     LEFT JOIN cotNotaPedido n ON n.coddoc = 2 AND n.numdoc = d.NP
@@ -101,7 +101,7 @@ LANGUAGE sql AS $$
     JOIN (SELECT DISTINCT idOP, numdoc FROM proOPDetalleSolicitud) d ON d.idOP = op.idOP
     JOIN proOPEtapas e ON e.idOp = op.idOP
     LEFT JOIN LATERAL (SELECT SUM(cantidadBase) AS cantidad,
-        SUM(cantidadBase * CASE WHEN p_tipoCosto = 1 THEN costoActualizado ELSE costo END) AS costo
+        SUM(cantidadBase * CASE WHEN p_tipoCosto = 1 THEN costoActualizado ELSE costo END)::numeric(18,4) AS costo
         FROM proLiberacion WHERE idOP = op.idOP AND linea = e.linea) l ON true
     LEFT JOIN invArticulos a ON a.codbus = op.codbus
     WHERE op.idOP BETWEEN p_opini AND p_opFin AND op.fecha_ingreso::date BETWEEN p_fecIni AND p_fecFin
