@@ -223,12 +223,8 @@ namespace Produccion
             string sql;
             SqlConnection MiConexionSQL = new SqlConnection(MdlVariables.StrCon);
             SqlDataAdapter recordSet;
-            // This local DataSet hides the class field. Adding _tabla to it fails if the table
-            // already belongs to another DataSet, for example after Cargar_Todo has run; that
-            // exception is outside the try.
-            DataSet ds = new DataSet("dSet");
 
-            ds.Tables.Add(_tabla);
+            if (!ds.Tables.Contains("General")) ds.Tables.Add(_tabla);
             ds.Tables["General"].Clear();
 
             try

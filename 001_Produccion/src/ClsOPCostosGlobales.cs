@@ -111,7 +111,7 @@ namespace Produccion
             sqlGrabar = sqlGrabar + "," + Conversions.ToString(_rut);
             sqlGrabar = sqlGrabar + ",'" + EscaparTexto(_dv) + "'";
             sqlGrabar = sqlGrabar + "," + Conversions.ToString(_numdoc);
-            sqlGrabar = sqlGrabar + "," + Conversions.ToString(_montoNeto);
+            sqlGrabar = sqlGrabar + "," + _montoNeto.ToString(System.Globalization.CultureInfo.InvariantCulture);
             sqlGrabar = sqlGrabar + ",'" + _netoUnidad.ToString().Replace(".", "").Replace(",", ".") + "'";
             sqlGrabar = sqlGrabar + "," + Conversions.ToString(_codcosto);
             sqlGrabar = sqlGrabar + ",'" + EscaparTexto(_loging) + "'";
