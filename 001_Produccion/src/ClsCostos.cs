@@ -248,8 +248,8 @@ public class ClsCostos
             con = EjecutarComando(sql,
                 new SqlParameter("@codcosto", _codCosto),
                 new SqlParameter("@nomcosto", NomCosto ?? ""),
-                new SqlParameter("@checketapa", _CheckEtapa),
-                new SqlParameter("@checkreceta", _CheckReceta),
+                new SqlParameter("@checketapa", _CheckEtapa ?? "0"),
+                new SqlParameter("@checkreceta", _CheckReceta ?? "0"),
                 new SqlParameter("@tipocosto", Conversions.ToString(_tipoCosto)),
                 new SqlParameter("@ctaproductosproceso", _ctaproductosproceso ?? ""),
                 new SqlParameter("@ctagastos", _ctagastos ?? ""));

@@ -313,6 +313,14 @@ namespace Produccion.Tests
             Assert.Equal(400.5M, Valor("SELECT montoNeto FROM proOPCostosGlobales WHERE numcosto = 8001 AND idop = 8001"));
         }
 
+        [Fact]
+        public void ClsCostos_UnCostoNuevoSinMarcasSeGrabaSinMarcar()
+        {
+            var costo = new ClsCostos(MdlVariables.StrCon) { CodCosto = "8003", NomCosto = "Seguro i8" };
+            Assert.True(costo.Grabar());
+            Assert.Equal("0|0", Valor("SELECT checketapa || '|' || checkreceta FROM proCostos WHERE codCosto = 8003"));
+        }
+
         // ---- The ribbon ----
 
         [Fact]
