@@ -40,6 +40,8 @@ namespace Produccion
         {
             unaCorreccion.periodo = Conversions.ToInteger(txtPeriodo.Text);
             MostrarTabla(() => unaCorreccion.Cargar_Todo(txtReceta.Text, txtArticulo.Text, txtEtapa.Text, txtFamilia.Text, txtSubFamilia.Text, txtNomCosto.Text));
+            for (int i = 0; i < 12 && dgvCostos.Columns.Contains("costo12"); i++)
+                dgvCostos.Columns["costo" + (i == 0 ? "" : Conversions.ToString(i + 1))].HeaderText = cmbMes.Items[i].ToString();
         }
 
         // The chosen row's cost of the month (column costo, costo2 .. costo12) becomes txtCosto; the old and the

@@ -80,12 +80,12 @@ namespace Produccion
             //
             this.lblNumCosto.Location = new System.Drawing.Point(12, 12);
             this.lblNumCosto.Name = "lblNumCosto";
-            this.lblNumCosto.Size = new System.Drawing.Size(80, 20);
+            this.lblNumCosto.Size = new System.Drawing.Size(100, 20);
             this.lblNumCosto.Text = "Documento";
             //
             // txtNumCosto
             //
-            this.txtNumCosto.Location = new System.Drawing.Point(95, 12);
+            this.txtNumCosto.Location = new System.Drawing.Point(115, 12);
             this.txtNumCosto.Name = "txtNumCosto";
             this.txtNumCosto.Size = new System.Drawing.Size(100, 20);
             this.txtNumCosto.TabIndex = 1;
@@ -94,7 +94,7 @@ namespace Produccion
             //
             // btnLeer
             //
-            this.btnLeer.Location = new System.Drawing.Point(205, 10);
+            this.btnLeer.Location = new System.Drawing.Point(225, 10);
             this.btnLeer.Name = "btnLeer";
             this.btnLeer.Size = new System.Drawing.Size(70, 23);
             this.btnLeer.TabIndex = 2;
@@ -105,12 +105,12 @@ namespace Produccion
             //
             this.lblIdOP.Location = new System.Drawing.Point(12, 44);
             this.lblIdOP.Name = "lblIdOP";
-            this.lblIdOP.Size = new System.Drawing.Size(80, 20);
+            this.lblIdOP.Size = new System.Drawing.Size(100, 20);
             this.lblIdOP.Text = "OP";
             //
             // txtIdOP
             //
-            this.txtIdOP.Location = new System.Drawing.Point(95, 44);
+            this.txtIdOP.Location = new System.Drawing.Point(115, 44);
             this.txtIdOP.Name = "txtIdOP";
             this.txtIdOP.Size = new System.Drawing.Size(90, 20);
             this.txtIdOP.TabIndex = 3;
@@ -119,19 +119,19 @@ namespace Produccion
             //
             this.lblCodbus.Location = new System.Drawing.Point(12, 70);
             this.lblCodbus.Name = "lblCodbus";
-            this.lblCodbus.Size = new System.Drawing.Size(80, 20);
+            this.lblCodbus.Size = new System.Drawing.Size(100, 20);
             this.lblCodbus.Text = "Artículo";
             //
             // txtCodbus
             //
-            this.txtCodbus.Location = new System.Drawing.Point(95, 70);
+            this.txtCodbus.Location = new System.Drawing.Point(115, 70);
             this.txtCodbus.Name = "txtCodbus";
             this.txtCodbus.Size = new System.Drawing.Size(90, 20);
             this.txtCodbus.TabIndex = 4;
             //
             // txtNomArt
             //
-            this.txtNomArt.Location = new System.Drawing.Point(190, 70);
+            this.txtNomArt.Location = new System.Drawing.Point(210, 70);
             this.txtNomArt.Name = "txtNomArt";
             this.txtNomArt.Size = new System.Drawing.Size(200, 20);
             this.txtNomArt.TabIndex = 5;
@@ -141,12 +141,12 @@ namespace Produccion
             //
             this.lblCantidad.Location = new System.Drawing.Point(12, 96);
             this.lblCantidad.Name = "lblCantidad";
-            this.lblCantidad.Size = new System.Drawing.Size(80, 20);
+            this.lblCantidad.Size = new System.Drawing.Size(100, 20);
             this.lblCantidad.Text = "Cantidad";
             //
             // txtCantidad
             //
-            this.txtCantidad.Location = new System.Drawing.Point(95, 96);
+            this.txtCantidad.Location = new System.Drawing.Point(115, 96);
             this.txtCantidad.Name = "txtCantidad";
             this.txtCantidad.Size = new System.Drawing.Size(90, 20);
             this.txtCantidad.TabIndex = 6;
@@ -155,12 +155,12 @@ namespace Produccion
             //
             this.lblCostoUni.Location = new System.Drawing.Point(12, 122);
             this.lblCostoUni.Name = "lblCostoUni";
-            this.lblCostoUni.Size = new System.Drawing.Size(80, 20);
+            this.lblCostoUni.Size = new System.Drawing.Size(100, 20);
             this.lblCostoUni.Text = "Costo unitario";
             //
             // txtCostoUni
             //
-            this.txtCostoUni.Location = new System.Drawing.Point(95, 122);
+            this.txtCostoUni.Location = new System.Drawing.Point(115, 122);
             this.txtCostoUni.Name = "txtCostoUni";
             this.txtCostoUni.Size = new System.Drawing.Size(90, 20);
             this.txtCostoUni.TabIndex = 7;
@@ -169,26 +169,26 @@ namespace Produccion
             //
             this.lblRut.Location = new System.Drawing.Point(12, 154);
             this.lblRut.Name = "lblRut";
-            this.lblRut.Size = new System.Drawing.Size(80, 20);
+            this.lblRut.Size = new System.Drawing.Size(100, 20);
             this.lblRut.Text = "Rut";
             //
             // txtRut
             //
-            this.txtRut.Location = new System.Drawing.Point(95, 154);
+            this.txtRut.Location = new System.Drawing.Point(115, 154);
             this.txtRut.Name = "txtRut";
             this.txtRut.Size = new System.Drawing.Size(90, 20);
             this.txtRut.TabIndex = 8;
             //
             // txtDv
             //
-            this.txtDv.Location = new System.Drawing.Point(190, 154);
+            this.txtDv.Location = new System.Drawing.Point(210, 154);
             this.txtDv.Name = "txtDv";
             this.txtDv.Size = new System.Drawing.Size(25, 20);
             this.txtDv.TabIndex = 9;
             //
             // txtNomCte
             //
-            this.txtNomCte.Location = new System.Drawing.Point(220, 154);
+            this.txtNomCte.Location = new System.Drawing.Point(240, 154);
             this.txtNomCte.Name = "txtNomCte";
             this.txtNomCte.Size = new System.Drawing.Size(170, 20);
             this.txtNomCte.TabIndex = 10;
@@ -198,12 +198,12 @@ namespace Produccion
             //
             this.lblNumDoc.Location = new System.Drawing.Point(12, 180);
             this.lblNumDoc.Name = "lblNumDoc";
-            this.lblNumDoc.Size = new System.Drawing.Size(80, 20);
+            this.lblNumDoc.Size = new System.Drawing.Size(100, 20);
             this.lblNumDoc.Text = "N° documento";
             //
             // txtNumDoc
             //
-            this.txtNumDoc.Location = new System.Drawing.Point(95, 180);
+            this.txtNumDoc.Location = new System.Drawing.Point(115, 180);
             this.txtNumDoc.Name = "txtNumDoc";
             this.txtNumDoc.Size = new System.Drawing.Size(90, 20);
             this.txtNumDoc.TabIndex = 11;
@@ -212,12 +212,12 @@ namespace Produccion
             //
             this.lblMontoNeto.Location = new System.Drawing.Point(12, 206);
             this.lblMontoNeto.Name = "lblMontoNeto";
-            this.lblMontoNeto.Size = new System.Drawing.Size(80, 20);
+            this.lblMontoNeto.Size = new System.Drawing.Size(100, 20);
             this.lblMontoNeto.Text = "Monto neto";
             //
             // txtMontoNeto
             //
-            this.txtMontoNeto.Location = new System.Drawing.Point(95, 206);
+            this.txtMontoNeto.Location = new System.Drawing.Point(115, 206);
             this.txtMontoNeto.Name = "txtMontoNeto";
             this.txtMontoNeto.Size = new System.Drawing.Size(90, 20);
             this.txtMontoNeto.TabIndex = 12;
@@ -226,12 +226,12 @@ namespace Produccion
             //
             this.lblCodCosto.Location = new System.Drawing.Point(12, 232);
             this.lblCodCosto.Name = "lblCodCosto";
-            this.lblCodCosto.Size = new System.Drawing.Size(80, 20);
+            this.lblCodCosto.Size = new System.Drawing.Size(100, 20);
             this.lblCodCosto.Text = "Cód. costo";
             //
             // txtCodCosto
             //
-            this.txtCodCosto.Location = new System.Drawing.Point(95, 232);
+            this.txtCodCosto.Location = new System.Drawing.Point(115, 232);
             this.txtCodCosto.Name = "txtCodCosto";
             this.txtCodCosto.Size = new System.Drawing.Size(90, 20);
             this.txtCodCosto.TabIndex = 13;
@@ -240,12 +240,12 @@ namespace Produccion
             //
             this.lblNetoUnidad.Location = new System.Drawing.Point(12, 264);
             this.lblNetoUnidad.Name = "lblNetoUnidad";
-            this.lblNetoUnidad.Size = new System.Drawing.Size(80, 20);
+            this.lblNetoUnidad.Size = new System.Drawing.Size(100, 20);
             this.lblNetoUnidad.Text = "Neto unidad";
             //
             // txtNetoUnidad
             //
-            this.txtNetoUnidad.Location = new System.Drawing.Point(95, 264);
+            this.txtNetoUnidad.Location = new System.Drawing.Point(115, 264);
             this.txtNetoUnidad.Name = "txtNetoUnidad";
             this.txtNetoUnidad.Size = new System.Drawing.Size(90, 20);
             this.txtNetoUnidad.TabIndex = 14;
@@ -254,12 +254,12 @@ namespace Produccion
             //
             this.lblCostoActualizado.Location = new System.Drawing.Point(12, 290);
             this.lblCostoActualizado.Name = "lblCostoActualizado";
-            this.lblCostoActualizado.Size = new System.Drawing.Size(80, 20);
+            this.lblCostoActualizado.Size = new System.Drawing.Size(100, 20);
             this.lblCostoActualizado.Text = "Costo actualizado";
             //
             // txtCostoActualizado
             //
-            this.txtCostoActualizado.Location = new System.Drawing.Point(95, 290);
+            this.txtCostoActualizado.Location = new System.Drawing.Point(115, 290);
             this.txtCostoActualizado.Name = "txtCostoActualizado";
             this.txtCostoActualizado.Size = new System.Drawing.Size(90, 20);
             this.txtCostoActualizado.TabIndex = 15;
@@ -293,7 +293,7 @@ namespace Produccion
             //
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(405, 385);
+            this.ClientSize = new System.Drawing.Size(425, 385);
             this.Controls.Add(this.lblNumCosto);
             this.Controls.Add(this.txtNumCosto);
             this.Controls.Add(this.btnLeer);
