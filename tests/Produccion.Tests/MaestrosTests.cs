@@ -1,0 +1,95 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Produccion.Tests
+{
+    /// <summary>
+    /// The master-data forms (stages, machines, shifts and holidays, cost types, settings) as the user drives
+    /// them, and the rules under them. Rows use keys 7000-7999.
+    /// </summary>
+    public class MaestrosTests
+    {
+        public MaestrosTests()
+        {
+            Entorno.Preparar();
+        }
+
+        private static T Abrir<T>(T frm) where T : Form
+        {
+            frm.Show();
+            return frm;
+        }
+
+        // Runs an action that shows a modal message and answers it (the message box's first button).
+        private static void Respondiendo(Action accion)
+        {
+            var reloj = new Timer { Interval = 300 };
+            reloj.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    f.Close();
+            };
+            reloj.Start();
+            try { accion(); } finally { reloj.Dispose(); }
+        }
+
+        private static int Contar(string sql)
+        {
+            var bd = new BD(MdlVariables.StrCon);
+            int n = Convert.ToInt32(bd.obtenerValor(sql));
+            bd.CerrarBD();
+            return n;
+        }
+
+        [Fact]
+        public void Maquinas_GrabaLeeYBorra()
+        {
+            var frm = Abrir(new FrmMaquinas());
+            try
+            {
+                frm.txtPeriodo.Value = 2040;
+                frm.txtCodigo.Text = "7001";
+                frm.txtNombre.Text = "Prensa";
+                frm.txtCapacidad.Value = 120.5;
+                frm.chkExclusiva.Checked = true;
+                frm.dgvCostos.Rows[0].Cells[1].Value = 1500.25;
+                frm.dgvCostos.Rows[11].Cells[1].Value = 99d;
+                frm.btnGrabar.PerformClick();
+                frm.btnNuevo.PerformClick();
+                Assert.Equal("", frm.txtNombre.Text);
+                frm.txtCodigo.Text = "7001";
+                frm.btnBuscar.PerformClick();
+                Assert.Equal("Prensa", frm.txtNombre.Text);
+                Assert.Equal(120.5, frm.txtCapacidad.Value);
+                Assert.True(frm.chkExclusiva.Checked);
+                Assert.Equal(1500.25, frm.dgvCostos.Rows[0].Cells[1].Value);
+                Assert.Equal(99d, frm.dgvCostos.Rows[11].Cells[1].Value);
+                frm.btnEliminar.PerformClick();
+                Assert.False(new ClsMaquinas(MdlVariables.StrCon) { CodMaquina = "7001", periodo = "2040" }.Leer());
+            }
+            finally { frm.Close(); }
+        }
+
+        [Fact]
+        public void Maquinas_NoBorraLaUsadaEnUnaReceta()
+        {
+            var bd = new BD(MdlVariables.StrCon);
+            bd.EjecutarSQL("DELETE FROM proRecetaMaquina WHERE codMaquina = 7002");
+            bd.EjecutarSQL("INSERT INTO proRecetaMaquina (codReceta, codArticulo, codEtapa, periodo, codMaquina) VALUES (7002, 'A7002', 1, 2040, 7002)");
+            var maquina = new ClsMaquinas(MdlVariables.StrCon) { CodMaquina = "7002", NomMaquina = "Horno", VidaUtil = "0", costo = "0", costo2 = "0", costo3 = "0",
+                costo4 = "0", costo5 = "0", costo6 = "0", costo7 = "0", costo8 = "0", costo9 = "0", costo10 = "0", costo11 = "0", costo12 = "0",
+                UnidadCosto = "1", Exclusiva = "0", Capacidad = "0", Setup = "0", periodo = "2040" };
+            Assert.True(maquina.Grabar());
+            bool borrada = true;
+            Respondiendo(() => borrada = maquina.Borrar());
+            Assert.False(borrada);
+            Assert.True(maquina.Leer());
+            bd.EjecutarSQL("DELETE FROM proRecetaMaquina WHERE codMaquina = 7002");
+            Assert.True(maquina.Borrar());
+            Assert.False(maquina.Leer());
+            bd.CerrarBD();
+        }
+    }
+}
