@@ -43,6 +43,57 @@ namespace Produccion.Tests
             return n;
         }
 
+        private static void Ejecutar(params string[] sentencias)
+        {
+            var bd = new BD(MdlVariables.StrCon);
+            foreach (string sql in sentencias) Assert.True(bd.EjecutarSQL(sql), sql);
+            bd.CerrarBD();
+        }
+
+        private static ClsMaquinas Maquina(string codigo, string nombre)
+        {
+            return new ClsMaquinas(MdlVariables.StrCon) { CodMaquina = codigo, NomMaquina = nombre, VidaUtil = "0", costo = "0", costo2 = "0", costo3 = "0",
+                costo4 = "0", costo5 = "0", costo6 = "0", costo7 = "0", costo8 = "0", costo9 = "0", costo10 = "0", costo11 = "0", costo12 = "0",
+                UnidadCosto = "1", Exclusiva = "0", Capacidad = "0", Setup = "0", periodo = "2040" };
+        }
+
+        [Fact]
+        public void Etapas_GrabaConUnidadesYMaquinasLeeYBorra()
+        {
+            Ejecutar("DELETE FROM invUnidadMedida WHERE coduni = 7001", "INSERT INTO invUnidadMedida (coduni, nomuni) VALUES (7001, 'Kilos 7001')");
+            Assert.True(Maquina("7011", "Corte").Grabar());
+            Assert.True(Maquina("7012", "Pulido").Grabar());
+            var frm = Abrir(new FrmEtapas());
+            try
+            {
+                frm.txtPeriodo.Value = 2040;
+                frm.txtCodigo.Text = "7001";
+                frm.btnBuscar.PerformClick();
+                frm.txtNombre.Text = "Armado";
+                frm.cmbUnidadA1.SelectedValue = 7001;
+                frm.txtCuenta.Text = "1101-07";
+                frm.txtMargen.Value = 2.5;
+                frm.chkLiberarSobrePlan.Checked = true;
+                frm.dgvMaquinas.Rows.Cast<DataGridViewRow>().First(r => Convert.ToInt32(r.Cells[1].Value) == 7012).Cells[0].Value = true;
+                frm.btnGrabar.PerformClick();
+                frm.btnNuevo.PerformClick();
+                Assert.True(Convert.ToInt32(frm.txtCodigo.Text) > 7001);
+                frm.txtCodigo.Text = "7001";
+                frm.btnBuscar.PerformClick();
+                Assert.Equal("Armado", frm.txtNombre.Text);
+                Assert.Equal(7001, frm.cmbUnidadA1.SelectedValue);
+                Assert.Equal("1101-07", frm.txtCuenta.Text);
+                Assert.Equal(2.5, frm.txtMargen.Value);
+                Assert.True(frm.chkLiberarSobrePlan.Checked);
+                var asignadas = frm.dgvMaquinas.Rows.Cast<DataGridViewRow>().Where(r => (bool)r.Cells[0].Value).Select(r => Convert.ToInt32(r.Cells[1].Value)).ToList();
+                Assert.Equal(new[] { 7012 }, asignadas);
+                frm.btnEliminar.PerformClick();
+                Assert.False(new ClsEtapas(MdlVariables.StrCon) { CodEtapa = "7001", periodo = "2040" }.Leer());
+                Assert.Equal(0, Contar("SELECT COUNT(*) FROM proEtapaMaquinas WHERE codetapa = 7001"));
+            }
+            finally { frm.Close(); }
+        }
+
         [Fact]
         public void Maquinas_GrabaLeeYBorra()
         {
@@ -78,9 +129,7 @@ namespace Produccion.Tests
             var bd = new BD(MdlVariables.StrCon);
             bd.EjecutarSQL("DELETE FROM proRecetaMaquina WHERE codMaquina = 7002");
             bd.EjecutarSQL("INSERT INTO proRecetaMaquina (codReceta, codArticulo, codEtapa, periodo, codMaquina) VALUES (7002, 'A7002', 1, 2040, 7002)");
-            var maquina = new ClsMaquinas(MdlVariables.StrCon) { CodMaquina = "7002", NomMaquina = "Horno", VidaUtil = "0", costo = "0", costo2 = "0", costo3 = "0",
-                costo4 = "0", costo5 = "0", costo6 = "0", costo7 = "0", costo8 = "0", costo9 = "0", costo10 = "0", costo11 = "0", costo12 = "0",
-                UnidadCosto = "1", Exclusiva = "0", Capacidad = "0", Setup = "0", periodo = "2040" };
+            var maquina = Maquina("7002", "Horno");
             Assert.True(maquina.Grabar());
             bool borrada = true;
             Respondiendo(() => borrada = maquina.Borrar());
