@@ -95,6 +95,68 @@ namespace Produccion.Tests
         }
 
         [Fact]
+        public void Turnos_GrabaDiasYDescansosLeeYBorra()
+        {
+            Ejecutar("DELETE FROM proTurnos WHERE codTurno = 7001", "DELETE FROM prodescansos WHERE codTurno = 7001");
+            var frm = Abrir(new FrmTurnos());
+            try
+            {
+                frm.txtCodigo.Text = "7001";
+                frm.txtDescripcion.Text = "Mañana";
+                frm.dgvDias.Rows[0].Cells[1].Value = true;
+                frm.dgvDias.Rows[0].Cells[2].Value = "08:00";
+                frm.dgvDias.Rows[0].Cells[3].Value = "17:00";
+                frm.cmbDiaComienzo.SelectedIndex = 6;
+                frm.btnGrabar.PerformClick();
+                frm.txtDescripcion.Text = "Mañana larga";
+                frm.btnGrabar.PerformClick();
+                frm.cmbDiaDescanso.SelectedIndex = 2;
+                frm.dtiInicioDescanso.Value = new DateTime(2040, 1, 1, 13, 0, 0);
+                frm.dtiTerminoDescanso.Value = new DateTime(2040, 1, 1, 14, 0, 0);
+                frm.btnAgregarDescanso.PerformClick();
+                frm.btnBuscar.PerformClick();
+                Assert.Equal("Mañana larga", frm.txtDescripcion.Text);
+                Assert.Equal(true, frm.dgvDias.Rows[0].Cells[1].Value);
+                Assert.Equal("17:00", frm.dgvDias.Rows[0].Cells[3].Value);
+                Assert.Equal(false, frm.dgvDias.Rows[1].Cells[1].Value);
+                Assert.Equal(6, frm.cmbDiaComienzo.SelectedIndex);
+                Assert.Equal(1, frm.dgvDescansos.Rows.Count);
+                Assert.Equal("Miércoles", frm.dgvDescansos.Rows[0].Cells[1].Value);
+                Assert.Equal("13:00", frm.dgvDescansos.Rows[0].Cells[2].Value);
+                frm.dgvDescansos.CurrentCell = frm.dgvDescansos.Rows[0].Cells[1];
+                frm.btnEliminarDescanso.PerformClick();
+                Assert.Equal(0, frm.dgvDescansos.Rows.Count);
+                frm.btnEliminar.PerformClick();
+                Assert.False(new ClsTurnos(MdlVariables.StrCon) { CodTurno = 7001 }.Leer());
+            }
+            finally { frm.Close(); }
+        }
+
+        private static ClsTurnos Turno(int codigo, int predeterminado, int primero)
+        {
+            return new ClsTurnos(MdlVariables.StrCon) { CodTurno = codigo, Descripcion = "Turno " + codigo, LUNActivo = 1, MArActivo = 1, MIEActivo = 1, JUEActivo = 1,
+                VIEActivo = 1, SABActivo = 0, DOMActivo = 0, Predeterminado = predeterminado, PrimerTurno = primero, DiaComienzo = 1 };
+        }
+
+        [Fact]
+        public void Turnos_PredeterminadoYPrimerTurnoQuedanEnUnoSolo()
+        {
+            Ejecutar("DELETE FROM proTurnos WHERE codTurno IN (7002, 7003)");
+            Assert.True(Turno(7002, 1, 1).Grabar());
+            Assert.True(Turno(7003, 1, 0).Grabar());
+            Assert.Equal(1, Contar("SELECT COUNT(*) FROM proTurnos WHERE predeterminado = 1"));
+            Assert.Equal(1, Contar("SELECT predeterminado FROM proTurnos WHERE codTurno = 7003"));
+            Assert.Equal(1, Contar("SELECT primerTurno FROM proTurnos WHERE codTurno = 7002"));
+            var turno = new ClsTurnos(MdlVariables.StrCon) { CodTurno = 7003 };
+            Assert.True(turno.Leer());
+            turno.PrimerTurno = 1;
+            Assert.True(turno.Grabar());
+            Assert.Equal(1, Contar("SELECT COUNT(*) FROM proTurnos WHERE primerTurno = 1"));
+            Assert.Equal(1, Contar("SELECT primerTurno FROM proTurnos WHERE codTurno = 7003"));
+            Ejecutar("DELETE FROM proTurnos WHERE codTurno IN (7002, 7003)");
+        }
+
+        [Fact]
         public void Maquinas_GrabaLeeYBorra()
         {
             var frm = Abrir(new FrmMaquinas());
