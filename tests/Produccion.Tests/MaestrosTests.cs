@@ -157,6 +157,52 @@ namespace Produccion.Tests
         }
 
         [Fact]
+        public void Feriados_AgregaActualizaYElimina()
+        {
+            Ejecutar("DELETE FROM proFeriados WHERE codigo = 7001");
+            var frm = Abrir(new FrmDescansos(2, "7001", "Turno 7001"));
+            try
+            {
+                Assert.Equal("Feriados - Turno 7001", frm.Text);
+                frm.txtDescripcion.Text = "Fiestas Patrias";
+                frm.dtiInicio.Value = new DateTime(2040, 9, 18);
+                frm.dtiTermino.Value = new DateTime(2040, 9, 19);
+                frm.btnAgregar.PerformClick();
+                Assert.Equal(1, frm.dgvFeriados.Rows.Count);
+                Assert.Equal(new DateTime(2040, 9, 19), frm.dgvFeriados.Rows[0].Cells[3].Value);
+                frm.dgvFeriados.CurrentCell = frm.dgvFeriados.Rows[0].Cells[1];
+                frm.txtDescripcion.Text = "Fiestas Patrias 2040";
+                frm.dtiTermino.Value = new DateTime(2040, 9, 20);
+                frm.btnActualizar.PerformClick();
+                Assert.Equal("Fiestas Patrias 2040", frm.dgvFeriados.Rows[0].Cells[1].Value);
+                Assert.Equal(new DateTime(2040, 9, 20), frm.dgvFeriados.Rows[0].Cells[3].Value);
+                frm.dgvFeriados.CurrentCell = frm.dgvFeriados.Rows[0].Cells[1];
+                frm.btnEliminar.PerformClick();
+                Assert.Equal(0, frm.dgvFeriados.Rows.Count);
+            }
+            finally { frm.Close(); }
+        }
+
+        [Fact]
+        public void Feriados_ReemplazarBorraLosDelTipoYSoloEsos()
+        {
+            Ejecutar("DELETE FROM proFeriados WHERE tipo = 3 OR codigo = 7002");
+            var feriado = new ClsTurnos(MdlVariables.StrCon) { codigo = "7002", Descripcion = "Año nuevo", inicio = "01-01-2041", termino = "01-01-2041" };
+            feriado.tipo = "3";
+            Assert.True(feriado.Grabar_Feriados(false));
+            Assert.True(feriado.Grabar_Feriados(false));
+            feriado.tipo = "2";
+            Assert.True(feriado.Grabar_Feriados(false));
+            feriado.tipo = "3";
+            feriado.Descripcion = "Navidad";
+            Assert.True(feriado.Grabar_Feriados(true));
+            Assert.Equal(1, Contar("SELECT COUNT(*) FROM proFeriados WHERE tipo = 3 AND descripcion = 'Navidad'"));
+            Assert.Equal(1, Contar("SELECT COUNT(*) FROM proFeriados WHERE tipo = 3"));
+            Assert.Equal(1, Contar("SELECT COUNT(*) FROM proFeriados WHERE tipo = 2 AND codigo = 7002"));
+            Ejecutar("DELETE FROM proFeriados WHERE tipo = 3 OR codigo = 7002");
+        }
+
+        [Fact]
         public void Maquinas_GrabaLeeYBorra()
         {
             var frm = Abrir(new FrmMaquinas());
