@@ -203,6 +203,59 @@ namespace Produccion.Tests
         }
 
         [Fact]
+        public void Costos_GrabaLeeYBorra()
+        {
+            Ejecutar("DELETE FROM proCostos WHERE codCosto = 7001");
+            var frm = Abrir(new FrmCostos());
+            try
+            {
+                frm.txtCodigo.Text = "7001";
+                frm.txtNombre.Text = "Energía";
+                frm.chkEtapa.Checked = true;
+                frm.txtTipoCosto.Value = 2;
+                frm.txtCtaGastos.Text = "4101";
+                frm.btnGrabar.PerformClick();
+                frm.txtNombre.Text = "Energía eléctrica";
+                frm.btnGrabar.PerformClick();
+                frm.txtNombre.Text = "";
+                frm.chkEtapa.Checked = false;
+                frm.btnBuscar.PerformClick();
+                Assert.Equal("Energía eléctrica", frm.txtNombre.Text);
+                Assert.True(frm.chkEtapa.Checked);
+                Assert.False(frm.chkReceta.Checked);
+                Assert.Equal(2, frm.txtTipoCosto.Value);
+                Assert.Equal("4101", frm.txtCtaGastos.Text);
+                frm.btnEliminar.PerformClick();
+                Assert.False(new ClsCostos(MdlVariables.StrCon) { CodCosto = "7001" }.Leer());
+            }
+            finally { frm.Close(); }
+        }
+
+        [Fact]
+        public void Costos_LeeElCostoDeRecetaDeLaEtapa()
+        {
+            Ejecutar("DELETE FROM proCostos WHERE codCosto = 7002", "DELETE FROM proRecetaCostos WHERE codReceta = 7002",
+                "INSERT INTO proCostos (codCosto, nomCosto, checketapa, checkreceta, TipoCosto) VALUES (7002, 'Mano de obra', 0, 1, 1)",
+                "INSERT INTO proRecetaCostos (codReceta, codArticulo, codEtapa, periodo, codCosto, costo) VALUES (7002, 'A7002', 7002, 2040, 7002, 12.5)");
+            var frm = Abrir(new FrmCostos());
+            try
+            {
+                frm.txtReceta.Value = 7002;
+                frm.txtEtapa.Value = 7002;
+                frm.txtArticulo.Text = "A7002";
+                frm.btnCostoEtapa.PerformClick();
+                // The first cost type marked for recipes, with its cost for this recipe, stage and article (if any).
+                var bd = new BD(MdlVariables.StrCon);
+                string costo = bd.obtenerValor("SELECT COALESCE(MAX(costo), 0) FROM proRecetaCostos WHERE codReceta = 7002 AND codEtapa = 7002 AND codArticulo = 'A7002' AND codCosto = " + frm.txtCodigo.Text);
+                bd.CerrarBD();
+                Assert.True(frm.chkReceta.Checked);
+                Assert.Equal(Convert.ToDouble(costo), frm.txtCostoEtapa.Value);
+                if (frm.txtCodigo.Text == "7002") Assert.Equal(12.5, frm.txtCostoEtapa.Value);
+            }
+            finally { frm.Close(); Ejecutar("DELETE FROM proCostos WHERE codCosto = 7002", "DELETE FROM proRecetaCostos WHERE codReceta = 7002"); }
+        }
+
+        [Fact]
         public void Maquinas_GrabaLeeYBorra()
         {
             var frm = Abrir(new FrmMaquinas());
