@@ -1,13 +1,75 @@
+using System;
+using System.Data;
+using System.Reflection;
+using System.Windows.Forms;
+using Microsoft.VisualBasic.CompilerServices;
+
 namespace Produccion
 {
     /// <summary>
-    /// Parámetros: a titled window until its screen is written.
+    /// Parámetros: the settings row (ParametrosPro.Leer/Grabar, one grid line per setting), the production
+    /// e-mail recipients (LeerEmail/GrabarEmail), the server date (Fecha_Server) and the dynamic-production
+    /// flag of the user's branch (ClsSucursales).
     /// </summary>
     public partial class FrmParametros : DevComponents.DotNetBar.Office2007Form
     {
+        private ParametrosPro parametros;
+        private ClsSucursales sucursal;
+
         public FrmParametros()
         {
-            this.Text = "Parámetros";
+            Load += FrmParametros_Load;
+            InitializeComponent();
+        }
+
+        private void FrmParametros_Load(object sender, EventArgs e)
+        {
+            parametros = new ParametrosPro(MdlVariables.StrCon);
+            parametros.Leer();
+            if (parametros.Fecha_Server()) lblFechaServidor.Text = "Fecha del servidor: " + MdlVariables.FechaSrv;
+            dgvParametros.Rows.Clear();
+            foreach (PropertyInfo propiedad in typeof(ParametrosPro).GetProperties())
+                if (propiedad.PropertyType == typeof(string) || propiedad.PropertyType == typeof(int))
+                    dgvParametros.Rows[dgvParametros.Rows.Add(propiedad.Name, Conversions.ToString(propiedad.GetValue(parametros)))].ReadOnly = propiedad.Name == "version";
+            parametros.LeerEmail();
+            DataTable correos = parametros.EmailTransaccional;
+            if (correos.Columns.Count == 0)
+                foreach (string columna in new[] { "sistema", "SubModulo", "tipoReceptor", "EmailReceptor", "NombreReceptor" }) correos.Columns.Add(columna);
+            dgvCorreos.DataSource = correos;
+            txtSucursal.Text = MdlVariables.sucursal_usuario;
+            LeerSucursal();
+        }
+
+        private void LeerSucursal()
+        {
+            sucursal = new ClsSucursales(MdlVariables.StrCon) { codsuc = txtSucursal.Text.Trim() };
+            chkProDinamico.Checked = sucursal.Leer() && sucursal.prodinamico == "1";
+        }
+
+        private void TxtSucursal_Leave(object sender, EventArgs e)
+        {
+            LeerSucursal();
+        }
+
+        private void BtnGrabar_Click(object sender, EventArgs e)
+        {
+            dgvParametros.EndEdit();
+            dgvCorreos.EndEdit();
+            foreach (DataGridViewRow fila in dgvParametros.Rows)
+            {
+                PropertyInfo propiedad = typeof(ParametrosPro).GetProperty(Conversions.ToString(fila.Cells[0].Value));
+                string valor = Conversions.ToString(fila.Cells[1].Value);
+                propiedad.SetValue(parametros, propiedad.PropertyType == typeof(int) ? (object)(valor == "" ? 0 : Conversions.ToInteger(valor)) : valor);
+            }
+            // Rows the user removed from the grid leave the table here.
+            parametros.EmailTransaccional.AcceptChanges();
+            bool grabado = parametros.Grabar() & parametros.GrabarEmail();
+            if (Versioned.IsNumeric(sucursal.codsuc))
+            {
+                sucursal.prodinamico = chkProDinamico.Checked ? "1" : "0";
+                grabado &= sucursal.Grabar();
+            }
+            if (grabado) MdlVariables.Mensaje_Balloom(this, "Parámetros", "Parámetros grabados", 2);
         }
     }
 }

@@ -255,6 +255,57 @@ namespace Produccion.Tests
             finally { frm.Close(); Ejecutar("DELETE FROM proCostos WHERE codCosto = 7002", "DELETE FROM proRecetaCostos WHERE codReceta = 7002"); }
         }
 
+        private static DataGridViewRow Parametro(FrmParametros frm, string nombre)
+        {
+            return frm.dgvParametros.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells[0].Value == nombre);
+        }
+
+        [Fact]
+        public void Parametros_GrabaAjustesDestinatariosYSucursal()
+        {
+            Ejecutar("DELETE FROM priSucursales WHERE codsuc = 7001", "INSERT INTO priSucursales (codsuc, nomsuc, prodinamico) VALUES (7001, 'Sucursal 7001', 0)",
+                "DELETE FROM priConfiguracionCorreos WHERE sistema = 'Produccion'",
+                "INSERT INTO priConfiguracionCorreos (sistema, SubModulo, tipoReceptor, EmailReceptor, NombreReceptor) VALUES ('Produccion', 'EMISIÓN OP', 'TO', 'jefe@planta.cl', 'Jefe')");
+            var antes = new ParametrosPro(MdlVariables.StrCon);
+            Assert.True(antes.Leer());
+            string sucursalUsuario = MdlVariables.sucursal_usuario;
+            MdlVariables.sucursal_usuario = "7001";
+            var frm = Abrir(new FrmParametros());
+            try
+            {
+                Assert.StartsWith("Fecha del servidor: " + DateTime.Today.ToString("dd-MM-yyyy"), frm.lblFechaServidor.Text);
+                Assert.Equal(antes.periodo, Parametro(frm, "periodo").Cells[1].Value);
+                Assert.Equal(1, frm.dgvCorreos.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
+                Parametro(frm, "email_Solicitudes").Cells[1].Value = "compras7001@planta.cl";
+                Parametro(frm, "diasFechaTermino").Cells[1].Value = "7";
+                var correos = (System.Data.DataTable)frm.dgvCorreos.DataSource;
+                correos.Rows.Add("Produccion", "LIBERACIÓN OP", "CC", "calidad@planta.cl", "Calidad");
+                frm.chkProDinamico.Checked = true;
+                frm.btnGrabar.PerformClick();
+                var leidos = new ParametrosPro(MdlVariables.StrCon);
+                Assert.True(leidos.Leer());
+                Assert.Equal("compras7001@planta.cl", leidos.email_Solicitudes);
+                Assert.Equal(7, leidos.diasFechaTermino);
+                Assert.Equal(antes.periodo, leidos.periodo);
+                Assert.True(leidos.LeerEmail());
+                Assert.Equal(new[] { "EMISIÓN OP jefe@planta.cl", "LIBERACIÓN OP calidad@planta.cl" },
+                    leidos.EmailTransaccional.Rows.Cast<System.Data.DataRow>().Select(r => r["SubModulo"] + " " + r["EmailReceptor"]));
+                var sucursal = new ClsSucursales(MdlVariables.StrCon) { codsuc = "7001" };
+                Assert.True(sucursal.Leer());
+                Assert.Equal("1", sucursal.prodinamico);
+                correos.Rows[0].Delete();
+                frm.btnGrabar.PerformClick();
+                Assert.True(leidos.LeerEmail("LIBERACIÓN OP"));
+                Assert.False(leidos.LeerEmail("EMISIÓN OP"));
+            }
+            finally
+            {
+                frm.Close();
+                MdlVariables.sucursal_usuario = sucursalUsuario;
+                Assert.True(antes.Grabar());
+            }
+        }
+
         [Fact]
         public void Maquinas_GrabaLeeYBorra()
         {
