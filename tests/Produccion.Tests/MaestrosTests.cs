@@ -307,6 +307,30 @@ namespace Produccion.Tests
         }
 
         [Fact]
+        public void CambioPeriodo_CambiaSoloElPeriodo()
+        {
+            var antes = new ParametrosPro(MdlVariables.StrCon);
+            Assert.True(antes.Leer());
+            var frm = Abrir(new FrmCambioPeriodo());
+            try
+            {
+                Assert.Equal(antes.periodo, frm.txtPeriodoActual.Text);
+                frm.txtPeriodo.Value = 2047;
+                frm.btnAceptar.PerformClick();
+                Assert.Equal("2047", MdlVariables.PeriodoSistema());
+                var despues = new ParametrosPro(MdlVariables.StrCon);
+                despues.Leer();
+                Assert.Equal(antes.email_Solicitudes, despues.email_Solicitudes);
+                Assert.Equal(antes.codbodterminado, despues.codbodterminado);
+            }
+            finally
+            {
+                frm.Close();
+                Assert.True(antes.Grabar());
+            }
+        }
+
+        [Fact]
         public void Maquinas_GrabaLeeYBorra()
         {
             var frm = Abrir(new FrmMaquinas());
