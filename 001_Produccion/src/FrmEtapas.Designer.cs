@@ -45,7 +45,7 @@ namespace Produccion
             this.LabelX6.Location = new Point(10, 124); this.LabelX6.Size = new Size(95, 20); this.LabelX6.Text = "Unidad alt. 2";
             this.LabelX7.Location = new Point(10, 152); this.LabelX7.Size = new Size(95, 20); this.LabelX7.Text = "Series";
             this.LabelX8.Location = new Point(10, 180); this.LabelX8.Size = new Size(95, 20); this.LabelX8.Text = "Cta. en proceso";
-            this.LabelX9.Location = new Point(10, 236); this.LabelX9.Size = new Size(95, 20); this.LabelX9.Text = "Margen liberar %";
+            this.LabelX9.Location = new Point(10, 258); this.LabelX9.Size = new Size(95, 20); this.LabelX9.Text = "Margen liberar %";
             this.txtCodigo.Location = new Point(110, 12); this.txtCodigo.Name = "txtCodigo"; this.txtCodigo.Size = new Size(100, 20);
             this.txtPeriodo.Location = new Point(290, 12); this.txtPeriodo.Name = "txtPeriodo"; this.txtPeriodo.Size = new Size(70, 20);
             this.txtPeriodo.Minimum = 2000; this.txtPeriodo.Maximum = 2100; this.txtPeriodo.Value = 2000;
@@ -55,24 +55,24 @@ namespace Produccion
             this.cmbUnidadA2.DropDownStyle = ComboBoxStyle.DropDownList; this.cmbUnidadA2.Location = new Point(110, 124); this.cmbUnidadA2.Name = "cmbUnidadA2"; this.cmbUnidadA2.Size = new Size(150, 21);
             this.txtSeries.Location = new Point(110, 152); this.txtSeries.Name = "txtSeries"; this.txtSeries.Size = new Size(70, 20); this.txtSeries.Maximum = 100000;
             this.txtCuenta.Location = new Point(110, 180); this.txtCuenta.Name = "txtCuenta"; this.txtCuenta.Size = new Size(150, 20); this.txtCuenta.MaxLength = 20;
-            this.chkCalculoAutoPar.Location = new Point(10, 208); this.chkCalculoAutoPar.Name = "chkCalculoAutoPar"; this.chkCalculoAutoPar.Size = new Size(170, 20); this.chkCalculoAutoPar.Text = "Cálculo automático de partes";
-            this.chkLiberarSobrePlan.Location = new Point(190, 208); this.chkLiberarSobrePlan.Name = "chkLiberarSobrePlan"; this.chkLiberarSobrePlan.Size = new Size(170, 20); this.chkLiberarSobrePlan.Text = "Liberar sobre lo planificado";
-            this.txtMargen.Location = new Point(110, 236); this.txtMargen.Name = "txtMargen"; this.txtMargen.Size = new Size(100, 20);
+            this.chkCalculoAutoPar.Location = new Point(10, 208); this.chkCalculoAutoPar.Name = "chkCalculoAutoPar"; this.chkCalculoAutoPar.Size = new Size(350, 20); this.chkCalculoAutoPar.Text = "Cálculo automático de partes";
+            this.chkLiberarSobrePlan.Location = new Point(10, 232); this.chkLiberarSobrePlan.Name = "chkLiberarSobrePlan"; this.chkLiberarSobrePlan.Size = new Size(350, 20); this.chkLiberarSobrePlan.Text = "Liberar sobre lo planificado";
+            this.txtMargen.Location = new Point(110, 258); this.txtMargen.Name = "txtMargen"; this.txtMargen.Size = new Size(100, 20);
             this.colAsignada.HeaderText = ""; this.colAsignada.Name = "colAsignada"; this.colAsignada.Width = 30;
             this.colCodMaquina.HeaderText = "Código"; this.colCodMaquina.Name = "colCodMaquina"; this.colCodMaquina.ReadOnly = true; this.colCodMaquina.Width = 60;
             this.colNomMaquina.HeaderText = "Máquina"; this.colNomMaquina.Name = "colNomMaquina"; this.colNomMaquina.ReadOnly = true; this.colNomMaquina.Width = 160;
             this.dgvMaquinas.AllowUserToAddRows = false; this.dgvMaquinas.AllowUserToDeleteRows = false; this.dgvMaquinas.RowHeadersVisible = false;
             this.dgvMaquinas.Columns.AddRange(new DataGridViewColumn[] { this.colAsignada, this.colCodMaquina, this.colNomMaquina });
-            this.dgvMaquinas.Location = new Point(375, 12); this.dgvMaquinas.Name = "dgvMaquinas"; this.dgvMaquinas.Size = new Size(270, 244);
-            this.btnNuevo.Location = new Point(10, 270); this.btnNuevo.Name = "btnNuevo"; this.btnNuevo.Size = new Size(75, 23); this.btnNuevo.Text = "Nuevo";
-            this.btnBuscar.Location = new Point(90, 270); this.btnBuscar.Name = "btnBuscar"; this.btnBuscar.Size = new Size(75, 23); this.btnBuscar.Text = "Buscar";
-            this.btnGrabar.Location = new Point(170, 270); this.btnGrabar.Name = "btnGrabar"; this.btnGrabar.Size = new Size(75, 23); this.btnGrabar.Text = "Grabar";
-            this.btnEliminar.Location = new Point(250, 270); this.btnEliminar.Name = "btnEliminar"; this.btnEliminar.Size = new Size(75, 23); this.btnEliminar.Text = "Eliminar";
+            this.dgvMaquinas.Location = new Point(375, 12); this.dgvMaquinas.Name = "dgvMaquinas"; this.dgvMaquinas.Size = new Size(270, 266);
+            this.btnNuevo.Location = new Point(10, 292); this.btnNuevo.Name = "btnNuevo"; this.btnNuevo.Size = new Size(75, 23); this.btnNuevo.Text = "Nuevo";
+            this.btnBuscar.Location = new Point(90, 292); this.btnBuscar.Name = "btnBuscar"; this.btnBuscar.Size = new Size(75, 23); this.btnBuscar.Text = "Buscar";
+            this.btnGrabar.Location = new Point(170, 292); this.btnGrabar.Name = "btnGrabar"; this.btnGrabar.Size = new Size(75, 23); this.btnGrabar.Text = "Grabar";
+            this.btnEliminar.Location = new Point(250, 292); this.btnEliminar.Name = "btnEliminar"; this.btnEliminar.Size = new Size(75, 23); this.btnEliminar.Text = "Eliminar";
             this.btnNuevo.Click += BtnNuevo_Click;
             this.btnBuscar.Click += BtnBuscar_Click;
             this.btnGrabar.Click += BtnGrabar_Click;
             this.btnEliminar.Click += BtnEliminar_Click;
-            this.ClientSize = new Size(660, 305);
+            this.ClientSize = new Size(660, 327);
             this.Controls.AddRange(new Control[] { this.LabelX1, this.LabelX2, this.LabelX3, this.LabelX4, this.LabelX5, this.LabelX6, this.LabelX7, this.LabelX8, this.LabelX9,
                 this.txtCodigo, this.txtPeriodo, this.txtNombre, this.cmbUnidadBase, this.cmbUnidadA1, this.cmbUnidadA2, this.txtSeries, this.txtCuenta,
                 this.chkCalculoAutoPar, this.chkLiberarSobrePlan, this.txtMargen, this.dgvMaquinas, this.btnNuevo, this.btnBuscar, this.btnGrabar, this.btnEliminar });
