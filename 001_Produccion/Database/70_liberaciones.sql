@@ -20,11 +20,6 @@ CREATE TABLE proLiberacionMateriales (
     coddoc integer DEFAULT 0, numdoc integer DEFAULT 0, tipo integer DEFAULT 0, tipcom integer DEFAULT 0, numcom integer DEFAULT 0
 );
 
--- PROVISIONAL: owned by 60_ordenes.sql
--- OrdenProduccion.OPenProceso / LeerCalidad: orders with a process row.
-CREATE TABLE IF NOT EXISTS proProcesos (id serial, idOP integer NOT NULL);
--- END PROVISIONAL
-
 -- ayuLiberacion: releases by index 0..5 (id, order, article, released quantity, start, end).
 CREATE FUNCTION sp_proLiberacion_Sel_Lookup()
 RETURNS TABLE (id integer, idOP integer, codbus varchar, cantidadBase numeric, inicio timestamp, termino timestamp)
