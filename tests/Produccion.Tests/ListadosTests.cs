@@ -1,0 +1,165 @@
+using System;
+using System.Collections.Generic;
+using System.Data.SqlClient;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Produccion.Tests
+{
+    /// <summary>
+    /// The main window's listings as the user runs them: the window is shown (its Load reads config.ini,
+    /// pointed at the stand-in), filters are set on its controls and its buttons and grids raise their
+    /// events. Rows use keys 4000-4999 (stage 4001, branches 4001/4002, orders 4001-4003).
+    /// </summary>
+    public class ListadosTests
+    {
+        private static readonly int Anio = DateTime.Now.Year;
+
+        public ListadosTests()
+        {
+            Entorno.Preparar();
+            Sql("DELETE FROM proLiberacionConsumo WHERE idliberacion IN (SELECT id FROM proLiberacion WHERE idOP BETWEEN 4000 AND 4999)");
+            Sql("DELETE FROM proLiberacion WHERE idOP BETWEEN 4000 AND 4999");
+            Sql("DELETE FROM proOPEtapas WHERE idOp BETWEEN 4000 AND 4999");
+            Sql("DELETE FROM proOPDetalleNP WHERE idOP BETWEEN 4000 AND 4999");
+            Sql("DELETE FROM proOP WHERE idOP BETWEEN 4000 AND 4999");
+            Sql("DELETE FROM proetapas WHERE codEtapa = 4001");
+            Sql("DELETE FROM invArticulos WHERE codbus LIKE 'A400_'");
+            Sql("DELETE FROM priSucursales WHERE codsuc IN (4001, 4002)");
+            Sql("DELETE FROM proRecetaMP WHERE codReceta = 4001");
+            Sql("DELETE FROM proRecetaInsumos WHERE codReceta = 4001");
+            Sql("DELETE FROM proReceta WHERE codReceta = 4001");
+            Sql("INSERT INTO proetapas (codEtapa, periodo, nomEtapa) VALUES (4001, @p0, 'Corte 4001'), (4001, 2040, 'Corte 4001')", Anio);
+            Sql("INSERT INTO invArticulos (codbus, nomart) VALUES ('A4001', 'Polera 4001'), ('A4002', 'Hilo 4002')");
+            Sql("INSERT INTO priSucursales (codsuc, nomsuc, prodinamico) VALUES (4001, 'Sucursal 4001', 1), (4002, 'Sucursal 4002', 0)");
+        }
+
+        private static void Sql(string sql, params object[] valores)
+        {
+            using (var cnx = new SqlConnection(MdlVariables.StrCon))
+            {
+                var cmd = new SqlCommand(sql, cnx);
+                for (int i = 0; i < valores.Length; i++)
+                    cmd.Parameters.AddWithValue("@p" + i, valores[i]);
+                cnx.Open();
+                cmd.ExecuteNonQuery();
+            }
+        }
+
+        /// <summary>An order of article A4001 entered today with one line of stage 4001 (recipe 4001).</summary>
+        private static void Orden(int idOP, int estado, int codsuc, DateTime inicio)
+        {
+            Sql("INSERT INTO proOP (idOP, codbus, fecha_ingreso, tipoOP, estado, codSuc) VALUES (@p0, 'A4001', @p1, 2, @p2, @p3)", idOP, DateTime.Today, estado, codsuc);
+            Sql("INSERT INTO proOPEtapas (idOp, linea, etapa, inicio, termino, cantProceso, formula) VALUES (@p0, 1, 4001, @p1, @p2, 100, 4001)", idOP, inicio, inicio.AddHours(8));
+        }
+
+        private static int Liberacion(int idOP, int codsuc, decimal cantidad)
+        {
+            Sql("INSERT INTO proLiberacion (idOP, linea, etapa, codbus, inicio, cantidadBase, costo, codsuc) VALUES (@p0, 1, 4001, 'A4001', @p1, @p2, 7, @p3)", idOP, DateTime.Today.AddHours(9), cantidad, codsuc);
+            using (var cnx = new SqlConnection(MdlVariables.StrCon))
+            {
+                var cmd = new SqlCommand("SELECT MAX(id) FROM proLiberacion WHERE idOP = @p0", cnx);
+                cmd.Parameters.AddWithValue("@p0", idOP);
+                cnx.Open();
+                return Convert.ToInt32(cmd.ExecuteScalar());
+            }
+        }
+
+        /// <summary>Shows the main window with config.ini pointing at the stand-in of Entorno.</summary>
+        private static FrmMenuPrincipal Abrir()
+        {
+            string ini = Path.Combine(Path.GetDirectoryName(typeof(FrmMenuPrincipal).Assembly.Location), "config.ini");
+            string servidor = Environment.GetEnvironmentVariable("PRODUCCION_SERVIDOR") ?? "127.0.0.1,1433";
+            File.WriteAllLines(ini, File.ReadAllLines(ini).Select(l => l.StartsWith("servidor=") ? "servidor=" + servidor : l).ToArray());
+            var menu = new FrmMenuPrincipal();
+            menu.Show();
+            return menu;
+        }
+
+        private static void Cerrar(FrmMenuPrincipal menu)
+        {
+            menu.BackgroundWorkerSensor.CancelAsync();
+            foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f != menu).ToList())
+                f.Close();
+            menu.Dispose();
+        }
+
+        /// <summary>Raises a control's protected On&lt;evento&gt; method, as the user's action would.</summary>
+        private static void Lanzar(object control, string evento, EventArgs e)
+        {
+            control.GetType().GetMethod("On" + evento, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { e.GetType() }, null).Invoke(control, new object[] { e });
+        }
+
+        /// <summary>While the next modal window is open, runs accion on it (on the UI thread).</summary>
+        private static Timer AlAbrir<T>(Action<T> accion) where T : Form
+        {
+            var t = new Timer { Interval = 200 };
+            t.Tick += (s, e) =>
+            {
+                var f = Application.OpenForms.OfType<T>().FirstOrDefault(x => x.Visible);
+                if (f == null) return;
+                t.Stop();
+                accion(f);
+            };
+            t.Start();
+            return t;
+        }
+
+        /// <summary>Answers the next message box with resultado (Mono shows it as a form of its own).</summary>
+        private static Timer Responder(DialogResult resultado)
+        {
+            return AlAbrir<Form>(f => { if (f.GetType().Name.Contains("MessageBox")) f.DialogResult = resultado; });
+        }
+
+        /// <summary>Picks the row of a lookup dialog whose column has valor, as Enter on its grid does.</summary>
+        private static Timer Elegir<T>(string columna, string valor) where T : Form
+        {
+            return AlAbrir<T>(f =>
+            {
+                var grilla = (DataGridView)f.Controls.Find("dgvAyuda", true)[0];
+                var fila = grilla.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells[columna].Value).Trim() == valor);
+                grilla.CurrentCell = fila.Cells[columna];
+                Lanzar(grilla, "KeyDown", new KeyEventArgs(Keys.Return));
+            });
+        }
+
+        private static List<DataGridViewRow> Filas(DataGridView grilla, string columna, int desde = 4000, int hasta = 4999)
+        {
+            return grilla.Rows.Cast<DataGridViewRow>().Where(r => Convert.ToInt32(r.Cells[columna].Value) >= desde && Convert.ToInt32(r.Cells[columna].Value) <= hasta).ToList();
+        }
+
+        [Fact]
+        public void ListadoOP_PorEstadoYEtapa_DobleClicAbreLaOrden()
+        {
+            Orden(4001, 1, 1, DateTime.Today.AddHours(8));
+            Orden(4002, 0, 1, DateTime.Today.AddHours(8));
+            Liberacion(4001, 1, 40);
+            var menu = Abrir();
+            try
+            {
+                menu.CheckTodasOP.Checked = true;
+                Assert.Equal(new[] { 4002 }, Filas(menu.DgvListaOP, "IdOP").Select(r => Convert.ToInt32(r.Cells["IdOP"].Value)));
+                menu.BtnOpEnProceso.PerformClick();
+                menu.DgvComboEtapasOP.SelectedValue = 4001;
+                var fila = Assert.Single(Filas(menu.DgvListaOP, "IdOP"));
+                Assert.Equal(4001, Convert.ToInt32(fila.Cells["IdOP"].Value));
+                Assert.Equal(60m, Convert.ToDecimal(fila.Cells["Saldo"].Value));
+                Assert.False(menu.DgvListaOP.Columns["etapa"].Visible);
+                Assert.Equal("Ordenes de Producción en Proceso", menu.SuperTabItemListadoOP.Text);
+
+                menu.DgvListaOP.CurrentCell = fila.Cells["IdOP"];
+                Lanzar(menu.DgvListaOP, "CellDoubleClick", new DataGridViewCellEventArgs(fila.Cells["IdOP"].ColumnIndex, fila.Index));
+                var orden = Application.OpenForms.OfType<FrmGeneracionOP>().Single();
+                Assert.Equal(new[] { "2", "4001", "1", null }, (string[])orden.Tag);
+            }
+            finally
+            {
+                Cerrar(menu);
+            }
+        }
+    }
+}
