@@ -54,14 +54,15 @@ LANGUAGE sql AS $$
 $$;
 
 -- ClsEntradaProceso.GrillaLiberaciones: the releases that started in the range, of stage and branch (0: all);
--- the four cost columns start at 0 and sp_proLiberacion_SEL_costos fills them, in the same order (id).
+-- the four cost columns start empty ('': not yet costed, as the window tests) and sp_proLiberacion_SEL_costos
+-- fills them, in the same order (id).
 CREATE FUNCTION sp_proLiberacion_Sel_Listado(p_fecini timestamp, p_fecfin timestamp, p_etapa integer, p_sucursal integer)
 RETURNS TABLE (idOP integer, linea integer, id integer, codbus varchar, nomart varchar, etapa integer, nomEtapa varchar,
     inicio timestamp, codmaquina integer, nomMaquina varchar, cantProceso numeric, cantalt numeric, cantidadBase numeric,
-    cantidadBaseAlt numeric, CostoCosto numeric, CostoInsumo numeric, CostoMP numeric, costoMaquinaria numeric, costo numeric)
+    cantidadBaseAlt numeric, CostoCosto varchar, CostoInsumo varchar, CostoMP varchar, costoMaquinaria varchar, costo numeric)
 LANGUAGE sql AS $$
     SELECT l.idOP, l.linea, l.id, l.codbus, a.nomart, l.etapa, pe.nomEtapa, l.inicio, l.maquina, m.nomMaquina,
-        e.cantProceso, e.cantAlt, l.cantidadBase, l.cantidadBaseAlt, 0::numeric, 0::numeric, 0::numeric, 0::numeric, l.costo
+        e.cantProceso, e.cantAlt, l.cantidadBase, l.cantidadBaseAlt, ''::varchar, ''::varchar, ''::varchar, ''::varchar, l.costo
     FROM proLiberacion l
     LEFT JOIN proOPEtapas e ON e.idOp = l.idOP AND e.linea = l.linea
     LEFT JOIN invArticulos a ON a.codbus = l.codbus

@@ -109,10 +109,17 @@ namespace Produccion.Tests
             return t;
         }
 
-        /// <summary>Answers the next message box with resultado (Mono shows it as a form of its own).</summary>
+        /// <summary>Until disposed, answers every message box with resultado (Mono shows it as a form of its own).</summary>
         private static Timer Responder(DialogResult resultado)
         {
-            return AlAbrir<Form>(f => { if (f.GetType().Name.Contains("MessageBox")) f.DialogResult = resultado; });
+            var t = new Timer { Interval = 200 };
+            t.Tick += (s, e) =>
+            {
+                foreach (var f in Application.OpenForms.Cast<Form>().Where(x => x.Visible && x.GetType().Name.Contains("MessageBox")).ToList())
+                    f.DialogResult = resultado;
+            };
+            t.Start();
+            return t;
         }
 
         /// <summary>Picks the row of a lookup dialog whose column has valor, as Enter on its grid does.</summary>
@@ -155,6 +162,80 @@ namespace Produccion.Tests
                 Lanzar(menu.DgvListaOP, "CellDoubleClick", new DataGridViewCellEventArgs(fila.Cells["IdOP"].ColumnIndex, fila.Index));
                 var orden = Application.OpenForms.OfType<FrmGeneracionOP>().Single();
                 Assert.Equal(new[] { "2", "4001", "1", null }, (string[])orden.Tag);
+            }
+            finally
+            {
+                Cerrar(menu);
+            }
+        }
+
+        [Fact]
+        public void PanelOC_EntradasPorFechaYEtapa()
+        {
+            Orden(4001, 1, 1, DateTime.Today.AddHours(8));
+            Orden(4002, 1, 1, DateTime.Today.AddMonths(-2));
+            Liberacion(4001, 1, 40);
+            var menu = Abrir();
+            try
+            {
+                menu.CheckTodasOC.Checked = true;
+                menu.DgvComboEtapas.SelectedValue = 4001;
+                var filas = Filas(menu.DgvListaLiberaciones, "IdOP");
+                Assert.Equal(new[] { 4001, 4002 }, filas.Select(r => Convert.ToInt32(r.Cells["IdOP"].Value)));
+                Assert.Equal(40m, Convert.ToDecimal(filas[0].Cells["cantliberada"].Value));
+                Assert.Equal("Corte 4001", filas[0].Cells["nomEtapa"].Value);
+                menu.CheckHoyOC.Checked = true;
+                Assert.Equal(new[] { 4001 }, Filas(menu.DgvListaLiberaciones, "IdOP").Select(r => Convert.ToInt32(r.Cells["IdOP"].Value)));
+            }
+            finally
+            {
+                Cerrar(menu);
+            }
+        }
+
+        [Fact]
+        public void Liberaciones_CostosSucursalMarcasTotalesYEliminar()
+        {
+            string mes = DateTime.Today.Month == 1 ? "costo" : "costo" + DateTime.Today.Month;
+            Sql("INSERT INTO proReceta (codReceta, codArticulo, periodo, nomReceta, cantidadBase) VALUES (4001, 'A4001', @p0, 'Receta 4001', 10)", Anio);
+            Sql("INSERT INTO proRecetaMP (codReceta, codArticulo, codEtapa, periodo, codComponente, " + mes + ") VALUES (4001, 'A4001', 4001, @p0, 'A4002', 50)", Anio);
+            Sql("INSERT INTO proRecetaInsumos (codReceta, codArticulo, codEtapa, periodo, codComponente, " + mes + ") VALUES (4001, 'A4001', 4001, @p0, 'A4002', 5)", Anio);
+            Orden(4001, 1, 4001, DateTime.Today.AddHours(8));
+            Orden(4002, 1, 4002, DateTime.Today.AddHours(8));
+            int l1 = Liberacion(4001, 4001, 40), l2 = Liberacion(4001, 4001, 10), l3 = Liberacion(4002, 4002, 20);
+            var menu = Abrir();
+            try
+            {
+                menu.BtnLiberacionesOP.PerformClick();
+                menu.cmbEtapas.SelectedValue = 4001;
+                var grilla = menu.DgvLiberaciones;
+                Assert.Equal(new[] { l1, l2, l3 }, Filas(grilla, "idOP").Select(r => Convert.ToInt32(r.Cells["id"].Value)));
+                var f1 = Filas(grilla, "idOP")[0];
+                Assert.Equal(200m, Convert.ToDecimal(f1.Cells["CostoMP"].Value));
+                Assert.Equal(20m, Convert.ToDecimal(f1.Cells["CostoInsumo"].Value));
+                Assert.Equal(0m, Convert.ToDecimal(f1.Cells["costoMaquinaria"].Value));
+                Assert.Equal(1, grilla.Columns.Cast<DataGridViewColumn>().Count(c => c.Name == "CheckBox"));
+
+                menu.cmbSucursalLiberacion.SelectedValue = 4001;
+                menu.ButtonX1.PerformClick();
+                Assert.Equal(new[] { l1, l2 }, Filas(grilla, "idOP").Select(r => Convert.ToInt32(r.Cells["id"].Value)));
+                Assert.Equal(1, grilla.Columns.Cast<DataGridViewColumn>().Count(c => c.Name == "CheckBox"));
+
+                menu.SeleccionarTodosToolStripMenuItem.PerformClick();
+                Assert.All(grilla.Rows.Cast<DataGridViewRow>(), r => Assert.Equal(1, r.Cells[0].Value));
+                menu.DesmarcarTodosToolStripMenuItem.PerformClick();
+                Assert.All(grilla.Rows.Cast<DataGridViewRow>(), r => Assert.Equal(0, r.Cells[0].Value));
+
+                var f2 = Filas(grilla, "idOP").Single(r => Convert.ToInt32(r.Cells["id"].Value) == l2);
+                f2.Cells["CheckBox"].Value = "1";
+                Lanzar(grilla, "CellContentClick", new DataGridViewCellEventArgs(grilla.Columns["CheckBox"].Index, f2.Index));
+                Assert.Equal(50m, decimal.Parse(menu.CostoMP.Text));
+                Assert.Equal(5m, decimal.Parse(menu.CostoInsumo.Text));
+                Assert.True(menu.BtnEliminarLiberacion.Visible);
+
+                using (Responder(DialogResult.Yes))
+                    menu.BtnEliminarLiberacion.PerformClick();
+                Assert.Equal(new[] { l1 }, Filas(grilla, "idOP").Select(r => Convert.ToInt32(r.Cells["id"].Value)));
             }
             finally
             {
