@@ -242,5 +242,48 @@ namespace Produccion.Tests
                 Cerrar(menu);
             }
         }
+
+        [Fact]
+        public void Materiales_FiltrosTotalesYNotaDePedido()
+        {
+            Orden(4001, 1, 4001, DateTime.Today.AddHours(8));
+            Orden(4002, 1, 4001, DateTime.Today.AddHours(8));
+            Sql("INSERT INTO proOPDetalleNP (idOP, NP, codbus, cantidad) VALUES (4001, 4001, 'A4001', 100)");
+            int l1 = Liberacion(4001, 4001, 40), l2 = Liberacion(4002, 4001, 10);
+            string consumo = "INSERT INTO proLiberacionConsumo (idliberacion, codart, tipo, cantidad, costouni, numdoc, numcom) VALUES (@p0, 'A4002', @p1, @p2, @p3, @p4, @p5)";
+            Sql(consumo, l1, 1, 3, 100, 4001, 4001);
+            Sql(consumo, l1, 2, 2, 10, 0, 0);
+            Sql(consumo, l2, 1, 5, 100, 4002, 0);
+            var menu = Abrir();
+            try
+            {
+                menu.BtnMateriales.PerformClick();
+                menu.cmbEtapasMat.SelectedValue = 4001;
+                Assert.Equal(3, menu.dgvMateriales.RowCount);
+                Assert.Equal("820", menu.TxtTotalCostoMat.Text.Trim());
+                Assert.Equal("10", menu.txtCantidaTotalMat.Text);
+                Assert.Equal(4001, Convert.ToInt32(Filas(menu.dgvMateriales, "idop").First(r => Convert.ToInt32(r.Cells["idop"].Value) == 4001).Cells["notapedido"].Value));
+                Assert.Equal(1, menu.dgvMateriales.Columns.Cast<DataGridViewColumn>().Count(c => c.Name == "CheckBox"));
+
+                menu.chkMatConsumido.Checked = true;
+                Assert.Equal(2, menu.dgvMateriales.RowCount);
+                menu.chkMaterialPorContabilizar.Checked = true;
+                Assert.Equal(l2, Convert.ToInt32(Assert.Single(menu.dgvMateriales.Rows.Cast<DataGridViewRow>()).Cells["idliberacion"].Value));
+                Assert.False(menu.DgvLiberaciones.Columns.Contains("CheckBox"));
+
+                menu.chkMaterialContabilizado.Checked = true;
+                using (Elegir<ayuNotaPedidos>("NP", "4001"))
+                    Lanzar(menu.txtNPMat, "ButtonCustomClick", EventArgs.Empty);
+                Assert.Equal("4001", menu.txtNPMat.Text);
+                Lanzar(menu.txtNPMat, "KeyPress", new KeyPressEventArgs('\r'));
+                var fila = Assert.Single(menu.dgvMateriales.Rows.Cast<DataGridViewRow>());
+                Assert.Equal(4001, Convert.ToInt32(fila.Cells["idop"].Value));
+                Assert.Equal("300", menu.TxtTotalCostoMat.Text.Trim());
+            }
+            finally
+            {
+                Cerrar(menu);
+            }
+        }
     }
 }
