@@ -30,11 +30,11 @@ namespace Produccion.Tests
             Sql("DELETE FROM proetapas WHERE codEtapa = 4001");
             Sql("DELETE FROM invArticulos WHERE codbus LIKE 'A400_'");
             Sql("DELETE FROM priSucursales WHERE codsuc IN (4001, 4002)");
-            Sql("DELETE FROM proRecetaMP WHERE codReceta = 4001");
-            Sql("DELETE FROM proRecetaInsumos WHERE codReceta = 4001");
-            Sql("DELETE FROM proReceta WHERE codReceta = 4001");
+            Sql("DELETE FROM proRecetaMP WHERE codReceta IN (4001, 4002)");
+            Sql("DELETE FROM proRecetaInsumos WHERE codReceta IN (4001, 4002)");
+            Sql("DELETE FROM proReceta WHERE codReceta IN (4001, 4002)");
             Sql("INSERT INTO proetapas (codEtapa, periodo, nomEtapa) VALUES (4001, @p0, 'Corte 4001'), (4001, 2040, 'Corte 4001')", Anio);
-            Sql("INSERT INTO invArticulos (codbus, nomart) VALUES ('A4001', 'Polera 4001'), ('A4002', 'Hilo 4002')");
+            Sql("INSERT INTO invArticulos (codbus, codfam, codsub, codart, nomart) VALUES ('A4001', '40', '01', '4001', 'Polera 4001'), ('A4002', '40', '01', '4002', 'Hilo 4002')");
             Sql("INSERT INTO priSucursales (codsuc, nomsuc, prodinamico) VALUES (4001, 'Sucursal 4001', 1), (4002, 'Sucursal 4002', 0)");
         }
 
@@ -279,6 +279,49 @@ namespace Produccion.Tests
                 var fila = Assert.Single(menu.dgvMateriales.Rows.Cast<DataGridViewRow>());
                 Assert.Equal(4001, Convert.ToInt32(fila.Cells["idop"].Value));
                 Assert.Equal("300", menu.TxtTotalCostoMat.Text.Trim());
+            }
+            finally
+            {
+                Cerrar(menu);
+            }
+        }
+
+        [Fact]
+        public void Recetas_PorTipoEtapaYBusquedas_DobleClicAbreLaReceta()
+        {
+            foreach (var receta in new[] { new object[] { 4001, "A4001" }, new object[] { 4002, "A4002" } })
+            {
+                Sql("INSERT INTO proReceta (codReceta, codArticulo, periodo, nomReceta, cantidadBase) VALUES (@p0, @p1, 2040, @p2, 10)", receta[0], receta[1], "Receta " + receta[0]);
+                Sql("INSERT INTO proRecetaMP (codReceta, codArticulo, codEtapa, periodo, codComponente, cantidad, unidadMedida, costo) VALUES (@p0, @p1, 4001, 2040, 'A4002', 2, 0, 50)", receta[0], receta[1]);
+            }
+            var menu = Abrir();
+            try
+            {
+                menu.txtperiodo.Value = 2040;
+                menu.cmbTipoReceta.SelectedIndex = 3;
+                menu.cmbEtapaReceta.SelectedValue = 4001;
+                menu.cmbMesReceta.SelectedIndex = 1;
+                Assert.IsType<DBNull>(Filas(menu.dgvRecetas, "codReceta")[0].Cells["costo"].Value);
+                menu.cmbMesReceta.SelectedIndex = 0;
+                Assert.Equal(50m, Filas(menu.dgvRecetas, "codReceta")[0].Cells["costo"].Value);
+                Assert.Equal(new[] { 4001, 4002 }, Filas(menu.dgvRecetas, "codReceta").Select(r => Convert.ToInt32(r.Cells["codReceta"].Value)));
+                Assert.Equal("Hilo 4002", Filas(menu.dgvRecetas, "codReceta")[0].Cells["nomMP"].Value);
+
+                using (Elegir<ayuRecetasAll>("codReceta", "4001"))
+                    Lanzar(menu.txtcodreceta, "ButtonCustomClick", EventArgs.Empty);
+                Assert.Equal("Receta 4001", menu.txtNomReceta.Text);
+                Assert.Equal(new[] { 4001 }, Filas(menu.dgvRecetas, "codReceta").Select(r => Convert.ToInt32(r.Cells["codReceta"].Value)));
+                menu.txtcodreceta.Text = "";
+                using (Elegir<ayuArticulosAll>("codbus", "A4002"))
+                    Lanzar(menu.txtcodarticulo, "ButtonCustomClick", EventArgs.Empty);
+                Assert.Equal("Hilo 4002", menu.txtnomarticulo.Text);
+                var fila = Assert.Single(Filas(menu.dgvRecetas, "codReceta"));
+                Assert.Equal(4002, Convert.ToInt32(fila.Cells["codReceta"].Value));
+
+                Lanzar(menu.dgvRecetas, "CellContentDoubleClick", new DataGridViewCellEventArgs(fila.Cells["codReceta"].ColumnIndex, fila.Index));
+                var receta = Application.OpenForms.OfType<FrmRecetas>().Single();
+                Assert.Equal("4002", receta.txtcodreceta.Text);
+                Assert.Equal(0, receta.cmbMes.SelectedIndex);
             }
             finally
             {
