@@ -415,13 +415,17 @@ namespace Produccion
 			excelFact.Application.Visible = true;
 			// Collecting and waiting for finalizers clears temporary COM wrappers. The final
 			// releases then drop this process's references, so Excel is not held open by it once
-			// the user closes it.
+			// the user closes it. Under Mono, CreateObject gives the stand-in's plain objects,
+			// which hold no COM reference to release.
 			System.GC.Collect();
 			System.GC.WaitForPendingFinalizers();
 
-			Marshal.FinalReleaseComObject(excellibro);
-			Marshal.FinalReleaseComObject(excelhoja);
-			Marshal.FinalReleaseComObject(excelFact);
+			if (Marshal.IsComObject(excelFact))
+			{
+				Marshal.FinalReleaseComObject(excellibro);
+				Marshal.FinalReleaseComObject(excelhoja);
+				Marshal.FinalReleaseComObject(excelFact);
+			}
 
 		}
 		catch (Exception ex)

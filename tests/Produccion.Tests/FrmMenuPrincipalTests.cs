@@ -1,13 +1,34 @@
+using System;
+using System.Diagnostics;
+using System.Windows.Forms;
 using Produccion.My;
 using Xunit;
 
 namespace Produccion.Tests
 {
     /// <summary>
-    /// The main window as the program builds it: its ribbon buttons open their forms.
+    /// The main window as the program builds it: its ribbon buttons open their forms, the user's
+    /// permissions and branch choose what is enabled, and its two watchers (connection, one session).
     /// </summary>
     public class FrmMenuPrincipalTests
     {
+        public FrmMenuPrincipalTests()
+        {
+            Entorno.Preparar();
+        }
+
+        /// <summary>Lets the window's message loop run until hecho holds, for at most segundos.</summary>
+        private static bool Esperar(Func<bool> hecho, int segundos)
+        {
+            var reloj = Stopwatch.StartNew();
+            while (!hecho() && reloj.Elapsed.TotalSeconds < segundos)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(50);
+            }
+            return hecho();
+        }
+
         [Fact]
         public void BotonDelRibbon_AbreSuFormulario()
         {
@@ -24,6 +45,67 @@ namespace Produccion.Tests
                 MyProject.Forms.FrmEtapas.Close();
                 MyProject.Forms.FrmTurnos.Close();
                 menu.Dispose();
+            }
+        }
+
+        [Fact]
+        public void Permisos_HabilitanBotonesYSucursalEligeLaPestana()
+        {
+            ListadosTests.Sql("DELETE FROM proPermisos WHERE login_id LIKE 'usr400_'");
+            ListadosTests.Sql("DELETE FROM proUsuarios WHERE login_id LIKE 'usr400_'");
+            ListadosTests.Sql("DELETE FROM priSucursales WHERE codsuc IN (4001, 4002)");
+            ListadosTests.Sql("INSERT INTO priSucursales (codsuc, nomsuc, prodinamico) VALUES (4001, 'Sucursal 4001', 1), (4002, 'Sucursal 4002', 0)");
+            ListadosTests.Sql("INSERT INTO proUsuarios (login_id, codsuc) VALUES ('usr4001', 4001), ('usr4002', 4002)");
+            ListadosTests.Sql("INSERT INTO proPermisos (login_id, nodo, permiso) VALUES ('usr4001', '014', 1), ('usr4001', '015', 0)");
+            var menu = ListadosTests.Abrir();
+            try
+            {
+                Assert.True(menu.BtnRecetas.Enabled && menu.TabItemProduccion.Enabled && menu.TabItemProdDinamico.Enabled);
+                MdlVariables.login_id = "usr4001";
+                MdlVariables.Insertar_Log(true);
+                menu.Confirma_Menu();
+                Assert.True(menu.BtnEtapas.Enabled);
+                Assert.False(menu.BtnRecetas.Enabled);
+                Assert.False(menu.BtnTurnos.Enabled);
+                Assert.True(menu.TabItemProdDinamico.Enabled);
+                Assert.False(menu.TabItemProduccion.Enabled);
+                MdlVariables.login_id = "usr4002";
+                MdlVariables.Insertar_Log(true);
+                menu.Confirma_Menu();
+                Assert.False(menu.BtnEtapas.Enabled);
+                Assert.True(menu.TabItemProduccion.Enabled);
+                Assert.False(menu.TabItemProdDinamico.Enabled);
+            }
+            finally
+            {
+                MdlVariables.login_id = "produccion";
+                ListadosTests.Cerrar(menu);
+            }
+        }
+
+        [Fact]
+        public void Sensor_MarcaLaConexionYSesionEnOtroEquipoCierra()
+        {
+            var menu = ListadosTests.Abrir();
+            string servidor = MdlVariables.mi_Servidor;
+            try
+            {
+                MdlVariables.mi_Servidor = "127.0.0.1,1";
+                Assert.True(Esperar(() => menu.bd_OFF.Visible && !menu.bd_ON.Visible, 15));
+                MdlVariables.mi_Servidor = servidor;
+                Assert.True(Esperar(() => menu.bd_ON.Visible && !menu.bd_OFF.Visible, 15));
+                Assert.Contains("Conexión Reestablecida", MdlVariables.msjballoon2);
+
+                MdlVariables.modoexit = "0";
+                ListadosTests.Sql("INSERT INTO Log (empresa, sistema, hostname, hostprocess, login_id) VALUES (@p0, 'Produccion', 'OTRO4001', 4001, 'produccion')", MdlVariables.rutempresa);
+                Assert.True(Esperar(() => MdlVariables.modoexit == "1", 20));
+                Assert.Contains("otro equipo", MdlVariables.msjballoon2);
+            }
+            finally
+            {
+                MdlVariables.mi_Servidor = servidor;
+                MdlVariables.Insertar_Log(true);
+                ListadosTests.Cerrar(menu);
             }
         }
     }

@@ -38,7 +38,7 @@ namespace Produccion.Tests
             Sql("INSERT INTO priSucursales (codsuc, nomsuc, prodinamico) VALUES (4001, 'Sucursal 4001', 1), (4002, 'Sucursal 4002', 0)");
         }
 
-        private static void Sql(string sql, params object[] valores)
+        internal static void Sql(string sql, params object[] valores)
         {
             using (var cnx = new SqlConnection(MdlVariables.StrCon))
             {
@@ -70,7 +70,7 @@ namespace Produccion.Tests
         }
 
         /// <summary>Shows the main window with config.ini pointing at the stand-in of Entorno.</summary>
-        private static FrmMenuPrincipal Abrir()
+        internal static FrmMenuPrincipal Abrir()
         {
             string ini = Path.Combine(Path.GetDirectoryName(typeof(FrmMenuPrincipal).Assembly.Location), "config.ini");
             string servidor = Environment.GetEnvironmentVariable("PRODUCCION_SERVIDOR") ?? "127.0.0.1,1433";
@@ -80,7 +80,7 @@ namespace Produccion.Tests
             return menu;
         }
 
-        private static void Cerrar(FrmMenuPrincipal menu)
+        internal static void Cerrar(FrmMenuPrincipal menu)
         {
             menu.BackgroundWorkerSensor.CancelAsync();
             foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f != menu).ToList())
@@ -109,6 +109,8 @@ namespace Produccion.Tests
             return t;
         }
 
+        private static int Respondidas;
+
         /// <summary>Until disposed, answers every message box with resultado (Mono shows it as a form of its own).</summary>
         private static Timer Responder(DialogResult resultado)
         {
@@ -116,7 +118,10 @@ namespace Produccion.Tests
             t.Tick += (s, e) =>
             {
                 foreach (var f in Application.OpenForms.Cast<Form>().Where(x => x.Visible && x.GetType().Name.Contains("MessageBox")).ToList())
+                {
+                    Respondidas++;
                     f.DialogResult = resultado;
+                }
             };
             t.Start();
             return t;
@@ -322,6 +327,33 @@ namespace Produccion.Tests
                 var receta = Application.OpenForms.OfType<FrmRecetas>().Single();
                 Assert.Equal("4002", receta.txtcodreceta.Text);
                 Assert.Equal(0, receta.cmbMes.SelectedIndex);
+            }
+            finally
+            {
+                Cerrar(menu);
+            }
+        }
+
+        [Fact]
+        public void ExportarGrilla_EscribeLoQueMuestra()
+        {
+            Orden(4001, 1, 1, DateTime.Today.AddHours(8));
+            var menu = Abrir();
+            try
+            {
+                menu.BtnOpEnProceso.PerformClick();
+                menu.DgvComboEtapasOP.SelectedValue = 4001;
+                Respondidas = 0;
+                using (Responder(DialogResult.OK))
+                    menu.BtnexportarOP.PerformClick();
+                Assert.Equal(0, Respondidas);
+                string[] lineas = File.ReadAllLines(Microsoft.Office.Interop.Excel.ApplicationClass.UltimoArchivo);
+                var titulos = lineas[0].Split(';');
+                Assert.Contains("N° OP", titulos);
+                Assert.DoesNotContain("ETAPA", titulos);
+                var fila = lineas.Skip(1).Single(l => l.Split(';').Contains("4001")).Split(';');
+                Assert.Equal("Polera 4001", fila[Array.IndexOf(titulos, "ARTICULO ")]);
+                Assert.EndsWith(" Resultados", menu.LblInfoOP.Text);
             }
             finally
             {
