@@ -149,12 +149,17 @@ namespace Produccion.Tests
         {
             Orden(4001, 1, 1, DateTime.Today.AddHours(8));
             Orden(4002, 0, 1, DateTime.Today.AddHours(8));
+            Orden(4003, 4, 1, DateTime.Today.AddHours(8));
             Liberacion(4001, 1, 40);
             var menu = Abrir();
             try
             {
                 menu.CheckTodasOP.Checked = true;
+                menu.BtnOpEmitidas.PerformClick();
                 Assert.Equal(new[] { 4002 }, Filas(menu.DgvListaOP, "IdOP").Select(r => Convert.ToInt32(r.Cells["IdOP"].Value)));
+                menu.BtnOpFinalizadas.PerformClick();
+                Assert.Equal(new[] { 4003 }, Filas(menu.DgvListaOP, "IdOP").Select(r => Convert.ToInt32(r.Cells["IdOP"].Value)));
+                Assert.Equal("Ordenes de Producción en Liberación", menu.SuperTabItemListadoOP.Text);
                 menu.BtnOpEnProceso.PerformClick();
                 menu.DgvComboEtapasOP.SelectedValue = 4001;
                 var fila = Assert.Single(Filas(menu.DgvListaOP, "IdOP"));
