@@ -1,15 +1,6 @@
 -- Main window listings (FrmMenuPrincipal): orders by state, the OC panel's stage entries, releases with
 -- their costs, materials consumed (see README.md here for the conventions).
 
--- PROVISIONAL: owned by 70_liberaciones.sql
--- Materials each release consumed: numdoc 0 while still to consume, numcom 0 while not posted; tipo 1 MP, 2 supply.
-CREATE TABLE proLiberacionConsumo (
-    idliberacion integer NOT NULL, codart varchar(20) NOT NULL, tipo smallint DEFAULT 1,
-    cantidad numeric(18,4) DEFAULT 0, costouni numeric(18,4) DEFAULT 0,
-    coddoc integer DEFAULT 0, numdoc integer DEFAULT 0, tipcom integer DEFAULT 0, numcom integer DEFAULT 0
-);
--- END PROVISIONAL
-
 -- OrdenProduccion.GrillaListadoOP: the stage lines of the orders entered in the range, in state p_estado
 -- (0 issued, 1 in process, 4 in release), of stage p_etapa and branch p_sucursal (0: all).
 CREATE FUNCTION sp_ProListadoOP(p_fecini timestamp, p_fecfin timestamp, p_etapa integer, p_estado integer, p_sucursal integer DEFAULT 0)
@@ -101,7 +92,7 @@ $$;
 
 -- ClsEntradaProceso.EliminarLiberacion: deletes a release and what it consumed.
 CREATE FUNCTION sp_proLiberacion_Del(p_id integer) RETURNS void LANGUAGE sql AS $$
-    DELETE FROM proLiberacionConsumo WHERE idliberacion = p_id;
+    DELETE FROM proLiberacionMateriales WHERE idliberacion = p_id;
     DELETE FROM proLiberacion WHERE id = p_id;
 $$;
 
@@ -110,19 +101,19 @@ $$;
 CREATE FUNCTION sp_proMateriales_Sel_Listado(p_fecini timestamp, p_fecfin timestamp, p_etapa integer, p_sucursal integer,
     p_consumido varchar DEFAULT NULL, p_contabilizado varchar DEFAULT NULL, p_np integer DEFAULT 0)
 RETURNS TABLE (notapedido integer, idop integer, codart varchar, nomart varchar, fechaliberacion timestamp, costouni numeric,
-    cantidad numeric, costototal numeric, numdoc integer, numcom integer, tipcom integer, idliberacion integer, tipo smallint,
+    cantidad numeric, costototal numeric, numdoc integer, numcom integer, tipcom integer, idliberacion integer, tipo integer,
     etapa integer, coddoc integer, codsuc integer)
 LANGUAGE sql AS $$
     SELECT (SELECT MIN(d.NP) FROM proOPDetalleNP d WHERE d.idOP = l.idOP AND (COALESCE(p_np, 0) = 0 OR d.NP = p_np)),
-        l.idOP, c.codart, a.nomart, l.inicio, c.costouni, c.cantidad, c.cantidad * c.costouni, c.numdoc, c.numcom, c.tipcom,
+        l.idOP, c.codbus, a.nomart, l.inicio, c.costouni, c.cantidad, c.cantidad * c.costouni, c.numdoc, c.numcom, c.tipcom,
         c.idliberacion, c.tipo, l.etapa, c.coddoc, l.codsuc
-    FROM proLiberacionConsumo c
+    FROM proLiberacionMateriales c
     INNER JOIN proLiberacion l ON l.id = c.idliberacion
-    LEFT JOIN invArticulos a ON a.codbus = c.codart
+    LEFT JOIN invArticulos a ON a.codbus = c.codbus
     WHERE l.inicio BETWEEN p_fecini AND p_fecfin AND (COALESCE(p_etapa, 0) = 0 OR l.etapa = p_etapa)
       AND (COALESCE(p_sucursal, 0) = 0 OR l.codsuc = p_sucursal)
       AND (COALESCE(p_np, 0) = 0 OR EXISTS (SELECT 1 FROM proOPDetalleNP d WHERE d.idOP = l.idOP AND d.NP = p_np))
       AND (NULLIF(p_consumido, '') IS NULL OR (c.numdoc > 0) = (p_consumido = '1'))
       AND (NULLIF(p_contabilizado, '') IS NULL OR (c.numcom > 0) = (p_contabilizado = '1'))
-    ORDER BY l.idOP, c.idliberacion, c.codart
+    ORDER BY l.idOP, c.idliberacion, c.codbus
 $$;

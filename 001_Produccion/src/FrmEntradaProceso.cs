@@ -25,7 +25,7 @@ namespace Produccion
             filtro["FecIni"] = DtpFecIni.Value.ToShortDateString();
             filtro["FecFin"] = DtpFecFin.Value.ToShortDateString();
             filtro["Etapa"] = Conversions.ToString(Conversions.ToInteger("0" + TxtEtapa.Text.Trim()));
-            filtro["Estado"] = "0";
+            filtro["Estado"] = "";
             DataSet ds = unaOp.GrillaListadoOPLiberacion(filtro);
             DgvEtapas.DataSource = ds != null && ds.Tables.Count > 0 ? ds.Tables[0] : null;
         }

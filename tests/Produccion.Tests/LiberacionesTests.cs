@@ -32,7 +32,7 @@ namespace Produccion.Tests
             Sql("DELETE FROM proLiberacion WHERE id = " + n + "; DELETE FROM proOP WHERE idOP = " + n + "; DELETE FROM invArticulos WHERE codbus = 'I10-" + n + "'");
             Sql("INSERT INTO invArticulos (codbus, nomart) VALUES ('I10-" + n + "', 'Artículo " + n + "')");
             Sql("INSERT INTO proOP (idOP, codbus, estado) VALUES (" + n + ", 'I10-" + n + "', 1)");
-            Sql("INSERT INTO proLiberacion (id, idOP, linea, etapa, codbus, termino, cantidadBase, cantidadBaseAceptada, parteentrada) VALUES (" + n + ", " + n + ", 1, 10, 'I10-" + n + "', '15-03-2040 10:00:00', 100, 4, " + parteentrada + ")");
+            Sql("INSERT INTO proLiberacion (id, idOP, linea, etapa, codbus, inicio, termino, cantidadBase, cantidadBaseAceptada, parteentrada) VALUES (" + n + ", " + n + ", 1, 10, 'I10-" + n + "', '15-03-2040 08:00:00', '15-03-2040 10:00:00', 100, 4, " + parteentrada + ")");
         }
 
         [Fact]

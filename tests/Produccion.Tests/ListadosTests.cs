@@ -22,7 +22,7 @@ namespace Produccion.Tests
         public ListadosTests()
         {
             Entorno.Preparar();
-            Sql("DELETE FROM proLiberacionConsumo WHERE idliberacion IN (SELECT id FROM proLiberacion WHERE idOP BETWEEN 4000 AND 4999)");
+            Sql("DELETE FROM proLiberacionMateriales WHERE idliberacion IN (SELECT id FROM proLiberacion WHERE idOP BETWEEN 4000 AND 4999)");
             Sql("DELETE FROM proLiberacion WHERE idOP BETWEEN 4000 AND 4999");
             Sql("DELETE FROM proOPEtapas WHERE idOp BETWEEN 4000 AND 4999");
             Sql("DELETE FROM proOPDetalleNP WHERE idOP BETWEEN 4000 AND 4999");
@@ -260,7 +260,7 @@ namespace Produccion.Tests
             Orden(4002, 1, 4001, DateTime.Today.AddHours(8));
             Sql("INSERT INTO proOPDetalleNP (idOP, NP, codbus, cantidad) VALUES (4001, 4001, 'A4001', 100)");
             int l1 = Liberacion(4001, 4001, 40), l2 = Liberacion(4002, 4001, 10);
-            string consumo = "INSERT INTO proLiberacionConsumo (idliberacion, codart, tipo, cantidad, costouni, numdoc, numcom) VALUES (@p0, 'A4002', @p1, @p2, @p3, @p4, @p5)";
+            string consumo = "INSERT INTO proLiberacionMateriales (idliberacion, codbus, tipo, cantidad, costouni, numdoc, numcom) VALUES (@p0, 'A4002', @p1, @p2, @p3, @p4, @p5)";
             Sql(consumo, l1, 1, 3, 100, 4001, 4001);
             Sql(consumo, l1, 2, 2, 10, 0, 0);
             Sql(consumo, l2, 1, 5, 100, 4002, 0);
