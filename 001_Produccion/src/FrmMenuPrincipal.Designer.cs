@@ -289,7 +289,7 @@ namespace Produccion
         private DevComponents.DotNetBar.LabelX _LabelX3;
         private System.ComponentModel.BackgroundWorker _BackgroundWorkerSensorUsuario;
         private DevComponents.DotNetBar.ButtonItem _BtnProgramarOP;
-        internal DevComponents.DotNetBar.ButtonItem BtnPlanificacionOP, BtnReplanificacion, btnPlanificacionGeneral;
+        internal DevComponents.DotNetBar.ButtonItem BtnPlanificacionOP, BtnReplanificacion, btnPlanificacionGeneral, ButtonItem9;
         private System.Windows.Forms.ContextMenuStrip _ContextMenuProgramar;
         private System.Windows.Forms.ToolStripMenuItem _AbrirNuevaProgramarOP;
         private DevComponents.DotNetBar.Controls.CheckBoxX _CheckHoyOP;
@@ -2041,6 +2041,7 @@ namespace Produccion
             this._BtnProgramarOP = new DevComponents.DotNetBar.ButtonItem();
             this._BtnPedidosOp = new DevComponents.DotNetBar.ButtonItem();
             this.BtnPlanificacionOP = new DevComponents.DotNetBar.ButtonItem { Name = "BtnPlanificacionOP", Text = "Cronograma OP" };
+            this.ButtonItem9 = new DevComponents.DotNetBar.ButtonItem { Name = "ButtonItem9", Text = "Informe Planificación" };
             this.BtnReplanificacion = new DevComponents.DotNetBar.ButtonItem { Name = "BtnReplanificacion", Text = "Reprogramar OP" };
             this.btnPlanificacionGeneral = new DevComponents.DotNetBar.ButtonItem { Name = "btnPlanificacionGeneral", Text = "Planificación General" };
             this._RibbonBar1 = new DevComponents.DotNetBar.RibbonBar();
@@ -2567,7 +2568,7 @@ namespace Produccion
             //
             this._RibbonBar24.Name = "RibbonBar24";
             this._RibbonBar24.Text = "Informes";
-            this._RibbonBar24.Items.AddRange(new DevComponents.DotNetBar.BaseItem[] { this._BtnProduccionGeneral, this._ButtonItem2, this._BtnCostosIndirectos, this._BtnPTerminados, this._ButtonItem4, this._btnItemInfomeLib });
+            this._RibbonBar24.Items.AddRange(new DevComponents.DotNetBar.BaseItem[] { this._BtnProduccionGeneral, this._ButtonItem2, this._BtnCostosIndirectos, this._BtnPTerminados, this._ButtonItem4, this._btnItemInfomeLib, this.ButtonItem9 });
             //
             // RibbonPanel8
             //
@@ -3728,6 +3729,7 @@ namespace Produccion
             this._BtnProgramarOP.MouseUp += new System.Windows.Forms.MouseEventHandler(this.BtnProgramarOP_MouseUp);
             this._BtnPedidosOp.Click += new System.EventHandler(this.BtnPedidosOp_Click_2);
             this.BtnPlanificacionOP.Click += new System.EventHandler(this.BtnPlanificacionOP_Click);
+            this.ButtonItem9.Click += new System.EventHandler(this.ButtonItem9_Click_2);
             this.BtnReplanificacion.Click += new System.EventHandler(this.BtnReplanificacion_Click_1);
             this.btnPlanificacionGeneral.Click += new System.EventHandler(this.btnPlanificacionGeneral_Click);
             this._BtnEntradaProceso.Click += new System.EventHandler(this.BtnEntradaProceso_Click);

@@ -39,11 +39,14 @@ namespace Produccion.Tests
                 Assert.True(MyProject.Forms.FrmEtapas.Visible);
                 menu.BtnTurnos.PerformClick();
                 Assert.True(MyProject.Forms.FrmTurnos.Visible);
+                menu.ButtonItem9.PerformClick();
+                Assert.True(MyProject.Forms.FrmInformePlanificacion.Visible);
             }
             finally
             {
                 MyProject.Forms.FrmEtapas.Close();
                 MyProject.Forms.FrmTurnos.Close();
+                MyProject.Forms.FrmInformePlanificacion.Close();
                 menu.Dispose();
             }
         }
