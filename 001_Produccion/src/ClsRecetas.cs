@@ -53,13 +53,17 @@ namespace Produccion
         private decimal[] CostosEtapa { get { return new[] { costoEtapa, costoEtapaFeb, costoEtapaMar, costoEtapaAbr, costoEtapaMay, costoEtapaJun, costoEtapaJul, costoEtapaAgo, costoEtapaSep, costoEtapaOct, costoEtapaNov, costoEtapaDic }; } }
         private decimal[] CostosUnidad { get { return new[] { CostoUnidad, CostoUnidad2, CostoUnidad3, CostoUnidad4, CostoUnidad5, CostoUnidad6, CostoUnidad7, CostoUnidad8, CostoUnidad9, CostoUnidad10, CostoUnidad11, CostoUnidad12 }; } }
 
-        /// <summary>Reads the header of recipe CodReceta in periodo: name, article, base quantity and waste.</summary>
+        /// <summary>Reads the header of recipe CodReceta in periodo: name, article, base quantity and waste, and the
+        /// default flag and units (DBA.RECETAS_ARTICULOS of the same code; 0 when it has none).</summary>
         public bool Leer()
         {
-            DataTable t = Consultar("SELECT codReceta, codArticulo, nomReceta, cantidadBase, porcentajeMerma FROM proReceta WHERE codReceta = @codReceta AND periodo = @periodo",
+            DataTable t = Consultar("SELECT p.codReceta, p.codArticulo, p.nomReceta, p.cantidadBase, p.porcentajeMerma, p.predeterminada, COALESCE(a.unidad_medida_base, 0) AS unidad_medida_base, COALESCE(a.unidad_medida_alternativa, 0) AS unidad_medida_alternativa FROM proReceta p LEFT JOIN DBA.RECETAS_ARTICULOS a ON a.cod_receta = p.codReceta WHERE p.codReceta = @codReceta AND p.periodo = @periodo",
                 P("@codReceta", Numero(CodReceta)), P("@periodo", periodo));
             if (t == null || t.Rows.Count == 0) return false;
             CargarCabecera(t.Rows[0]);
+            predeterminada = Convert.ToInt32(t.Rows[0]["predeterminada"] is DBNull ? 0 : t.Rows[0]["predeterminada"]) == 1;
+            unidad_medida_base = Convert.ToInt32(t.Rows[0]["unidad_medida_base"]);
+            unidad_medida_alternativa = Convert.ToInt32(t.Rows[0]["unidad_medida_alternativa"]);
             return true;
         }
 
@@ -94,12 +98,13 @@ namespace Produccion
             return true;
         }
 
-        /// <summary>Writes the stage row (factor, comment, monthly costs) and the recipe header with NomReceta.</summary>
+        /// <summary>Writes the stage row (factor, comment, monthly costs) and the recipe header with NomReceta, the base
+        /// quantity and the default flag.</summary>
         public bool GrabarEtapa()
         {
-            var cabecera = new[] { P("@codReceta", Numero(CodReceta)), P("@codArticulo", CodArticulo ?? ""), P("@periodo", periodo), P("@nomReceta", NomReceta ?? "") };
-            if (!Ejecutar("UPDATE proReceta SET codArticulo = @codArticulo, nomReceta = @nomReceta WHERE codReceta = @codReceta AND periodo = @periodo", cabecera)) return false;
-            if (!Ejecutar("INSERT INTO proReceta (codReceta, codArticulo, periodo, nomReceta, cantidadBase, porcentajeMerma, predeterminada) SELECT @codReceta, @codArticulo, @periodo, @nomReceta, 1, 0, 1 WHERE NOT EXISTS (SELECT 1 FROM proReceta WHERE codReceta = @codReceta AND periodo = @periodo)", cabecera)) return false;
+            var cabecera = new[] { P("@codReceta", Numero(CodReceta)), P("@codArticulo", CodArticulo ?? ""), P("@periodo", periodo), P("@nomReceta", NomReceta ?? ""), P("@cantidadBase", actidad_unidad_medida_base), P("@predeterminada", predeterminada ? 1 : 0) };
+            if (!Ejecutar("UPDATE proReceta SET codArticulo = @codArticulo, nomReceta = @nomReceta, cantidadBase = @cantidadBase, predeterminada = @predeterminada WHERE codReceta = @codReceta AND periodo = @periodo", cabecera)) return false;
+            if (!Ejecutar("INSERT INTO proReceta (codReceta, codArticulo, periodo, nomReceta, cantidadBase, porcentajeMerma, predeterminada) SELECT @codReceta, @codArticulo, @periodo, @nomReceta, @cantidadBase, 0, @predeterminada WHERE NOT EXISTS (SELECT 1 FROM proReceta WHERE codReceta = @codReceta AND periodo = @periodo)", cabecera)) return false;
             return Reemplazar("proRecetaEtapas", ClaveEtapa(), new[] { "factor", "comentario" }, new object[] { Conversions.ToDecimal(string.IsNullOrEmpty(Factor) ? "0" : Factor), Comentario ?? "" }, CostosEtapa);
         }
 
@@ -226,10 +231,12 @@ namespace Produccion
             return Ejecutar("UPDATE DBA.RECETAS_ARTICULOS SET predeterminada = 0 WHERE cod_articulo = @cod_articulo AND cod_receta <> @cod_receta", P("@cod_articulo", cod_articulo), P("@cod_receta", cod_receta));
         }
 
-        /// <summary>Deletes the recipe: its stages, raw materials and header.</summary>
+        /// <summary>Deletes the recipe: its stages, raw materials and header, and its proReceta* rows of every period.</summary>
         public bool EliminarEtapas(string codigo)
         {
             var p = P("@cod_receta", Convert.ToInt64(Numero(codigo)));
+            foreach (string tabla in new[] { "proRecetaEtapas", "proRecetaMP", "proRecetaInsumos", "proRecetaCostos", "proRecetaMaquina", "proRecetaPT", "proRecetaMezclas", "proRecetaDocs", "proReceta" })
+                if (!Ejecutar("DELETE FROM " + tabla + " WHERE codReceta = @cod_receta", P("@cod_receta", p.Value))) return false;
             return Ejecutar("DELETE FROM DBA.RECETAS_MATERIAS_PRIMAS WHERE cod_receta = @cod_receta", p)
                 && EliminarRecetasEtapasPorPedido(Convert.ToInt64(p.Value))
                 && Ejecutar("DELETE FROM DBA.RECETAS_ARTICULOS WHERE cod_receta = @cod_receta", P("@cod_receta", p.Value));

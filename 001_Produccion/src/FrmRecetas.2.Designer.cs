@@ -364,9 +364,9 @@ namespace Produccion
             string nomEtapa, nomComentario;
             int codunidad;
             string Factor;
-            var costos = new decimal[12];
             foreach (System.Data.DataRow row in data_Set.Tables[0].Rows)
             {
+                var costos = new decimal[12];
                 codEtapa = Conversions.ToInteger(row["codetapa"]);
                 nomEtapa = row["nomEtapa"].ToString();
                 codunidad = Conversions.ToInteger(row["unidadA1"]);
@@ -397,7 +397,7 @@ namespace Produccion
                     costos[10] = Conversions.ToDecimal(row["costo11"]);
                 if (!Information.IsDBNull(RuntimeHelpers.GetObjectValue(row["costo12"])))
                     costos[11] = Conversions.ToDecimal(row["costo12"]);
-                DgvEtapas.Rows.Add(codEtapa, nomEtapa, codunidad, Factor, costos[0], costos[1], costos[2], costos[3], costos[4], costos[5], costos[6], costos[7], costos[8], costos[9], costos[10], costos[11], nomComentario);
+                DgvEtapas.Rows.Add(codEtapa, nomEtapa, codunidad > 0 && codunidad < CodigoItem.ControlUnimedida.UM_NEMONICO.Length ? CodigoItem.ControlUnimedida.UM_NEMONICO[codunidad] : null, Factor, costos[0], costos[1], costos[2], costos[3], costos[4], costos[5], costos[6], costos[7], costos[8], costos[9], costos[10], costos[11], nomComentario);
                 DgvEtapas.Rows[DgvEtapas.Rows.Count - 1].Cells[DgvComentarioEtapa.Index].ToolTipText = nomComentario;
             }
 

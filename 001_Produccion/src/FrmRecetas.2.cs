@@ -216,6 +216,7 @@ namespace Produccion
 					{
 						n = DgvInsumos.Rows.Add();
 						var renglon = DgvInsumos.Rows[n];
+						renglon.Cells["ColumnCodEtapa"].Value = etapa;
 						renglon.Cells[codinsumo.Index].Value = RuntimeHelpers.GetObjectValue(row["codbus"]);
 						renglon.Cells[nominsumo.Index].Value = RuntimeHelpers.GetObjectValue(row["nomart"]);
 						renglon.Cells[DgvInsumoColumnUnidad.Index].Value = RuntimeHelpers.GetObjectValue(row["abruni"]);

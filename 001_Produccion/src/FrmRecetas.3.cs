@@ -69,6 +69,7 @@ namespace Produccion
                 XCodEtapa = DgvEtapas.CurrentRow.Cells[DgvEtapasColumnCodEtapa.Index].Value.ToString();
                 foreach (DataGridViewRow XCA in DgvMaquinas.Rows)
                 {
+                    if (XCA.IsNewRow) continue;
                     if (!(IsDBNull(txtcodreceta.Text) && IsNothing(txtcodreceta.Text)) || txtcodreceta.Text != "")
                     {
                         // The recipe code is taken from unareceta, not from the text box, so it
@@ -129,6 +130,7 @@ namespace Produccion
             XCodEtapa = DgvEtapas.CurrentRow.Cells[DgvEtapasColumnCodEtapa.Index].Value.ToString();
             foreach (DataGridViewRow XCA in DgvMateriasPrimas.Rows)
             {
+                if (XCA.IsNewRow) continue;
                 if (!(IsDBNull(txtcodreceta.Text) && IsNothing(txtcodreceta.Text)) || txtcodreceta.Text != "")
                 {
                     unareceta.NomReceta = txtNomReceta.Text;

@@ -29,6 +29,37 @@ namespace Produccion
             return t;
         }
 
+        /// <summary>Recipe code left (typed, or set by the recipe listing): loads the recipe of the period txtPeriodo,
+        /// its stages and the first stage's grids.</summary>
+        private void txtcodreceta_Leave(object sender, EventArgs e)
+        {
+            if (txtcodreceta.Text.Trim() == "" || txtcodreceta.Text == codrecta) return;
+            unareceta.CodReceta = txtcodreceta.Text;
+            unareceta.periodo = Convert.ToInt32(txtPeriodo.Value);
+            if (!unareceta.Leer()) return;
+            nuevoregistro = false;
+            codrecta = txtcodreceta.Text;
+            txtcodarticulo.Text = unareceta.CodArticulo;
+            txtNomReceta.Text = unareceta.NomReceta;
+            TxtCantidadBase.Value = unareceta.CantidadBase;
+            TxtPorcentajeMerma.Value = (double)unareceta.porcentajemerma;
+            ChbxPredeterminada.Checked = unareceta.predeterminada;
+            CmbUnidad.SelectedIndex = unareceta.unidad_medida_base - 1;
+            CmbUnidadAlt.SelectedIndex = unareceta.unidad_medida_alternativa - 1;
+            Carga_EtapasReceta();
+            if (DgvEtapas.Rows.Count == 0) return;
+            DgvEtapas.CurrentCell = DgvEtapas.Rows[0].Cells[DgvEtapasColumnCodEtapa.Index];
+            carga_Datos(DgvEtapas.Rows[0].Cells[DgvEtapasColumnCodEtapa.Index].Value.ToString());
+        }
+
+        /// <summary>Stage chosen in the stage grid of a loaded recipe: its machines, materials, supplies, costs,
+        /// mixes, finished products and documents.</summary>
+        private void DgvEtapas_RowEnter(object sender, DataGridViewCellEventArgs e)
+        {
+            object etapa = e.RowIndex < 0 ? null : DgvEtapas.Rows[e.RowIndex].Cells[DgvEtapasColumnCodEtapa.Index].Value;
+            if (!nuevoregistro && codrecta != null && etapa != null) carga_Datos(etapa.ToString());
+        }
+
         private void Cambios()
         {
             cambios = true;

@@ -428,6 +428,8 @@ namespace Produccion
             Load += Recetas_Load_1;
             KeyDown += FrmRecetas_KeyDown;
             _BtnNuevo.Click += BtnNuevo_Click;
+            _txtcodreceta.Leave += txtcodreceta_Leave;
+            _DgvEtapas.RowEnter += DgvEtapas_RowEnter;
             _BtnGuardar.Click += BtnGuardar_Click;
             _BtnEliminar.Click += BtnEliminar_Click;
             _BtnDuplicar.Click += BtnDuplicar_Click;

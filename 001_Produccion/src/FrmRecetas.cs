@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Collections;
 using System.ComponentModel;
 using System.Windows.Forms;
@@ -368,9 +369,10 @@ namespace Produccion
 
             //combobox mes
             ComplementosUI.CargarMeses(cmbMes);
-            // SelectedIndex is zero-based while DateTime.Month runs from 1 to 12. This also fires
-            // cmbMes_SelectedIndexChanged, which fills txtPeriodo.
+            // SelectedIndex is zero-based while DateTime.Month runs from 1 to 12; txtPeriodo is the year.
+            txtPeriodo.Value = DateTime.Now.Year;
             cmbMes.SelectedIndex = DateTime.Now.Month-1;
+            Carga_Menu_Etapas();
 
 
 
@@ -405,24 +407,24 @@ namespace Produccion
             bool descripcion = e.ColumnIndex == DgvEtapas.Columns["DgvEtapasColumnUniMed"].Index;
             if (descripcion)
             {
-                if (DgvEtapas.CurrentRow.Index >= 0)
+                if (e.RowIndex >= 0)
                 {
                     //Si el cambio se realiza en la fila de insertar
-                    if (DgvEtapas.CurrentRow.Index == DgvEtapas.Rows.Count - 1)
+                    if (DgvEtapas.Rows[e.RowIndex].IsNewRow)
                     {
-                        // The last row is the grid's new-row placeholder. The unit column is
-                        // locked there and no factor is computed.
+                        // The grid's new-row placeholder: the unit column is locked there and no
+                        // factor is computed.
                         DgvEtapas.Columns["DgvEtapasColumnUniMed"].ReadOnly = true;
                         return;
                     }
 
                     //Comprobar que no se realiza la multiplicación para kilogramos, ya que siempre da 1
-                    if (!(DgvEtapas.CurrentRow.Cells["DgvEtapasColumnUniMed"].Value == null))
+                    if (!(DgvEtapas.Rows[e.RowIndex].Cells["DgvEtapasColumnUniMed"].Value == null))
                     {
                         // For kilograms the factor is fixed at 1 with no database lookup.
-                        if (DgvEtapas.CurrentRow.Cells["DgvEtapasColumnUniMed"].Value.ToString().ToUpper().Equals("KILOGRAMOS"))
+                        if (DgvEtapas.Rows[e.RowIndex].Cells["DgvEtapasColumnUniMed"].Value.ToString().ToUpper().Equals("KILOGRAMOS"))
                         {
-                            DgvEtapas.CurrentRow.Cells["DgvEtapasColumnFactor"].Value = 1;
+                            DgvEtapas.Rows[e.RowIndex].Cells["DgvEtapasColumnFactor"].Value = 1;
                             return;
                         }
                     }
@@ -430,14 +432,14 @@ namespace Produccion
                     //Buscar el valor de la fila pero en unidad
                     object tipo = String.Empty;
 
-                    if (DgvEtapas.CurrentRow.Cells["DgvEtapasColumnUniMed"].Value == null)
+                    if (DgvEtapas.Rows[e.RowIndex].Cells["DgvEtapasColumnUniMed"].Value == null)
                     {
                         // A row with no unit borrows the unit of the first row.
                         tipo = DgvEtapas.Rows[0].Cells["DgvEtapasColumnUniMed"].Value;
                     }
                     else
                     {
-                        tipo = DgvEtapas.CurrentRow.Cells["DgvEtapasColumnUniMed"].Value;
+                        tipo = DgvEtapas.Rows[e.RowIndex].Cells["DgvEtapasColumnUniMed"].Value;
                     }
 
                     //Inicializar variables para la multiplicación
@@ -467,7 +469,7 @@ namespace Produccion
                     }
                     //Realizar la multilicación del proporción * 1
                     var multiplicacion = decimal.Round(Convert.ToDecimal(proporción) * Convert.ToDecimal(factor), 2);
-                    DgvEtapas.CurrentRow.Cells["DgvEtapasColumnFactor"].Value = multiplicacion;
+                    DgvEtapas.Rows[e.RowIndex].Cells["DgvEtapasColumnFactor"].Value = multiplicacion;
                 }
                 else
                 {
@@ -475,7 +477,7 @@ namespace Produccion
                     decimal proporción = 1;
                     decimal factor = 1;
                     var multiplicacion = decimal.Round(Convert.ToDecimal(proporción) * Convert.ToDecimal(factor), 2);
-                    DgvEtapas.CurrentRow.Cells["DgvEtapasColumnFactor"].Value = multiplicacion;
+                    DgvEtapas.Rows[e.RowIndex].Cells["DgvEtapasColumnFactor"].Value = multiplicacion;
                 }
             }
 
@@ -484,11 +486,11 @@ namespace Produccion
             if (unidadTrue)
             {
                 //Si el cambio se realiza en la fila de insertar
-                if (DgvEtapas.CurrentRow.Index == DgvEtapas.Rows.Count - 1)
+                if (DgvEtapas.Rows[e.RowIndex].IsNewRow)
                 {
                     return;
                 }
-                CostoRecetaFila(DgvEtapas.CurrentRow, "DgvEtapasColumnFactor");
+                CostoRecetaFila(DgvEtapas.Rows[e.RowIndex], "DgvEtapasColumnFactor");
             }
         }
 
@@ -513,12 +515,11 @@ namespace Produccion
             string query = String.Empty;
 
             query += "select CANTIDAD_UNIDAD_MEDIDA_BASE,cantidad_unidad_medida_alternativa from DBA.RECETAS_ARTICULOS";
-            query += " where CANTIDAD_UNIDAD_MEDIDA_BASE =" + cantidad;
+            query += " where CANTIDAD_UNIDAD_MEDIDA_BASE =" + cantidad.ToString(CultureInfo.InvariantCulture);
             query += " and UNIDAD_MEDIDA_BASE = " + unidad_mediad;
-            // Both code boxes must hold numbers, or Convert.ToDecimal throws before the query
-            // runs.
-            query += " and COD_ARTICULO = " + Convert.ToDecimal(txtcodarticulo.Text);
-            query += " and COD_RECETA = " + Convert.ToDecimal(txtcodreceta.Text);
+            // A code box that does not hold a number (a new recipe) is queried as 0.
+            query += " and COD_ARTICULO = " + (long.TryParse(txtcodarticulo.Text, out long articulo) ? articulo : 0);
+            query += " and COD_RECETA = " + (long.TryParse(txtcodreceta.Text, out long receta) ? receta : 0);
             query += " and PREDETERMINADA = 1";
 
             var servidorActual = new ServerConection(Configuracion.configIni);
@@ -594,7 +595,7 @@ namespace Produccion
 
                 query += "select btrim(cast(CANTIDAD_UNIDAD_MEDIDA_ALTERNATIVA as char(30))) cantidad1, btrim(cast(CANTIDAD_UNIDAD_MEDIDA_BASE as char(30))) cantidad2";
                 query += " from DBA.RECETAS_ARTICULOS";
-                query += " where CANTIDAD_UNIDAD_MEDIDA_BASE =" + CantidadBase;
+                query += " where CANTIDAD_UNIDAD_MEDIDA_BASE =" + CantidadBase.ToString(CultureInfo.InvariantCulture);
                 query += " and UNIDAD_MEDIDA_BASE = " + MedidaBase;
                 // A non-numeric article code is queried as 0.
                 query += " and COD_ARTICULO = " + (long.TryParse(txtcodarticulo.Text, out long codArticulo) ? codArticulo : 0);
@@ -686,19 +687,19 @@ namespace Produccion
             bool descripcion = e.ColumnIndex == DgvMateriasPrimas.Columns["DgvMateriasPrimasUnidadMedida"].Index;
             if (descripcion)
             {
-                if (DgvMateriasPrimas.CurrentRow.Index >= 0)
+                if (e.RowIndex >= 0)
                 {
                     //Si el cambio se realiza en la fila de insertar
-                    if (DgvMateriasPrimas.CurrentRow.Index >= DgvMateriasPrimas.Rows.Count - 1)
+                    if (e.RowIndex >= DgvMateriasPrimas.Rows.Count - 1)
                     {
                         DgvMateriasPrimas.Columns["DgvMateriasPrimasUnidadMedida"].ReadOnly = true;
                         return;
                     }
 
                     //Comprobar que no se realiza la multiplicación para kilogramos, ya que siempre da 1
-                    if (!(DgvMateriasPrimas.CurrentRow.Cells["DgvMateriasPrimasUnidadMedida"].Value == null))
+                    if (!(DgvMateriasPrimas.Rows[e.RowIndex].Cells["DgvMateriasPrimasUnidadMedida"].Value == null))
                     {
-                        if (DgvMateriasPrimas.CurrentRow.Cells["DgvMateriasPrimasUnidadMedida"].Value.ToString().ToUpper().Equals("KILOGRAMOS"))
+                        if (DgvMateriasPrimas.Rows[e.RowIndex].Cells["DgvMateriasPrimasUnidadMedida"].Value.ToString().ToUpper().Equals("KILOGRAMOS"))
                         {
                             return;
                         }
@@ -797,12 +798,11 @@ namespace Produccion
         {
             //txt
             txtcodreceta.Text = datatable.Rows[0]["cod_receta"].ToString();
+            codrecta = txtcodreceta.Text;
+            nuevoregistro = false;
             txtNomReceta.Text = Convert.ToString(datatable.Rows[0]["nom_receta"]);
             ChbxPredeterminada.Checked = Convert.ToBoolean(datatable.Rows[0]["predeterminada"]);
-            txtPeriodo.Text = datatable.Rows[0]["periodo"].ToString(); // Solo mostramos el mes
-
-            // periodo is stored as a month from 1 to 12, while the combo index is zero-based.
-            cmbMes.SelectedIndex = (Convert.ToInt32(datatable.Rows[0]["periodo"]) - 1);
+            txtPeriodo.Text = datatable.Rows[0]["periodo"].ToString();
 
             //combo
             CmbUnidad.SelectedIndex = Convert.ToInt32(datatable.Rows[0]["unidad_medida_base"]) - 1;
@@ -917,15 +917,14 @@ namespace Produccion
             {
                 DgvMaquinas.Rows.Add();
 
-                DgvMaquinas.Rows[j].Cells["dgvmaquinascheck"].Value = "X";
                 DgvMaquinas.Rows[j].Cells["codmaquina"].Value = fila["cod_m"].ToString();
                 DgvMaquinas.Rows[j].Cells["nommaquina"].Value = fila["nom_m"].ToString();
                 // tipo_c is used as an index into TIPO_UNIDADES_NEMONICO, so a stored code outside
                 // that table throws.
                 DgvMaquinas.Rows[j].Cells["dgvmaquinatipocosto"].Value = Convert.ToString(ControlTipoUnidades.TIPO_UNIDADES_NEMONICO[Convert.ToInt32(fila["tipo_c"])]);
-                DgvMaquinas.Rows[j].Cells["dgvcolumnunidadhora"].Value = Convert.ToDecimal(fila["cant"]);
-                DgvMaquinas.Rows[j].Cells["dgvmaquinacantidad"].Value = Convert.ToDecimal(fila["val"]);
-                DgvMaquinas.Rows[j].Cells["dgvmaquinavalor"].Value = Convert.ToString(fila["ac"]);
+                DgvMaquinas.Rows[j].Cells["dgvmaquinacantidad"].Value = Convert.ToDecimal(fila["cant"]);
+                DgvMaquinas.Rows[j].Cells["dgvmaquinavalor"].Value = Convert.ToDecimal(fila["val"]);
+                DgvMaquinas.Rows[j].Cells["dgvmaquinascheck"].Value = Convert.ToBoolean(fila["ac"]);
                 DgvMaquinas.Rows[j].Cells["DgvMaquinasCostoEne"].Value = Convert.ToDecimal(fila["cost_e"]);
                 DgvMaquinas.Rows[j].Cells["DgvMaquinasCostoFeb"].Value = Convert.ToDecimal(fila["cost_f"]);
                 DgvMaquinas.Rows[j].Cells["DgvMaquinasCostoMar"].Value = Convert.ToDecimal(fila["cost_m"]);
@@ -1002,7 +1001,7 @@ namespace Produccion
         void CostoRecetaFila(DataGridViewRow fila, string nombreCampoCambio)
         {
             //Comprobar que no se realiza el calculo del total
-            if (fila.Index == DgvEtapas.Rows.Count - 1)
+            if (fila.IsNewRow)
             {
                 return;
             }
@@ -1223,10 +1222,10 @@ namespace Produccion
             bool descripcion = e.ColumnIndex == DgvInsumos.Columns["DgvInsumosUnidadMedida"].Index;
             if (descripcion)
             {
-                if (DgvInsumos.CurrentRow.Index >= 0)
+                if (e.RowIndex >= 0)
                 {
                     //Si el cambio se realiza en la fila de insertar
-                    if (DgvInsumos.CurrentRow.Index == DgvInsumos.Rows.Count - 1)
+                    if (DgvInsumos.Rows[e.RowIndex].IsNewRow)
                     {
                         DgvInsumos.Columns["DgvInsumosUnidadMedida"].ReadOnly = true;
                         return;
@@ -1234,11 +1233,11 @@ namespace Produccion
 
 
                     //Comprobar que no se realiza la multiplicación para kilogramos, ya que siempre da 1
-                    if (!(DgvInsumos.CurrentRow.Cells["DgvInsumosUnidadMedida"].Value == null))
+                    if (!(DgvInsumos.Rows[e.RowIndex].Cells["DgvInsumosUnidadMedida"].Value == null))
                     {
-                        if (DgvInsumos.CurrentRow.Cells["DgvInsumosUnidadMedida"].Value.ToString().ToUpper().Equals("KILOGRAMOS"))
+                        if (DgvInsumos.Rows[e.RowIndex].Cells["DgvInsumosUnidadMedida"].Value.ToString().ToUpper().Equals("KILOGRAMOS"))
                         {
-                            DgvInsumos.CurrentRow.Cells["DgvInsumoCantidad"].Value = 1;
+                            DgvInsumos.Rows[e.RowIndex].Cells["DgvInsumoCantidad"].Value = 1;
                             return;
                         }
                     }
@@ -1247,13 +1246,13 @@ namespace Produccion
                     object tipo = String.Empty;
 
                     // A row with no unit borrows the unit of the first row.
-                    if (DgvInsumos.CurrentRow.Cells["DgvInsumosUnidadMedida"].Value == null)
+                    if (DgvInsumos.Rows[e.RowIndex].Cells["DgvInsumosUnidadMedida"].Value == null)
                     {
                         tipo = DgvInsumos.Rows[0].Cells["DgvInsumosUnidadMedida"].Value;
                     }
                     else
                     {
-                        tipo = DgvInsumos.CurrentRow.Cells["DgvInsumosUnidadMedida"].Value;
+                        tipo = DgvInsumos.Rows[e.RowIndex].Cells["DgvInsumosUnidadMedida"].Value;
                     }
 
 
@@ -1293,7 +1292,7 @@ namespace Produccion
                     decimal factor = 1;
                     //sacar los decimales
                     var multiplicacion = Previsora.RedondearValor(Convert.ToDecimal(proporción) * Convert.ToDecimal(factor),2);
-                    DgvInsumos.CurrentRow.Cells["DgvInsumoCantidad"].Value = multiplicacion;
+                    DgvInsumos.Rows[e.RowIndex].Cells["DgvInsumoCantidad"].Value = multiplicacion;
                 }
             }
 
@@ -1302,7 +1301,7 @@ namespace Produccion
             if (unidadTrue)
             {
                 //Si el cambio se realiza en la fila de insertar
-                if (DgvInsumos.CurrentRow.Index == DgvInsumos.Rows.Count - 1)
+                if (e.RowIndex == DgvInsumos.Rows.Count - 1)
                 {
                     return;
                 }
@@ -1697,7 +1696,7 @@ namespace Produccion
                 ClsFunctionSql objgererico = new ClsFunctionSql(servidorActual.serverConnection(), servidorActual.serverSqlCon());
 
                 string unidadBase = CmbUnidad.SelectedIndex.ToString();
-                string CantidadBase = TxtCantidadBase.Value.ToString();
+                string CantidadBase = TxtCantidadBase.Value.ToString(CultureInfo.InvariantCulture);
                 string codArtici = long.TryParse(txtcodarticulo.Text, out long codigo) ? codigo.ToString() : "0";
                 string unidadAternativa = CmbUnidadAlt.SelectedIndex.ToString();
 
@@ -1870,15 +1869,16 @@ namespace Produccion
             BtnEliminar.Enabled = true;
             BtnDuplicar.Enabled = true;
             BtnNuevo.Enabled = false;
-            BtnGuardar.Enabled = false;
+            BtnGuardar.Enabled = true;
             txtnomarticulo.Enabled = false;
             Button1.Enabled = false;
 
         }
 
         /// <summary>
-        /// Order of steps: machines, raw materials, supplies, stages, then the recipe header. Every
-        /// step reads txtcodreceta as a number.
+        /// Order of steps: a new recipe's header, machines, raw materials, supplies, stages, the
+        /// proReceta* rows of the selected stage, then an existing recipe's header. Every step reads
+        /// txtcodreceta as a number.
         /// </summary>
         private void BtnGuardar_Click(object sender, EventArgs e)
         {
@@ -1908,10 +1908,50 @@ namespace Produccion
             //Predeterminada revision
             bool prederterminar = false;
 
+            //Generar la receta predeterminada
+           bool predeterminada = false;
+
+            if (ChbxPredeterminada.Checked == true)
+            {
+                predeterminada = true;
+            }
+            ////Toda la informacion para guardar predeterminada
+            unareceta.cod_articulo = Convert.ToInt64(txtcodarticulo.Text);
+
+            if (!String.IsNullOrEmpty(TxtCantidadBase.Value.ToString()))
+            {
+                unareceta.actidad_unidad_medida_base = Convert.ToDecimal(TxtCantidadBase.Value);
+            }
+            unareceta.predeterminada = predeterminada;
+            unareceta.unidad_medida_base = CmbUnidad.SelectedIndex + 1;
+            unareceta.unidad_medida_alternativa = CmbUnidadAlt.SelectedIndex + 1;
+            unareceta.registrado_por = Sistema.usuario.nombre;
+            unareceta.creado = DateTime.Now;
+            unareceta.modificado = null;
+            unareceta.modificado_por = null;
+            unareceta.nombreRecetaNom = txtNomReceta.Text;
+          
+
+            string codigocreador = Sistema.usuario.codigo;
+            string codigomodificador = Sistema.usuario.codigo;
+            unareceta.cod_creador = codigocreador;
+            unareceta.cod_modificador = codigomodificador;
+            unareceta.periodo = Convert.ToInt32(txtPeriodo.Value);
+
+            // A new recipe's header is inserted first: it gives the code that the rows below are saved under.
+            if (nuevoregistro == true)
+            {
+                if (!ClsRecetas.GuardarRecetaPredeterminada(unareceta)) return;
+                txtcodreceta.Text = unareceta.CodReceta;
+                codrecta = txtcodreceta.Text;
+            }
+
+
 
             ////Guardar las maquinas
             for (int j = 0; j <= DgvMaquinas.RowCount - 1; j++)
             {
+                if (DgvMaquinas.Rows[j].IsNewRow) continue;
 
                 {
                     var cantidad_ppr = 0.0m;
@@ -1928,7 +1968,7 @@ namespace Produccion
                                 // save 2 + 3 = 5 on the first row.
                                 if (Equals(DgvMaquinas.Rows[j].Cells["codmaquina"].Value, unfilavaAComparar.Cells["codmaquina"].Value)
                                     && Equals(DgvMaquinas.Rows[j].Cells["dgvmaquinatipocosto"].Value, unfilavaAComparar.Cells["dgvmaquinatipocosto"].Value))
-                                    cantidad_ppr += Convert.ToDecimal(unfilavaAComparar.Cells["dgvcolumnunidadhora"].Value);
+                                    cantidad_ppr += Convert.ToDecimal(unfilavaAComparar.Cells["dgvmaquinacantidad"].Value);
 
                             }
                         }
@@ -1942,9 +1982,9 @@ namespace Produccion
                         unRecetaMaquina.cod_receta = Convert.ToInt64(txtcodreceta.Text);
                         unRecetaMaquina.tipo_costo = Convert.ToInt32(unRecetaMaquina.TipoUnidad(DgvMaquinas.Rows[j].Cells["dgvmaquinatipocosto"].Value.ToString())); ;
                         //Validaciones para grabar tipo de costo
-                        unRecetaMaquina.cantidad = Convert.ToDecimal(DgvMaquinas.Rows[j].Cells["dgvcolumnunidadhora"].Value) + cantidad_ppr;
-                        unRecetaMaquina.valor = Convert.ToDecimal(DgvMaquinas.Rows[j].Cells["dgvmaquinacantidad"].Value);
-                        unRecetaMaquina.actualiza_costo = Convert.ToBoolean(DgvMaquinas.Rows[j].Cells["dgvmaquinavalor"].Value);
+                        unRecetaMaquina.cantidad = Convert.ToDecimal(DgvMaquinas.Rows[j].Cells["dgvmaquinacantidad"].Value) + cantidad_ppr;
+                        unRecetaMaquina.valor = Convert.ToDecimal(DgvMaquinas.Rows[j].Cells["dgvmaquinavalor"].Value);
+                        unRecetaMaquina.actualiza_costo = Convert.ToBoolean(DgvMaquinas.Rows[j].Cells["dgvmaquinascheck"].Value);
 
                         unRecetaMaquina.costo_enero = Convert.ToDecimal(DgvMaquinas.Rows[j].Cells["DgvMaquinasCostoEne"].Value);
                         unRecetaMaquina.costo_febrero = Convert.ToDecimal(DgvMaquinas.Rows[j].Cells["DgvMaquinasCostoFeb"].Value);
@@ -1977,6 +2017,7 @@ namespace Produccion
             //Guardar los materiales primas
             for (int j = 0; j <= DgvMateriasPrimas.RowCount - 1; j++)
             {
+                if (DgvMateriasPrimas.Rows[j].IsNewRow) continue;
                 // Existing raw materials are updated and new ones inserted. The element counter
                 // advances in both cases.
                 if (!unareceta.ExisteElementosMarteriasPrimas(Int64.Parse(txtcodreceta.Text), Int64.Parse(DgvMateriasPrimas.Rows[j].Cells["ColumnCodEtapa"].Value.ToString()), Int64.Parse(DgvMateriasPrimas.Rows[j].Cells["codMP"].Value.ToString())))
@@ -2073,7 +2114,7 @@ namespace Produccion
                 unareceta.cod_receta = Convert.ToInt64(txtcodreceta.Text);
                 unareceta.cod_etapa = Convert.ToInt64(DgvEtapas.Rows[j].Cells["DgvEtapasColumnCodEtapa"].Value.ToString());
                 unareceta.cantidad = Convert.ToDecimal(DgvEtapas.Rows[j].Cells["DgvEtapasColumnFactor"].Value);
-                unareceta.unidad_medida = Convert.ToInt32(DgvEtapas.Rows[j].Cells["DgvEtapasColumnUniMed"].Value);
+                unareceta.unidad_medida = unareceta.EncontrarUnidadPorCategoria(Convert.ToString(DgvEtapas.Rows[j].Cells["DgvEtapasColumnUniMed"].Value));
                 unareceta.registrado_por = Sistema.usuario.nombre;
                 unareceta.creado = DateTime.Now;
                 unareceta.modificado = null;
@@ -2085,46 +2126,19 @@ namespace Produccion
                 ELEMENTO_ETAPA++;
             }
 
-            //Generar la receta predeterminada
-           bool predeterminada = false;
-
-            if (ChbxPredeterminada.Checked == true)
-            {
-                predeterminada = true;
-            }
-            ////Toda la informacion para guardar predeterminada
-            unareceta.cod_receta = Convert.ToInt64(txtcodreceta.Text);
-            unareceta.cod_articulo = Convert.ToInt64(txtcodarticulo.Text);
-
-            if (!String.IsNullOrEmpty(TxtCantidadBase.Value.ToString()))
-            {
-                unareceta.actidad_unidad_medida_base = Convert.ToDecimal(TxtCantidadBase.Value);
-            }
-            unareceta.predeterminada = predeterminada;
-            unareceta.unidad_medida_base = CmbUnidad.SelectedIndex + 1;
-            unareceta.unidad_medida_alternativa = CmbUnidadAlt.SelectedIndex + 1;
-            unareceta.registrado_por = Sistema.usuario.nombre;
-            unareceta.creado = DateTime.Now;
-            unareceta.modificado = null;
-            unareceta.modificado_por = null;
-            unareceta.nombreRecetaNom = txtNomReceta.Text;
-          
-
-            string codigocreador = Sistema.usuario.codigo;
-            string codigomodificador = Sistema.usuario.codigo;
-            unareceta.cod_creador = codigocreador;
-            unareceta.cod_modificador = codigomodificador;
-            // The period is the month number written into txtPeriodo by cmbMes.
-            unareceta.periodo = Convert.ToInt32(txtPeriodo.Text);
+            // The stage's rows in the proReceta* tables, which the listing and the recipe load read.
+            unareceta.CodReceta = txtcodreceta.Text;
+            GuardarEtapas();
+            GuardarMaquinas();
+            GuardarMP();
+            GuardarInsumos();
+            GuardarCostos();
 
             ////Finalmente guardar todos los datos
             if (nuevoregistro == true)
             {
-                if (ClsRecetas.GuardarRecetaPredeterminada(unareceta))
                 {
-                    // The new code is read back after the insert, and the form switches to edit
-                    // mode.
-                    txtcodreceta.Text = unareceta.CodReceta;
+                    // The form switches to edit mode.
                     nuevoregistro = false;
                     codrecta = txtcodreceta.Text;
                     BtnEliminar.Enabled = true;
@@ -2221,8 +2235,8 @@ namespace Produccion
         }
 
         /// <summary>
-        /// Keeps the recipe name as "COPIA DE '...'" and the article, but clears the code and
-        /// grids. The next save then inserts a new recipe.
+        /// Keeps the recipe name as "COPIA DE '...'", the article, units and grids, but clears the
+        /// code. The next save then inserts a new recipe.
         /// </summary>
         private void BtnDuplicar_Click(object sender, EventArgs e)
         {
@@ -2232,22 +2246,10 @@ namespace Produccion
             txtNomReceta.Text = $"COPIA DE '{txtNomReceta.Text}'";
             txtcodreceta.Text = "";
 
-            CmbUnidad.SelectedIndex = -1;
-            CmbUnidadAlt.SelectedIndex = -1;
-            TxtCantidadBase.Value = 0;
-
             lblCreado.Text = "";
             lblCreadoPor.Text = "";
             lblModificado.Text = "";
             lblModificadoPor.Text = "";
-
-            DgvMateriasPrimas.Rows.Clear();
-            DgvInsumos.Rows.Clear();
-            DgvEtapas.Rows.Clear();
-            DgvMaquinas.Rows.Clear();
-            DgvProductosTerminados.Rows.Clear();
-            DgvMezclas.Rows.Clear();
-            DgvCostos.Rows.Clear();
 
             //Registros
             BtnEliminar.Enabled = false;
@@ -2258,16 +2260,16 @@ namespace Produccion
 
 
         /// <summary>
-        /// Takes the column name at the given index in DgvMateriasPrimas and reads the cell of that
-        /// name from the row. The row's own grid must therefore have a column with the same name.
+        /// The row's cost of a month: columnaComparar 2 is January ... 13 is December, in the row's
+        /// own grid.
         /// </summary>
         public decimal DecimalComparacion(int columnaComparar, DataGridViewRow row)
         {
             //Columnas a comparar
 
-            var c2 = DgvMateriasPrimas.Columns[columnaComparar];
+            var c2 = ColumnaMes(row.DataGridView, columnaComparar - 2);
 
-            return Convert.ToDecimal(row.Cells[c2.Name].Value);
+            return Convert.ToDecimal(row.Cells[c2.Index].Value);
         }
 
         /// <summary>
@@ -2537,10 +2539,8 @@ namespace Produccion
 
         private void cmbMes_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // The zero-based combo index becomes month 1 to 12.
-            int selectedMonth = cmbMes.SelectedIndex + 1;
-
-            txtPeriodo.Text = selectedMonth.ToString();
+            // The totals show the costs of the chosen month.
+            CostoRecetaTotal();
         }
 
         private void Button8_Click(object sender, EventArgs e)//Recetas de Receta

@@ -1,0 +1,360 @@
+using System;
+using System.Data;
+using System.Data.SqlClient;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Produccion.Tests
+{
+    /// <summary>
+    /// The recipes form (FrmRecetas) as a user drives it: ribbon buttons, header fields and grids, against the
+    /// stand-in database. Rows use codes 6000-6999 and period 2040. The form's message boxes are answered Yes.
+    /// </summary>
+    public class RecetasTests : IDisposable
+    {
+        private const int Periodo = 2040;
+        private readonly System.Collections.Generic.List<Form> _formularios = new System.Collections.Generic.List<Form>();
+
+        public RecetasTests()
+        {
+            Entorno.Preparar();
+            int anio = DateTime.Now.Year;
+            foreach (string t in new[] { "proReceta", "proRecetaEtapas", "proRecetaMP", "proRecetaInsumos", "proRecetaCostos", "proRecetaMaquina", "proRecetaPT", "proRecetaMezclas", "proRecetaDocs" })
+                Sql("DELETE FROM " + t + " WHERE codReceta BETWEEN 6000 AND 6999");
+            foreach (string t in new[] { "recetas_articulos", "recetas_etapas", "recetas_materias_primas", "recetas_maquinas" })
+                Sql("DELETE FROM dba." + t + " WHERE cod_receta BETWEEN 6000 AND 6999");
+            Sql("DELETE FROM dba.produccion_openings_receta WHERE uniqueid LIKE '6___'");
+            Sql("DELETE FROM proetapas WHERE codEtapa BETWEEN 6000 AND 6999");
+            Sql("DELETE FROM invArticulos WHERE codbus LIKE '61__'");
+            Sql("DELETE FROM invUnidadMedida WHERE coduni = 6001");
+            Sql("DELETE FROM proMaquinas WHERE codMaquina = 6001");
+            Sql("DELETE FROM proCostos WHERE codCosto = 6001");
+            Sql("DELETE FROM proMezclas WHERE codMezcla = 6001");
+            Sql("INSERT INTO proetapas (codEtapa, periodo, nomEtapa) VALUES (6001, 2040, 'MEZCLADO 6001'), (6002, 2040, 'ENVASADO 6002'), (6001, " + anio + ", 'MEZCLADO 6001'), (6002, " + anio + ", 'ENVASADO 6002')");
+            Sql("INSERT INTO invUnidadMedida (coduni, nomuni, abruni) VALUES (6001, 'KILOGRAMOS', 'KG')");
+            Sql("INSERT INTO invArticulos (codbus, nomart, coduni) VALUES ('6101', 'JABON 6101', 6001), ('6102', 'SEBO 6102', 6001), ('6103', 'CAJA 6103', 6001), ('6104', 'JABON BARRA 6104', 6001)");
+            Sql("INSERT INTO proMaquinas (codMaquina, periodo, nomMaquina, costo, costo2, UnidadCosto) VALUES (6001, 2040, 'MEZCLADORA 6001', 100, 200, 2)");
+            Sql("INSERT INTO proCostos (codCosto, nomCosto, checkreceta) VALUES (6001, 'ENERGIA 6001', 1)");
+            Sql("INSERT INTO proMezclas (codMezcla, descripcion) VALUES (6001, 'MEZCLA 6001')");
+            // Recipe codes are the highest one + 1: this row makes the form's new recipes 6001, 6002 ...
+            Sql("INSERT INTO dba.recetas_articulos (cod_receta, cod_articulo, nom_receta, periodo) VALUES (6000, 6100, 'BASE 6000', 2040)");
+        }
+
+        public void Dispose()
+        {
+            foreach (Form f in _formularios) f.Dispose();
+        }
+
+        private static void Sql(string sql)
+        {
+            using (var cn = new SqlConnection(MdlVariables.StrCon))
+            using (var cmd = new SqlCommand(sql, cn)) { cn.Open(); cmd.ExecuteNonQuery(); }
+        }
+
+        private static DataTable Tabla(string sql)
+        {
+            var t = new DataTable();
+            using (var da = new SqlDataAdapter(sql, MdlVariables.StrCon)) da.Fill(t);
+            return t;
+        }
+
+        private static T Control<T>(FrmRecetas f, string nombre)
+        {
+            return (T)typeof(FrmRecetas).GetField("_" + nombre, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+        }
+
+        /// <summary>Runs the job; each modal window it opens is answered by elegir (a picker) or else with Yes.</summary>
+        private static void ConDialogos(Action trabajo, Action<Form> elegir = null)
+        {
+            var abiertas = Application.OpenForms.Cast<Form>().ToList();
+            var reloj = new Timer { Interval = 30 };
+            reloj.Tick += (s, e) =>
+            {
+                foreach (Form d in Application.OpenForms.Cast<Form>().ToList())
+                    if (d.Modal && !abiertas.Contains(d))
+                    {
+                        if (elegir != null && d is SeleccionarBase) elegir(d); else d.DialogResult = DialogResult.Yes;
+                    }
+            };
+            reloj.Start();
+            try { trabajo(); }
+            finally { reloj.Stop(); reloj.Dispose(); }
+        }
+
+        /// <summary>The picker's row whose column holds the value, taken as Enter would.</summary>
+        private static Action<Form> Elegir(string columna, string valor)
+        {
+            return d =>
+            {
+                var lista = (DataGridView)typeof(SeleccionarBase).GetField("Lista", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(d);
+                DataGridViewRow fila = lista.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => Convert.ToString(r.Cells[columna].Value) == valor);
+                if (fila == null) return;
+                lista.ClearSelection();
+                fila.Selected = true;
+                typeof(SeleccionarBase).GetMethod("Elegir", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(d, null);
+            };
+        }
+
+        /// <summary>A row typed into the grid: cell by cell, in column order.</summary>
+        private static void Fila(DataGridView grilla, params object[] valores)
+        {
+            int i = grilla.Rows.Add();
+            grilla.CurrentCell = grilla.Rows[i].Cells[0];
+            for (int c = 0; c < valores.Length; c++) grilla.Rows[i].Cells[c].Value = valores[c];
+        }
+
+        private FrmRecetas Abrir()
+        {
+            var f = new FrmRecetas();
+            _formularios.Add(f);
+            ConDialogos(f.Show);
+            f.txtPeriodo.Value = Periodo;
+            return f;
+        }
+
+        /// <summary>A new recipe of article 6101 (KILOGRAMOS, 10 base, UNIDADES), stage 6001 from the stage menu, a
+        /// machine, a raw material, a supply and the energy cost, saved with the ribbon's Guardar; gives its code.</summary>
+        private string RecetaNueva(FrmRecetas f)
+        {
+            ConDialogos(() =>
+            {
+                f.BtnNuevo.PerformClick();
+                f.txtcodarticulo.Text = "6101";
+                f.txtnomarticulo.Text = "JABON 6101";
+                f.txtNomReceta.Text = "RECETA JABON";
+                f.CmbUnidad.SelectedIndex = 1;
+                f.TxtCantidadBase.Value = 10;
+                f.CmbUnidadAlt.SelectedIndex = 2;
+                f.ContextMenuDgvEtapas.Items.Cast<ToolStripItem>().First(i => Convert.ToString(i.Tag) == "6001").PerformClick();
+                f.DgvEtapas.CurrentCell = f.DgvEtapas.Rows[0].Cells[0];
+                f.DgvEtapas.Rows[0].Cells["DgvEtapasColumnUniMed"].Value = "KILOGRAMOS";
+                f.DgvEtapas.Rows[0].Cells["DgvEtapasCostoEne"].Value = 5m;
+                Fila(f.DgvMaquinas, "6001", "MEZCLADORA 6001", true, "HU", 2m, 3m, 100m, 300m, 600m);
+                Fila(f.DgvMateriasPrimas, "6001", "6102", "SEBO 6102", "KG", "KILOGRAMOS", 4m, false, 40m, 44m);
+                Control<DevComponents.DotNetBar.TabControl>(f, "TabControl1").SelectedTab = Control<DevComponents.DotNetBar.TabItem>(f, "TabItemInsumos");
+                Control<Button>(f, "Button3").PerformClick();
+                var insumo = f.DgvInsumos.Rows[0];
+                f.DgvInsumos.CurrentCell = insumo.Cells["codinsumo"];
+                insumo.Cells["codinsumo"].Value = "6103";
+                insumo.Cells["nominsumo"].Value = "CAJA 6103";
+                insumo.Cells["DgvInsumosUnidadMedida"].Value = "UNIDADES";
+                insumo.Cells["ColumnCodEtapa"].Value = 6001;
+                insumo.Cells["DgvInsumoCantidad"].Value = 2m;
+                insumo.Cells["DgvInsumoCantidadPro"].Value = 1m;
+                insumo.Cells["DgvInsumosCostoEne"].Value = 7m;
+                Fila(f.DgvCostos, "6001", "ENERGIA 6001", 9m, 9m);
+                f.BtnGuardar.PerformClick();
+            });
+            return f.txtcodreceta.Text;
+        }
+
+        /// <summary>Opens the recipe as the recipe listing does: period, month, code, then the focus moves on.</summary>
+        private FrmRecetas AbrirDesdeListado(string codigo)
+        {
+            var f = Abrir();
+            ConDialogos(() =>
+            {
+                f.cmbMes.SelectedIndex = 0;
+                f.txtcodreceta.Text = codigo;
+                f.txtcodreceta.Focus();
+                f.txtcodarticulo.Select();
+                if (f.txtcodarticulo.Text == "")
+                    typeof(FrmRecetas).GetMethod("txtcodreceta_Leave", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { f.txtcodreceta, EventArgs.Empty });
+            });
+            return f;
+        }
+
+        [Fact]
+        public void NuevaReceta_GuardaCabeceraPredeterminadaConSusUnidades()
+        {
+            string codigo = RecetaNueva(Abrir());
+
+            Assert.Equal("6001", codigo);
+            DataRow cabecera = Tabla("SELECT * FROM dba.recetas_articulos WHERE cod_receta = 6001").Rows[0];
+            Assert.Equal("RECETA JABON", cabecera["nom_receta"]);
+            Assert.Equal(6101L, Convert.ToInt64(cabecera["cod_articulo"]));
+            Assert.Equal(1, Convert.ToInt32(cabecera["predeterminada"]));
+            Assert.Equal(Periodo, Convert.ToInt32(cabecera["periodo"]));
+            Assert.Equal(new[] { 2, 3 }, new[] { Convert.ToInt32(cabecera["unidad_medida_base"]), Convert.ToInt32(cabecera["unidad_medida_alternativa"]) });
+            Assert.Equal(10m, Convert.ToDecimal(cabecera["cantidad_unidad_medida_base"]));
+            DataRow receta = Tabla("SELECT * FROM proReceta WHERE codReceta = 6001 AND periodo = 2040").Rows[0];
+            Assert.Equal("RECETA JABON", receta["nomReceta"]);
+            Assert.Equal("6101", receta["codArticulo"]);
+        }
+
+        [Fact]
+        public void Etapas_MenuAgregaQuitaYGuardaUnidadFactorYCostos()
+        {
+            var f = Abrir();
+            string codigo = RecetaNueva(f);
+
+            DataRow etapa = Tabla("SELECT * FROM dba.recetas_etapas WHERE cod_receta = " + codigo).Rows.Cast<DataRow>().Single();
+            Assert.Equal(6001L, Convert.ToInt64(etapa["cod_etapa"]));
+            Assert.Equal(2, Convert.ToInt32(etapa["cod_umedida_etapa"]));
+            Assert.Equal(1m, Convert.ToDecimal(etapa["factor_etapa"]));
+            DataRow grabada = Tabla("SELECT * FROM proRecetaEtapas WHERE codReceta = " + codigo).Rows.Cast<DataRow>().Single();
+            Assert.Equal(5m, Convert.ToDecimal(grabada["costo"]));
+            // Agregar etapa adds a blank row; Eliminar etapa removes the selected one.
+            Control<ToolStripMenuItem>(f, "AgregarRecetaBaseToolStripMenuItem").PerformClick();
+            Assert.Equal(2, f.DgvEtapas.Rows.Count);
+            f.DgvEtapas.Rows[1].Selected = true;
+            Control<ToolStripMenuItem>(f, "EliminarRecetaBaseToolStripMenuItem").PerformClick();
+            Assert.Equal(1, f.DgvEtapas.Rows.Count);
+        }
+
+        [Fact]
+        public void Maquinas_SeGuardanYSeLeenDesdeElListado()
+        {
+            string codigo = RecetaNueva(Abrir());
+
+            DataRow dba = Tabla("SELECT * FROM dba.recetas_maquinas WHERE cod_receta = " + codigo).Rows.Cast<DataRow>().Single();
+            Assert.Equal(new[] { 6001m, 2m, 3m, 100m, 300m }, new[] { "cod_maquina", "tipo_costo", "cantidad", "valor", "costo_enero" }.Select(c => Convert.ToDecimal(dba[c])));
+            Assert.True(Convert.ToBoolean(dba["actualiza_costo"]));
+            var f = AbrirDesdeListado(codigo);
+            DataGridViewRow fila = f.DgvMaquinas.Rows[0];
+            Assert.Equal("6001", fila.Cells["codmaquina"].Value);
+            Assert.Equal("MEZCLADORA 6001", fila.Cells["nommaquina"].Value);
+            Assert.Equal(true, fila.Cells["dgvmaquinascheck"].Value);
+            Assert.Equal("HU", fila.Cells["dgvmaquinatipocosto"].Value);
+            // Loading costs the default machine for the month shown: quantity 3 x January cost 100.
+            Assert.Equal(300m, Convert.ToDecimal(fila.Cells["DgvMaquinasCostoEne"].Value));
+        }
+
+        [Fact]
+        public void MateriasPrimasEInsumos_SeGuardanYSeLeenDesdeElListado()
+        {
+            string codigo = RecetaNueva(Abrir());
+
+            Assert.Equal(new[] { 6102L, 6103L }, Tabla("SELECT cod_articulo FROM dba.recetas_materias_primas WHERE cod_receta = " + codigo + " ORDER BY cod_articulo").Rows.Cast<DataRow>().Select(r => Convert.ToInt64(r[0])));
+            var f = AbrirDesdeListado(codigo);
+            Assert.Equal("RECETA JABON", f.txtNomReceta.Text);
+            Assert.Equal("6101", f.txtcodarticulo.Text);
+            Assert.Equal(new[] { 1, 2 }, new[] { f.CmbUnidad.SelectedIndex, f.CmbUnidadAlt.SelectedIndex });
+            Assert.True(f.ChbxPredeterminada.Checked);
+            Assert.Equal("MEZCLADO 6001", f.DgvEtapas.Rows[0].Cells["DgvEtapasColumnNomEtapa"].Value);
+            Assert.Equal("KILOGRAMOS", f.DgvEtapas.Rows[0].Cells["DgvEtapasColumnUniMed"].Value);
+            DataGridViewRow mp = f.DgvMateriasPrimas.Rows[0];
+            Assert.Equal(new object[] { "6102", "SEBO 6102", "KG", "4,0000", "40,0000" }, new[] { "codMP", "nomMP", "DgvcolumMPUnidad", "canMP", "DgvMateriasPrimasCostoEne" }.Select(c => mp.Cells[c].Value));
+            DataGridViewRow insumo = f.DgvInsumos.Rows[0];
+            Assert.Equal("6103", insumo.Cells["codinsumo"].Value);
+            Assert.Equal(2m, Convert.ToDecimal(insumo.Cells["DgvInsumoCantidad"].Value));
+            Assert.Equal(7m, Convert.ToDecimal(insumo.Cells["DgvInsumosCostoEne"].Value));
+        }
+
+        [Fact]
+        public void CostosMezclasDocumentosYProductosTerminados_SeMuestranAlLeer()
+        {
+            string codigo = RecetaNueva(Abrir());
+            Sql("INSERT INTO proRecetaMezclas (codReceta, codEtapa, codArticulo, codMezcla) VALUES (" + codigo + ", 6001, '6101', 6001)");
+            Sql("INSERT INTO proRecetaDocs (codReceta, codEtapa, codArticulo, nomarchivo, \"tamaño\", fecha_creacion) VALUES (" + codigo + ", 6001, '6101', 'ficha.pdf', 2048, now())");
+            Sql("INSERT INTO proRecetaPT (codReceta, codArticulo, codEtapa, periodo, codComponente, cantidad, porcentaje, unidadMedida, costo) VALUES (" + codigo + ", '6101', 6001, 2040, '6104', 8, 0, 6001, 12)");
+
+            var f = AbrirDesdeListado(codigo);
+
+            DataGridViewRow costo = f.DgvCostos.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["DgvColumnCodigoCosto"].Value) == "6001");
+            Assert.Equal(9m, Convert.ToDecimal(costo.Cells["DgvCostoValorEne"].Value));
+            Assert.Equal("MEZCLA 6001", f.DgvMezclas.Rows[0].Cells[1].Value);
+            Assert.Equal("ficha.pdf", f.DgvDocumentos.PrimaryGrid.Rows[0].Cells[0].Value);
+            Assert.Equal("6104", f.DgvProductosTerminados.Rows[0].Cells["ColumnCodigoPT"].Value);
+        }
+
+        [Fact]
+        public void CambioDeMes_RecalculaLosCostosSinTocarElPeriodo()
+        {
+            string codigo = RecetaNueva(Abrir());
+            var f = AbrirDesdeListado(codigo);
+
+            // January: raw material 40 + supply 7 + machine 300 + energy 9 over base quantity 10.
+            Assert.Equal(356d, f.TxtCosto.Value);
+            Assert.Equal(35.6d, f.txtCostoCantidad.Value, 6);
+            ConDialogos(() => f.cmbMes.SelectedIndex = 1);
+            Assert.Equal(44d + 600d + 9d, f.TxtCosto.Value);
+            Assert.Equal(Periodo, f.txtPeriodo.Value);
+        }
+
+        [Fact]
+        public void Eliminar_BorraLaRecetaDeAmbasTablas()
+        {
+            var f = Abrir();
+            string codigo = RecetaNueva(f);
+            f.txtcodarticulo.Text = "6101";
+
+            ConDialogos(f.BtnEliminar.PerformClick);
+
+            Assert.Equal(0, Tabla("SELECT cod_receta FROM dba.recetas_articulos WHERE cod_receta = " + codigo).Rows.Count);
+            Assert.Equal(0, Tabla("SELECT cod_receta FROM dba.recetas_maquinas WHERE cod_receta = " + codigo).Rows.Count);
+            Assert.Equal(0, Tabla("SELECT codReceta FROM proReceta WHERE codReceta = " + codigo).Rows.Count);
+            Assert.Equal(0, Tabla("SELECT codReceta FROM proRecetaMP WHERE codReceta = " + codigo).Rows.Count);
+        }
+
+        [Fact]
+        public void Duplicar_GuardaUnaCopiaConSusEtapasYElementos()
+        {
+            string codigo = RecetaNueva(Abrir());
+            var f = AbrirDesdeListado(codigo);
+
+            ConDialogos(() => { f.BtnDuplicar.PerformClick(); f.BtnGuardar.PerformClick(); });
+
+            DataRow copia = Tabla("SELECT * FROM dba.recetas_articulos WHERE cod_receta = 6002").Rows[0];
+            Assert.Equal("COPIA DE 'RECETA JABON'", copia["nom_receta"]);
+            Assert.Equal(2, Convert.ToInt32(copia["unidad_medida_base"]));
+            Assert.Equal(1, Tabla("SELECT cod_maquina FROM dba.recetas_maquinas WHERE cod_receta = 6002").Rows.Count);
+            Assert.Equal(1, Tabla("SELECT codEtapa FROM proRecetaEtapas WHERE codReceta = 6002").Rows.Count);
+            Assert.Equal(1, Tabla("SELECT codComponente FROM proRecetaMP WHERE codReceta = 6002").Rows.Count);
+            // The copy is now the article's default recipe.
+            Assert.Equal(0, Convert.ToInt32(Tabla("SELECT predeterminada FROM dba.recetas_articulos WHERE cod_receta = " + codigo).Rows[0][0]));
+        }
+
+        [Fact]
+        public void Exportar_EnviaLaRecetaDeCadaArticuloALaApi()
+        {
+            string codigo = RecetaNueva(Abrir());
+            var f = Abrir();
+            FacturAPI.ApiServices.Enviados.Clear();
+
+            ConDialogos(Control<DevComponents.DotNetBar.ButtonItem>(f, "ButtonItem6").PerformClick);
+
+            Assert.Contains(FacturAPI.ApiServices.Enviados, e => (string)e[0] == "InsertarNomencladorBase" && (long)e[1] == long.Parse(codigo) && (string)e[3] == "6101");
+            Assert.Contains(FacturAPI.ApiServices.Enviados, e => (string)e[0] == "insertarNomencladorRef" && (long)e[1] == long.Parse(codigo));
+        }
+
+        [Fact]
+        public void BuscarReceta_CargaCabeceraEtapasMaquinasYMateriasPrimasDelEsquemaDba()
+        {
+            RecetaNueva(Abrir());
+            Sql("INSERT INTO dba.etapas (cod_etapa, nom_etapa) VALUES (6001, 'MEZCLADO 6001') ON CONFLICT DO NOTHING");
+            Sql("INSERT INTO dba.maquinas (cod_maquina, nom_maquina) VALUES (6001, 'MEZCLADORA 6001') ON CONFLICT DO NOTHING");
+            Sql("INSERT INTO dba.articulos (cod_articulo, nom_articulo, cod_umedida) VALUES (6102, 'SEBO 6102', 2) ON CONFLICT DO NOTHING");
+            var f = Abrir();
+
+            ConDialogos(Control<Button>(f, "Button8").PerformClick, Elegir("cod_receta", "6001"));
+
+            Assert.Equal("6001", f.txtcodreceta.Text);
+            Assert.Equal("RECETA JABON", f.txtNomReceta.Text);
+            Assert.Equal(Periodo, f.txtPeriodo.Value);
+            Assert.Equal("6001", f.DgvEtapas.Rows[0].Cells["DgvEtapasColumnCodEtapa"].Value);
+            Assert.Equal("6001", f.DgvMaquinas.Rows[0].Cells["codmaquina"].Value);
+            Assert.Equal(3m, f.DgvMaquinas.Rows[0].Cells["dgvmaquinacantidad"].Value);
+            Assert.Equal("6102", f.DgvMateriasPrimas.Rows[0].Cells["codMP"].Value);
+        }
+
+        [Fact]
+        public void Nuevo_DejaGuardarHabilitadoYUnaRecetaExistenteSeModifica()
+        {
+            var f = Abrir();
+            ConDialogos(f.BtnNuevo.PerformClick);
+            Assert.True(f.BtnGuardar.Enabled);
+            string codigo = RecetaNueva(f);
+            var g = AbrirDesdeListado(codigo);
+
+            ConDialogos(() => { g.txtNomReceta.Text = "RECETA NUEVA"; g.DgvMateriasPrimas.Rows[0].Cells["canMP"].Value = 6m; g.BtnGuardar.PerformClick(); });
+
+            Assert.Equal(1, Tabla("SELECT cod_receta FROM dba.recetas_articulos WHERE cod_articulo = 6101").Rows.Count);
+            Assert.Equal("RECETA NUEVA", Tabla("SELECT nom_receta FROM dba.recetas_articulos WHERE cod_receta = " + codigo).Rows[0][0]);
+            Assert.Equal(6m, Convert.ToDecimal(Tabla("SELECT cantidad FROM dba.recetas_materias_primas WHERE cod_receta = " + codigo + " AND cod_articulo = 6102").Rows[0][0]));
+            Assert.Equal(6m, Convert.ToDecimal(Tabla("SELECT cantidad FROM proRecetaMP WHERE codReceta = " + codigo).Rows[0][0]));
+        }
+    }
+}
