@@ -985,7 +985,7 @@ namespace Produccion
                 // decides what is shown.
                 lblCreado.Text = Convert.ToDateTime(fila["creado"]).ToString("dd/MM/yyyy hh:mm:ss") + " hs.";
                 lblCreadoPor.Text = $"{cuenta.nombre} {cuenta.apellido}";
-                lblModificado.Text = Convert.ToDateTime(fila["modificado"]).ToString("dd/MM/yyyy hh:mm:ss") + " hs.";
+                lblModificado.Text = fila["modificado"] is DBNull ? "" : Convert.ToDateTime(fila["modificado"]).ToString("dd/MM/yyyy hh:mm:ss") + " hs.";
                 cuenta = usrMan.BuscaCuenta(fila["modificado_por"].ToString());
                 
                 lblModificadoPor.Text = $"{cuenta.nombre} {cuenta.apellido}";
@@ -1972,10 +1972,9 @@ namespace Produccion
 
                             }
                         }
-                        // Machines are always stored under stage code 8, with the grid row index
-                        // as element.
-                        unRecetaMaquina.cod_etapa = Convert.ToInt32(8);
-                        unRecetaMaquina.elemento_etapa = j;
+                        // Machines belong to the selected stage, under its element (its row), as the load joins them.
+                        unRecetaMaquina.cod_etapa = Convert.ToInt32(DgvEtapas.CurrentRow.Cells["DgvEtapasColumnCodEtapa"].Value);
+                        unRecetaMaquina.elemento_etapa = DgvEtapas.CurrentRow.Index;
                         unRecetaMaquina.cod_maquina = Convert.ToInt32(DgvMaquinas.Rows[j].Cells["codmaquina"].Value.ToString());
 
 

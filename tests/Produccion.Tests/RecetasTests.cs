@@ -69,13 +69,14 @@ namespace Produccion.Tests
         private static void ConDialogos(Action trabajo, Action<Form> elegir = null)
         {
             var abiertas = Application.OpenForms.Cast<Form>().ToList();
+            var atendidas = new System.Collections.Generic.HashSet<Form>();
             var reloj = new Timer { Interval = 30 };
             reloj.Tick += (s, e) =>
             {
                 foreach (Form d in Application.OpenForms.Cast<Form>().ToList())
-                    if (d.Modal && !abiertas.Contains(d))
+                    if (d.Modal && !abiertas.Contains(d) && atendidas.Add(d))
                     {
-                        if (elegir != null && d is SeleccionarBase) elegir(d); else d.DialogResult = DialogResult.Yes;
+                        if (elegir != null && d is SeleccionarBase) d.BeginInvoke(new Action(() => { try { elegir(d); } catch (Exception ex) { Console.Error.WriteLine(ex); d.Close(); } })); else d.DialogResult = DialogResult.Yes;
                     }
             };
             reloj.Start();
@@ -210,7 +211,7 @@ namespace Produccion.Tests
             string codigo = RecetaNueva(Abrir());
 
             DataRow dba = Tabla("SELECT * FROM dba.recetas_maquinas WHERE cod_receta = " + codigo).Rows.Cast<DataRow>().Single();
-            Assert.Equal(new[] { 6001m, 2m, 3m, 100m, 300m }, new[] { "cod_maquina", "tipo_costo", "cantidad", "valor", "costo_enero" }.Select(c => Convert.ToDecimal(dba[c])));
+            Assert.Equal(new[] { 6001m, 6001m, 2m, 3m, 100m, 300m }, new[] { "cod_maquina", "cod_etapa", "tipo_costo", "cantidad", "valor", "costo_enero" }.Select(c => Convert.ToDecimal(dba[c])));
             Assert.True(Convert.ToBoolean(dba["actualiza_costo"]));
             var f = AbrirDesdeListado(codigo);
             DataGridViewRow fila = f.DgvMaquinas.Rows[0];
