@@ -1467,8 +1467,6 @@ namespace Produccion
 
                         foreach (DataRow item in dt_datos.Rows)
                         {
-                            // Rows.Count - 2 is the last real row, since the placeholder row is
-                            // always last.
                             DgvInsumos.Rows[nueva].Cells["codinsumo"].Value = Funciones.LimpiarString(fila["codigo"].ToString());
                             DgvInsumos.Rows[nueva].Cells["nominsumo"].Value = Funciones.LimpiarString(fila["normbre"].ToString());
 
@@ -1964,8 +1962,8 @@ namespace Produccion
                             if (unfilavaAComparar.Index != j)
                             {
                                 // Quantities of other rows with the same machine and cost type are
-                                // added to this row's quantity. For example, rows of 2 and 3 hours
-                                // save 2 + 3 = 5 on the first row.
+                                // added to this row's quantity. For example, rows of 2 and 3 save
+                                // 2 + 3 = 5 on the first row.
                                 if (Equals(DgvMaquinas.Rows[j].Cells["codmaquina"].Value, unfilavaAComparar.Cells["codmaquina"].Value)
                                     && Equals(DgvMaquinas.Rows[j].Cells["dgvmaquinatipocosto"].Value, unfilavaAComparar.Cells["dgvmaquinatipocosto"].Value))
                                     cantidad_ppr += Convert.ToDecimal(unfilavaAComparar.Cells["dgvmaquinacantidad"].Value);

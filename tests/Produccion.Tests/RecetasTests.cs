@@ -161,8 +161,6 @@ namespace Produccion.Tests
                 f.txtcodreceta.Text = codigo;
                 f.txtcodreceta.Focus();
                 f.txtcodarticulo.Select();
-                if (f.txtcodarticulo.Text == "")
-                    typeof(FrmRecetas).GetMethod("txtcodreceta_Leave", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { f.txtcodreceta, EventArgs.Empty });
             });
             return f;
         }
@@ -356,6 +354,54 @@ namespace Produccion.Tests
             Assert.Equal("RECETA NUEVA", Tabla("SELECT nom_receta FROM dba.recetas_articulos WHERE cod_receta = " + codigo).Rows[0][0]);
             Assert.Equal(6m, Convert.ToDecimal(Tabla("SELECT cantidad FROM dba.recetas_materias_primas WHERE cod_receta = " + codigo + " AND cod_articulo = 6102").Rows[0][0]));
             Assert.Equal(6m, Convert.ToDecimal(Tabla("SELECT cantidad FROM proRecetaMP WHERE codReceta = " + codigo).Rows[0][0]));
+        }
+
+        [Fact]
+        public void Insumos_BuscarAgregaLosElegidosConSuUnidad()
+        {
+            Sql("INSERT INTO dba.articulos (cod_articulo, nom_articulo, cod_umedida) VALUES (6103, 'CAJA 6103', 3) ON CONFLICT DO NOTHING");
+            var f = Abrir();
+            Control<DevComponents.DotNetBar.TabControl>(f, "TabControl1").SelectedTab = Control<DevComponents.DotNetBar.TabItem>(f, "TabItemInsumos");
+
+            ConDialogos(Control<Button>(f, "Button4").PerformClick, Elegir("cod_articulo", "6103"));
+
+            DataGridViewRow insumo = f.DgvInsumos.Rows.Cast<DataGridViewRow>().Single();
+            Assert.Equal(new object[] { "6103", "CAJA 6103", "UNIDADES" }, new[] { "codinsumo", "nominsumo", "DgvInsumosUnidadMedida" }.Select(c => insumo.Cells[c].Value));
+            Assert.Equal("Insumos (1)", Control<DevComponents.DotNetBar.TabItem>(f, "TabItemInsumos").Text);
+        }
+
+        [Fact]
+        public void ProductosTerminados_DobleClicEligeElArticuloYSumaLaCantidad()
+        {
+            Sql("INSERT INTO dba.articulos (cod_articulo, nom_articulo, cod_umedida) VALUES (6104, 'JABON BARRA 6104', 3) ON CONFLICT DO NOTHING");
+            var f = Abrir();
+            Control<DevComponents.DotNetBar.TabControl>(f, "TabControl1").SelectedTab = Control<DevComponents.DotNetBar.TabItem>(f, "TabItemProdTerminado");
+            Fila(f.DgvProductosTerminados, "6001");
+            f.DgvProductosTerminados.CurrentCell = f.DgvProductosTerminados.Rows[0].Cells["nomProdTerminado"];
+
+            ConDialogos(() => typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f.DgvProductosTerminados,
+                new object[] { new DataGridViewCellEventArgs(f.DgvProductosTerminados.Columns["nomProdTerminado"].Index, 0) }), Elegir("cod_articulo", "6104"));
+            f.DgvProductosTerminados.Rows[0].Cells["ColumnCantidadPT"].Value = 8m;
+            f.DgvProductosTerminados.CurrentCell = f.DgvProductosTerminados.Rows[1].Cells["nomProdTerminado"];
+
+            Assert.Equal(new object[] { "6104", "JABON BARRA 6104", "UNIDADES" }, new[] { "ColumnCodigoPT", "nomProdTerminado", "DgvProductosTerminadosUnidadMedida" }.Select(c => f.DgvProductosTerminados.Rows[0].Cells[c].Value));
+            Assert.Equal(8d, Control<DevComponents.Editors.DoubleInput>(f, "TxtTotalPT").Value);
+        }
+
+        [Fact]
+        public void FactorDeEtapa_MultiplicaLosCostosMensualesDeLaEtapa()
+        {
+            var f = Abrir();
+            f.ContextMenuDgvEtapas.Items.Cast<ToolStripItem>().First(i => Convert.ToString(i.Tag) == "6002").PerformClick();
+            DataGridViewRow etapa = f.DgvEtapas.Rows[0];
+            f.DgvEtapas.CurrentCell = etapa.Cells[0];
+            etapa.Cells["DgvEtapasCostoEne"].Value = 5m;
+            etapa.Cells["DgvEtapasCostoMar"].Value = 1.5m;
+
+            etapa.Cells["DgvEtapasColumnFactor"].Value = 2m;
+
+            Assert.Equal("ENVASADO 6002", etapa.Cells["DgvEtapasColumnNomEtapa"].Value);
+            Assert.Equal(new[] { 10m, 0m, 3m }, new[] { "Ene", "Feb", "Mar" }.Select(m => Convert.ToDecimal(etapa.Cells["DgvEtapasCosto" + m].Value)));
         }
     }
 }
