@@ -341,6 +341,7 @@ namespace Produccion
 			//Calculando costos respectivos
 			Costo_Total();
 			totalCostoUnitario();
+			AsignarValorMarcanTabs();
 			LblInfo.Text = "";
 		}
 	}

@@ -166,6 +166,22 @@ namespace Produccion.Tests
         }
 
         [Fact]
+        public void BotonRecetas_AbreElFormularioEnElMesYAnioActualesConElMenuDeEtapas()
+        {
+            var menu = new FrmMenuPrincipal();
+            _formularios.Add(menu);
+
+            ConDialogos(menu.BtnRecetas.PerformClick);
+
+            FrmRecetas f = Produccion.My.MyProject.Forms.FrmRecetas;
+            _formularios.Add(f);
+            Assert.True(f.Visible);
+            Assert.Equal(DateTime.Now.Year, f.txtPeriodo.Value);
+            Assert.Equal(DateTime.Now.Month - 1, f.cmbMes.SelectedIndex);
+            Assert.Contains(f.ContextMenuDgvEtapas.Items.Cast<ToolStripItem>(), i => Convert.ToString(i.Tag) == "6001" && i.Text == "MEZCLADO 6001");
+        }
+
+        [Fact]
         public void NuevaReceta_GuardaCabeceraPredeterminadaConSusUnidades()
         {
             string codigo = RecetaNueva(Abrir());
@@ -257,6 +273,7 @@ namespace Produccion.Tests
             Assert.Equal("MEZCLA 6001", f.DgvMezclas.Rows[0].Cells[1].Value);
             Assert.Equal("ficha.pdf", f.DgvDocumentos.PrimaryGrid.Rows[0].Cells[0].Value);
             Assert.Equal("6104", f.DgvProductosTerminados.Rows[0].Cells["ColumnCodigoPT"].Value);
+            Assert.Equal("Mezclas (1)", Control<DevComponents.DotNetBar.TabItem>(f, "TabItemMezclas").Text);
         }
 
         [Fact]
