@@ -242,9 +242,11 @@ namespace Produccion
                 && Ejecutar("DELETE FROM DBA.RECETAS_ARTICULOS WHERE cod_receta = @cod_receta", P("@cod_receta", p.Value));
         }
 
+        /// <summary>Deletes the recipe's stages (the form writes them all again), also its proRecetaEtapas rows of periodo.</summary>
         public bool EliminarRecetasEtapasPorPedido(long codigo)
         {
-            return Ejecutar("DELETE FROM DBA.RECETAS_ETAPAS WHERE cod_receta = @cod_receta", P("@cod_receta", codigo));
+            return Ejecutar("DELETE FROM DBA.RECETAS_ETAPAS WHERE cod_receta = @cod_receta", P("@cod_receta", codigo))
+                && Ejecutar("DELETE FROM proRecetaEtapas WHERE codReceta = @cod_receta AND periodo = @periodo", P("@cod_receta", codigo), P("@periodo", periodo));
         }
 
         public bool GuardarDatosEtapasBD()

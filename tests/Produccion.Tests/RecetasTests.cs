@@ -200,23 +200,28 @@ namespace Produccion.Tests
         }
 
         [Fact]
-        public void Etapas_MenuAgregaQuitaYGuardaUnidadFactorYCostos()
+        public void Etapas_MenuAgregaYEliminarQuitaAlGuardarConSuUnidadFactorYCostos()
         {
-            var f = Abrir();
-            string codigo = RecetaNueva(f);
+            string codigo = RecetaNueva(Abrir());
 
             DataRow etapa = Tabla("SELECT * FROM dba.recetas_etapas WHERE cod_receta = " + codigo).Rows.Cast<DataRow>().Single();
-            Assert.Equal(6001L, Convert.ToInt64(etapa["cod_etapa"]));
-            Assert.Equal(2, Convert.ToInt32(etapa["cod_umedida_etapa"]));
-            Assert.Equal(1m, Convert.ToDecimal(etapa["factor_etapa"]));
-            DataRow grabada = Tabla("SELECT * FROM proRecetaEtapas WHERE codReceta = " + codigo).Rows.Cast<DataRow>().Single();
-            Assert.Equal(5m, Convert.ToDecimal(grabada["costo"]));
-            // Agregar etapa adds a blank row; Eliminar etapa removes the selected one.
-            Control<ToolStripMenuItem>(f, "AgregarRecetaBaseToolStripMenuItem").PerformClick();
-            Assert.Equal(2, f.DgvEtapas.Rows.Count);
-            f.DgvEtapas.Rows[1].Selected = true;
-            Control<ToolStripMenuItem>(f, "EliminarRecetaBaseToolStripMenuItem").PerformClick();
-            Assert.Equal(1, f.DgvEtapas.Rows.Count);
+            Assert.Equal(new[] { 6001m, 2m, 1m }, new[] { "cod_etapa", "cod_umedida_etapa", "factor_etapa" }.Select(c => Convert.ToDecimal(etapa[c])));
+            Assert.Equal(5m, Convert.ToDecimal(Tabla("SELECT costo FROM proRecetaEtapas WHERE codReceta = " + codigo).Rows.Cast<DataRow>().Single()[0]));
+            var f = AbrirDesdeListado(codigo);
+            ConDialogos(() => { f.ContextMenuDgvEtapas.Items.Cast<ToolStripItem>().First(i => Convert.ToString(i.Tag) == "6002").PerformClick(); f.BtnGuardar.PerformClick(); });
+            Assert.Equal(2, Tabla("SELECT codEtapa FROM proRecetaEtapas WHERE codReceta = " + codigo).Rows.Count);
+            var g = AbrirDesdeListado(codigo);
+            Assert.Equal(2, g.DgvEtapas.Rows.Count);
+
+            ConDialogos(() =>
+            {
+                g.DgvEtapas.Rows[1].Selected = true;
+                Control<ToolStripMenuItem>(g, "EliminarRecetaBaseToolStripMenuItem").PerformClick();
+                g.BtnGuardar.PerformClick();
+            });
+
+            Assert.Equal(new[] { 6001 }, Tabla("SELECT codEtapa FROM proRecetaEtapas WHERE codReceta = " + codigo).Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r[0])));
+            Assert.Equal(new[] { 6001L }, Tabla("SELECT cod_etapa FROM dba.recetas_etapas WHERE cod_receta = " + codigo).Rows.Cast<DataRow>().Select(r => Convert.ToInt64(r[0])));
         }
 
         [Fact]
