@@ -32,6 +32,7 @@ namespace Produccion.Tests
             Sql("DELETE FROM proMaquinas WHERE codMaquina = 6001");
             Sql("DELETE FROM proCostos WHERE codCosto = 6001");
             Sql("DELETE FROM proMezclas WHERE codMezcla = 6001");
+            Sql("DELETE FROM proOP WHERE codbus = '6104'");
             Sql("INSERT INTO proetapas (codEtapa, periodo, nomEtapa) VALUES (6001, 2040, 'MEZCLADO 6001'), (6002, 2040, 'ENVASADO 6002'), (6001, " + anio + ", 'MEZCLADO 6001'), (6002, " + anio + ", 'ENVASADO 6002')");
             Sql("INSERT INTO invUnidadMedida (coduni, nomuni, abruni) VALUES (6001, 'KILOGRAMOS', 'KG')");
             Sql("INSERT INTO invArticulos (codbus, nomart, coduni) VALUES ('6101', 'JABON 6101', 6001), ('6102', 'SEBO 6102', 6001), ('6103', 'CAJA 6103', 6001), ('6104', 'JABON BARRA 6104', 6001)");
@@ -424,6 +425,20 @@ namespace Produccion.Tests
 
             Assert.Equal("ENVASADO 6002", etapa.Cells["DgvEtapasColumnNomEtapa"].Value);
             Assert.Equal(new[] { 10m, 0m, 3m }, new[] { "Ene", "Feb", "Mar" }.Select(m => Convert.ToDecimal(etapa.Cells["DgvEtapasCosto" + m].Value)));
+        }
+
+        [Fact]
+        public void CtrlShiftF_CreaUnaOrdenPorProductoTerminadoDeLaEtapa()
+        {
+            string codigo = RecetaNueva(Abrir());
+            Sql("INSERT INTO proRecetaPT (codReceta, codArticulo, codEtapa, periodo, codComponente, cantidad, porcentaje, unidadMedida) VALUES (" + codigo + ", '6101', 6001, 2040, '6104', 8, 0, 6001)");
+            var f = AbrirDesdeListado(codigo);
+
+            ConDialogos(() => typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { new KeyEventArgs(Keys.Control | Keys.Shift | Keys.F) }));
+
+            DataRow op = Tabla("SELECT * FROM proOP WHERE codbus = '6104'").Rows.Cast<DataRow>().Single();
+            Assert.Equal(6001, Convert.ToInt32(op["ultetapa"]));
+            Assert.Equal("Receta " + codigo, op["observaciones"]);
         }
     }
 }
