@@ -228,7 +228,8 @@ namespace Produccion
         private bool QuitarOtrasPredeterminadas()
         {
             if (!predeterminada) return true;
-            return Ejecutar("UPDATE DBA.RECETAS_ARTICULOS SET predeterminada = 0 WHERE cod_articulo = @cod_articulo AND cod_receta <> @cod_receta", P("@cod_articulo", cod_articulo), P("@cod_receta", cod_receta));
+            return Ejecutar("UPDATE DBA.RECETAS_ARTICULOS SET predeterminada = 0 WHERE cod_articulo = @cod_articulo AND cod_receta <> @cod_receta", P("@cod_articulo", cod_articulo), P("@cod_receta", cod_receta))
+                && Ejecutar("UPDATE proReceta SET predeterminada = 0 WHERE codArticulo = @codArticulo AND codReceta <> @codReceta", P("@codArticulo", cod_articulo.ToString()), P("@codReceta", cod_receta));
         }
 
         /// <summary>Deletes the recipe: its stages, raw materials and header, and its proReceta* rows of every period.</summary>

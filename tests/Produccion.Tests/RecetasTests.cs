@@ -327,6 +327,7 @@ namespace Produccion.Tests
             Assert.Equal(1, Tabla("SELECT codComponente FROM proRecetaMP WHERE codReceta = 6002").Rows.Count);
             // The copy is now the article's default recipe.
             Assert.Equal(0, Convert.ToInt32(Tabla("SELECT predeterminada FROM dba.recetas_articulos WHERE cod_receta = " + codigo).Rows[0][0]));
+            Assert.Equal(new[] { "6002" }, Tabla("SELECT codReceta FROM proReceta WHERE codArticulo = '6101' AND predeterminada = 1").Rows.Cast<DataRow>().Select(r => r[0].ToString()));
         }
 
         [Fact]
