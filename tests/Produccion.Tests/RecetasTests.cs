@@ -77,7 +77,9 @@ namespace Produccion.Tests
                 foreach (Form d in Application.OpenForms.Cast<Form>().ToList())
                     if (d.Modal && !abiertas.Contains(d) && atendidas.Add(d))
                     {
-                        if (elegir != null && d is SeleccionarBase) d.BeginInvoke(new Action(() => { try { elegir(d); } catch (Exception ex) { Console.Error.WriteLine(ex); d.Close(); } })); else d.DialogResult = DialogResult.Yes;
+                        // A picker is answered after this tick: the form may show a message box while it takes the row.
+                        if (elegir != null && d is SeleccionarBase) d.BeginInvoke(new Action(() => { try { elegir(d); } catch (Exception ex) { Console.Error.WriteLine(ex); d.Close(); } }));
+                        else d.DialogResult = DialogResult.Yes;
                     }
             };
             reloj.Start();
@@ -92,7 +94,7 @@ namespace Produccion.Tests
             {
                 var lista = (DataGridView)typeof(SeleccionarBase).GetField("Lista", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(d);
                 DataGridViewRow fila = lista.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => Convert.ToString(r.Cells[columna].Value) == valor);
-                if (fila == null) return;
+                if (fila == null) { d.Close(); return; }
                 lista.ClearSelection();
                 fila.Selected = true;
                 typeof(SeleccionarBase).GetMethod("Elegir", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(d, null);
