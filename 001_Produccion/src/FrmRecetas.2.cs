@@ -216,6 +216,7 @@ namespace Produccion
 					{
 						n = DgvInsumos.Rows.Add();
 						var renglon = DgvInsumos.Rows[n];
+						renglon.Cells["ColumnCodEtapa"].Value = etapa;
 						renglon.Cells[codinsumo.Index].Value = RuntimeHelpers.GetObjectValue(row["codbus"]);
 						renglon.Cells[nominsumo.Index].Value = RuntimeHelpers.GetObjectValue(row["nomart"]);
 						renglon.Cells[DgvInsumoColumnUnidad.Index].Value = RuntimeHelpers.GetObjectValue(row["abruni"]);
@@ -340,6 +341,7 @@ namespace Produccion
 			//Calculando costos respectivos
 			Costo_Total();
 			totalCostoUnitario();
+			AsignarValorMarcanTabs();
 			LblInfo.Text = "";
 		}
 	}
