@@ -205,3 +205,10 @@ LANGUAGE sql AS $$
       AND (COALESCE(p_codsucursal, 0) = 0 OR o.codSuc = p_codsucursal)
     ORDER BY e.inicio, e.idOp, e.linea
 $$;
+
+-- Articulos.leerInvCostoMesCodbus (Ctrl+Shift+G): the article's inventory cost in a month: the mean unit cost of its
+-- inventory lines dated in that month, or else the article's cost.
+CREATE FUNCTION sp_invCostoMesCodbus(p_periodo integer, p_mes integer, p_codbus varchar)
+RETURNS TABLE (costo numeric) LANGUAGE sql AS $$
+    SELECT COALESCE((SELECT AVG(d.preuni) FROM invDetalle d WHERE d.codbus = p_codbus AND extract(year FROM d.fecdoc) = p_periodo
+        AND extract(month FROM d.fecdoc) = p_mes), a.costo) FROM invArticulos a WHERE a.codbus = p_codbus $$;

@@ -431,6 +431,20 @@ namespace Produccion.Tests
         }
 
         [Fact]
+        public void CtrlShiftG_CostoMensualDeMateriaPrimaDesdeElInventario()
+        {
+            Sql("UPDATE invArticulos SET costo = 2.5 WHERE codbus = '6102'");
+            Sql("DELETE FROM invDetalle WHERE codbus = '6102'");
+            Sql("INSERT INTO invDetalle (coddoc, numinv, numlin, codbus, fecdoc, cantidad, preuni) VALUES (1, 6001, 1, '6102', '10-03-2040', 1, 3)");
+            var f = Abrir();
+            Fila(f.DgvMateriasPrimas, "6001", "6102", "SEBO 6102", "KG", "KILOGRAMOS", 4m, false, 40m, 44m);
+
+            ConDialogos(() => typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { new KeyEventArgs(Keys.Control | Keys.Shift | Keys.G) }));
+
+            Assert.Equal(new[] { 10m, 10m, 12m }, new[] { "Ene", "Feb", "Mar" }.Select(m => Convert.ToDecimal(f.DgvMateriasPrimas.Rows[0].Cells["DgvMateriasPrimasCosto" + m].Value)));
+        }
+
+        [Fact]
         public void CtrlShiftF_CreaUnaOrdenPorProductoTerminadoDeLaEtapa()
         {
             string codigo = RecetaNueva(Abrir());
