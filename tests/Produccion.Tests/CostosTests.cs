@@ -228,20 +228,15 @@ namespace Produccion.Tests
         {
             Documento();
             var f = Abrir(new FrmCostosGenerales());
-            var reloj = new Timer { Interval = 100 };
-            reloj.Tick += (s, e) =>
-            {
-                var ayuda = Application.OpenForms.OfType<ayuCostoGlobales>().FirstOrDefault();
-                if (ayuda == null) return;
-                reloj.Stop();
-                int fila = ayuda.dgvAyuda.Rows.Cast<DataGridViewRow>().First(r => Convert.ToInt32(r.Cells["numcosto"].Value) == 8001).Index;
-                typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
-                    .Invoke(ayuda.dgvAyuda, new object[] { new DataGridViewCellEventArgs(0, fila) });
-            };
             try
             {
-                reloj.Start();
-                f.txtNumCosto.Controls.OfType<Button>().Single().PerformClick();
+                Entorno.ConDialogos(f.txtNumCosto.Controls.OfType<Button>().Single().PerformClick, d =>
+                {
+                    var ayuda = (ayuCostoGlobales)d;
+                    int fila = ayuda.dgvAyuda.Rows.Cast<DataGridViewRow>().First(r => Convert.ToInt32(r.Cells["numcosto"].Value) == 8001).Index;
+                    typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                        .Invoke(ayuda.dgvAyuda, new object[] { new DataGridViewCellEventArgs(0, fila) });
+                });
                 Assert.Equal("8001", f.txtNumCosto.Text);
                 Assert.Equal("8001", f.txtIdOP.Text);
                 Assert.Equal("Polera i8", f.txtNomArt.Text);
@@ -250,7 +245,7 @@ namespace Produccion.Tests
                 Assert.Equal("15,0000", f.txtCostoActualizado.Text);
                 Assert.True(f.btnActualizar.Enabled);
             }
-            finally { reloj.Dispose(); f.Close(); }
+            finally { f.Close(); }
         }
 
         [Fact]

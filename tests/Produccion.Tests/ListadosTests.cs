@@ -94,49 +94,38 @@ namespace Produccion.Tests
             control.GetType().GetMethod("On" + evento, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { e.GetType() }, null).Invoke(control, new object[] { e });
         }
 
-        /// <summary>While the next modal window is open, runs accion on it (on the UI thread).</summary>
-        private static Timer AlAbrir<T>(Action<T> accion) where T : Form
-        {
-            var t = new Timer { Interval = 200 };
-            t.Tick += (s, e) =>
-            {
-                var f = Application.OpenForms.OfType<T>().FirstOrDefault(x => x.Visible);
-                if (f == null) return;
-                t.Stop();
-                accion(f);
-            };
-            t.Start();
-            return t;
-        }
-
         private static int Respondidas;
 
-        /// <summary>Until disposed, answers every message box with resultado (Mono shows it as a form of its own).</summary>
-        private static Timer Responder(DialogResult resultado)
+        /// <summary>Answers every message box with resultado (Mono shows it as a form of its own).</summary>
+        private static Action<Form> Responder(DialogResult resultado)
         {
-            var t = new Timer { Interval = 200 };
-            t.Tick += (s, e) =>
+            return f =>
             {
-                foreach (var f in Application.OpenForms.Cast<Form>().Where(x => x.Visible && x.GetType().Name.Contains("MessageBox")).ToList())
-                {
-                    Respondidas++;
-                    f.DialogResult = resultado;
-                }
+                if (!Entorno.EsMensaje(f)) return;
+                Respondidas++;
+                f.DialogResult = resultado;
             };
-            t.Start();
-            return t;
         }
 
         /// <summary>Picks the row of a lookup dialog whose column has valor, as Enter on its grid does.</summary>
-        private static Timer Elegir<T>(string columna, string valor) where T : Form
+        private static Action<Form> Elegir<T>(string columna, string valor) where T : Form
         {
-            return AlAbrir<T>(f =>
+            return f =>
             {
+                if (!(f is T)) return;
                 var grilla = (DataGridView)f.Controls.Find("dgvAyuda", true)[0];
                 var fila = grilla.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells[columna].Value).Trim() == valor);
                 grilla.CurrentCell = fila.Cells[columna];
                 Lanzar(grilla, "KeyDown", new KeyEventArgs(Keys.Return));
-            });
+            };
+        }
+
+        /// <summary>The one form of type T that accion opens.</summary>
+        private static T Abierta<T>(Action accion) where T : Form
+        {
+            var antes = Application.OpenForms.OfType<T>().ToList();
+            accion();
+            return Application.OpenForms.OfType<T>().Single(f => !antes.Contains(f));
         }
 
         private static List<DataGridViewRow> Filas(DataGridView grilla, string columna, int desde = 4000, int hasta = 4999)
@@ -169,8 +158,7 @@ namespace Produccion.Tests
                 Assert.Equal("Ordenes de Producción en Proceso", menu.SuperTabItemListadoOP.Text);
 
                 menu.DgvListaOP.CurrentCell = fila.Cells["IdOP"];
-                Lanzar(menu.DgvListaOP, "CellDoubleClick", new DataGridViewCellEventArgs(fila.Cells["IdOP"].ColumnIndex, fila.Index));
-                var orden = Application.OpenForms.OfType<FrmGeneracionOP>().Single();
+                var orden = Abierta<FrmGeneracionOP>(() => Lanzar(menu.DgvListaOP, "CellDoubleClick", new DataGridViewCellEventArgs(fila.Cells["IdOP"].ColumnIndex, fila.Index)));
                 Assert.Equal(new[] { "2", "4001", "1", null }, (string[])orden.Tag);
             }
             finally
@@ -243,8 +231,7 @@ namespace Produccion.Tests
                 Assert.Equal(5m, decimal.Parse(menu.CostoInsumo.Text));
                 Assert.True(menu.BtnEliminarLiberacion.Visible);
 
-                using (Responder(DialogResult.Yes))
-                    menu.BtnEliminarLiberacion.PerformClick();
+                Entorno.ConDialogos(menu.BtnEliminarLiberacion.PerformClick, Responder(DialogResult.Yes));
                 Assert.Equal(new[] { l1 }, Filas(grilla, "idOP").Select(r => Convert.ToInt32(r.Cells["id"].Value)));
             }
             finally
@@ -282,8 +269,7 @@ namespace Produccion.Tests
                 Assert.False(menu.DgvLiberaciones.Columns.Contains("CheckBox"));
 
                 menu.chkMaterialContabilizado.Checked = true;
-                using (Elegir<ayuNotaPedidos>("NP", "4001"))
-                    Lanzar(menu.txtNPMat, "ButtonCustomClick", EventArgs.Empty);
+                Entorno.ConDialogos(() => Lanzar(menu.txtNPMat, "ButtonCustomClick", EventArgs.Empty), Elegir<ayuNotaPedidos>("NP", "4001"));
                 Assert.Equal("4001", menu.txtNPMat.Text);
                 Lanzar(menu.txtNPMat, "KeyPress", new KeyPressEventArgs('\r'));
                 var fila = Assert.Single(menu.dgvMateriales.Rows.Cast<DataGridViewRow>());
@@ -317,19 +303,16 @@ namespace Produccion.Tests
                 Assert.Equal(new[] { 4001, 4002 }, Filas(menu.dgvRecetas, "codReceta").Select(r => Convert.ToInt32(r.Cells["codReceta"].Value)));
                 Assert.Equal("Hilo 4002", Filas(menu.dgvRecetas, "codReceta")[0].Cells["nomMP"].Value);
 
-                using (Elegir<ayuRecetasAll>("codReceta", "4001"))
-                    Lanzar(menu.txtcodreceta, "ButtonCustomClick", EventArgs.Empty);
+                Entorno.ConDialogos(() => Lanzar(menu.txtcodreceta, "ButtonCustomClick", EventArgs.Empty), Elegir<ayuRecetasAll>("codReceta", "4001"));
                 Assert.Equal("Receta 4001", menu.txtNomReceta.Text);
                 Assert.Equal(new[] { 4001 }, Filas(menu.dgvRecetas, "codReceta").Select(r => Convert.ToInt32(r.Cells["codReceta"].Value)));
                 menu.txtcodreceta.Text = "";
-                using (Elegir<ayuArticulosAll>("codbus", "A4002"))
-                    Lanzar(menu.txtcodarticulo, "ButtonCustomClick", EventArgs.Empty);
+                Entorno.ConDialogos(() => Lanzar(menu.txtcodarticulo, "ButtonCustomClick", EventArgs.Empty), Elegir<ayuArticulosAll>("codbus", "A4002"));
                 Assert.Equal("Hilo 4002", menu.txtnomarticulo.Text);
                 var fila = Assert.Single(Filas(menu.dgvRecetas, "codReceta"));
                 Assert.Equal(4002, Convert.ToInt32(fila.Cells["codReceta"].Value));
 
-                Lanzar(menu.dgvRecetas, "CellContentDoubleClick", new DataGridViewCellEventArgs(fila.Cells["codReceta"].ColumnIndex, fila.Index));
-                var receta = Application.OpenForms.OfType<FrmRecetas>().Single();
+                var receta = Abierta<FrmRecetas>(() => Lanzar(menu.dgvRecetas, "CellContentDoubleClick", new DataGridViewCellEventArgs(fila.Cells["codReceta"].ColumnIndex, fila.Index)));
                 Assert.Equal("4002", receta.txtcodreceta.Text);
                 Assert.Equal(0, receta.cmbMes.SelectedIndex);
             }
@@ -349,8 +332,7 @@ namespace Produccion.Tests
                 menu.BtnOpEnProceso.PerformClick();
                 menu.DgvComboEtapasOP.SelectedValue = 4001;
                 Respondidas = 0;
-                using (Responder(DialogResult.OK))
-                    menu.BtnexportarOP.PerformClick();
+                Entorno.ConDialogos(menu.BtnexportarOP.PerformClick, Responder(DialogResult.OK));
                 Assert.Equal(0, Respondidas);
                 string[] lineas = File.ReadAllLines(Microsoft.Office.Interop.Excel.ApplicationClass.UltimoArchivo);
                 var titulos = lineas[0].Split(';');

@@ -22,19 +22,6 @@ namespace Produccion.Tests
             return frm;
         }
 
-        // Runs an action that shows a modal message and answers it (the message box's first button).
-        private static void Respondiendo(Action accion)
-        {
-            var reloj = new Timer { Interval = 300 };
-            reloj.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-                    f.Close();
-            };
-            reloj.Start();
-            try { accion(); } finally { reloj.Dispose(); }
-        }
-
         private static int Contar(string sql)
         {
             var bd = new BD(MdlVariables.StrCon);
@@ -368,7 +355,8 @@ namespace Produccion.Tests
             var maquina = Maquina("7002", "Horno");
             Assert.True(maquina.Grabar());
             bool borrada = true;
-            Respondiendo(() => borrada = maquina.Borrar());
+            // The refusal is a modal message, closed as its button would.
+            Entorno.ConDialogos(() => borrada = maquina.Borrar(), f => f.Close());
             Assert.False(borrada);
             Assert.True(maquina.Leer());
             bd.EjecutarSQL("DELETE FROM proRecetaMaquina WHERE codMaquina = 7002");

@@ -12,9 +12,10 @@ namespace Produccion.Tests
     /// Production orders: FrmGeneracionOP (order from an order note, its requisitions), FrmProgramarOP
     /// (stages around a stoppage), FrmPedidosaOp, and the rules they rest on. Rows use keys 9000-9999.
     /// </summary>
-    public class OrdenesTests
+    public class OrdenesTests : IDisposable
     {
         private readonly string periodo;
+        private readonly System.Collections.Generic.List<Form> formas = new System.Collections.Generic.List<Form>();
 
         public OrdenesTests()
         {
@@ -73,26 +74,24 @@ namespace Produccion.Tests
             Ejecutar("INSERT INTO proOPEtapas (idOp, linea, etapa, inicio, termino, maquina, cantTotal, cantProceso, formula, duracion, ultetapa) VALUES (" + idop + ", 1, 9001, '2040-01-02 08:00', '2040-01-02 10:00', " + maquina + ", 1000, 1000, 9001, 2, 0), (" + idop + ", 2, 9002, '2040-01-02 10:00', '2040-01-02 11:00', " + maquina + ", 1000, 1000, 9001, 1, 1)");
         }
 
-        /// <summary>Runs accion while a timer answers each modal window it opens with responder.</summary>
-        private static void ConDialogos(Action accion, Action<Form> responder)
+        /// <summary>Shows the form; it is disposed when the test ends, passed or failed.</summary>
+        private T Abrir<T>(T forma) where T : Form
         {
-            var timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                    if (f.Modal && f.Visible)
-                        responder(f);
-            };
-            timer.Start();
-            try { accion(); }
-            finally { timer.Dispose(); }
+            formas.Add(forma);
+            forma.Show();
+            return forma;
+        }
+
+        public void Dispose()
+        {
+            foreach (Form forma in formas) forma.Dispose();
         }
 
         /// <summary>A message box: its first button (Yes, or OK).</summary>
         private static void Aceptar(Form caja)
         {
             Button boton = caja.Controls.OfType<Button>().FirstOrDefault();
-            if (boton != null) boton.PerformClick(); else caja.Close();
+            if (boton != null) Entorno.Clic(boton); else caja.Close();
         }
 
         private static void Evento(object formulario, string manejador, EventArgs e)
@@ -103,8 +102,7 @@ namespace Produccion.Tests
         [Fact]
         public void FrmGeneracionOP_CreaLeeCambiaYBorraUnaOrdenDeNotaDePedido()
         {
-            var f = new FrmGeneracionOP();
-            f.Show();
+            var f = Abrir(new FrmGeneracionOP());
             f.BtnNueva.PerformClick();
             f.txtNumeroOP.Text = "9101";
             f.txtDocumento.Text = "9001";
@@ -115,14 +113,14 @@ namespace Produccion.Tests
             f.BtnEtapasReceta.PerformClick();
             f.DgvEtapas.Rows[0].Cells["dgvDuracion"].Value = "2";
             f.DgvEtapas.Rows[1].Cells["dgvDuracion"].Value = "1";
-            ConDialogos(() => f.BtnInicios.PerformClick(), dialogo =>
+            Entorno.ConDialogos(() => f.BtnInicios.PerformClick(), dialogo =>
             {
                 var inicios = (FrmIniciosEtapa)dialogo;
                 inicios.DgvEtapas.Rows[1].Cells["fecini"].Value = new DateTime(2040, 1, 3);
                 inicios.DgvEtapas.Rows[1].Cells["horaini"].Value = new DateTime(2040, 1, 3, 14, 30, 0);
                 inicios.Close();
             });
-            ConDialogos(() => f.BtnGrabar.PerformClick(), Aceptar);
+            Entorno.ConDialogos(() => f.BtnGrabar.PerformClick(), Aceptar);
             f.Close();
 
             DataTable etapas = Tabla("SELECT etapa, duracion, cantTotal, inicio FROM proOPEtapas WHERE idOp = 9101 ORDER BY linea");
@@ -136,22 +134,21 @@ namespace Produccion.Tests
             Assert.Equal(1, Tabla("SELECT * FROM proReferencias WHERE idop = 9101 AND numref = 9001").Rows.Count);
 
             // The main window's order list opens it with { type, order, branch }.
-            var g = new FrmGeneracionOP { Tag = new[] { "1", "9101", "1" } };
-            g.Show();
+            var g = Abrir(new FrmGeneracionOP { Tag = new[] { "1", "9101", "1" } });
             Assert.Equal("9001", g.txtCodbus.Text);
             Assert.Equal("9001", g.txtDocumento.Text);
             Assert.Equal(2, g.DgvEtapas.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
             Assert.StartsWith("Creada por " + MdlVariables.login_id + " el ", g.lblCreada.Text);
             g.txtObservaciones.Text = "urgente";
             g.chkNulo.Checked = true;
-            ConDialogos(() => g.BtnGrabar.PerformClick(), Aceptar);
+            Entorno.ConDialogos(() => g.BtnGrabar.PerformClick(), Aceptar);
             DataTable op = Tabla("SELECT observaciones, nulo FROM proOP WHERE idOP = 9101");
             Assert.Equal("urgente", op.Rows[0]["observaciones"]);
             Assert.Equal(1, Convert.ToInt32(op.Rows[0]["nulo"]));
             Assert.Equal(2, Tabla("SELECT * FROM proOPEtapas WHERE idOp = 9101").Rows.Count);
             Assert.Single(Tabla("SELECT * FROM proOPDetalleNP WHERE idOP = 9101").Rows);
 
-            ConDialogos(() => g.BtnEliminar.PerformClick(), Aceptar);
+            Entorno.ConDialogos(() => g.BtnEliminar.PerformClick(), Aceptar);
             g.Close();
             Assert.Empty(Tabla("SELECT * FROM proOP WHERE idOP = 9101").Rows);
             Assert.Empty(Tabla("SELECT * FROM proOPEtapas WHERE idOp = 9101").Rows);
@@ -161,11 +158,10 @@ namespace Produccion.Tests
         public void FrmGeneracionOP_GeneraYGrabaLasSolicitudesDeLaOrden()
         {
             Orden(9102, 0);
-            var f = new FrmGeneracionOP { Tag = new[] { "1", "9102", "1" } };
-            f.Show();
-            ConDialogos(() => f.BtnSolicitudes.PerformClick(), dialogo =>
+            var f = Abrir(new FrmGeneracionOP { Tag = new[] { "1", "9102", "1" } });
+            Entorno.ConDialogos(() => f.BtnSolicitudes.PerformClick(), dialogo =>
             {
-                if (dialogo is FrmSolicitar solicitar) solicitar.BtnAceptar.PerformClick(); else Aceptar(dialogo);
+                if (dialogo is FrmSolicitar solicitar) Entorno.Clic(solicitar.BtnAceptar); else Aceptar(dialogo);
             });
             f.Close();
 
@@ -200,10 +196,9 @@ namespace Produccion.Tests
         public void FrmProgramarOP_ProgramaLasEtapasAlrededorDeUnaDetencion()
         {
             Orden(9104, 9001);
-            var f = new FrmProgramarOP();
-            f.Show();
+            var f = Abrir(new FrmProgramarOP());
             f.txtMaquina.Text = "9001";
-            ConDialogos(() => f.BtnDetencion.PerformClick(), dialogo =>
+            Entorno.ConDialogos(() => f.BtnDetencion.PerformClick(), dialogo =>
             {
                 var detencion = (FrmAgregaDetencionMasiva)dialogo;
                 detencion.txtDescripcion.Text = "Mantención";
@@ -237,8 +232,7 @@ namespace Produccion.Tests
             Orden(9107, 0);
             Ejecutar("UPDATE cotNotaPedido SET comentarios = 'Entrega en bodega' WHERE numdoc = 9001");
             Ejecutar("INSERT INTO proOPDetalleNP (idOP, NP, codbus, cantidad, idlinea) SELECT 9107, 9001, '9001', 1000, CAST(idlinea AS varchar(20)) FROM cotNotaPedidoDetalle WHERE numdoc = 9001");
-            var f = new FrmPedidosaOp();
-            f.Show();
+            var f = Abrir(new FrmPedidosaOp());
             f.txtNP.Text = "9001";
             f.BtnBuscar.PerformClick();
             Assert.Equal("Entrega en bodega", f.lblComentario.Text);
@@ -247,7 +241,7 @@ namespace Produccion.Tests
             f.DgvLineas.CurrentCell = f.DgvLineas.Rows[0].Cells["IDOP"];
             f.DgvLineas.BeginEdit(true);
             f.DgvLineas.EditingControl.Text = "9108";
-            ConDialogos(() => f.BtnGrabar.PerformClick(), Aceptar);
+            Entorno.ConDialogos(() => f.BtnGrabar.PerformClick(), Aceptar);
             f.Close();
             DataTable referencia = Tabla("SELECT tipo, sol, codbus FROM proReferencias WHERE numref = 9001 AND idop = 9108");
             Assert.Equal("9001", referencia.Rows.Cast<DataRow>().Single()["codbus"]);
@@ -257,8 +251,7 @@ namespace Produccion.Tests
         public void FrmReprogramarOP_FiltraLasEtapasYGrabaElCambio()
         {
             Orden(9109, 9003);
-            var f = new FrmReprogramarOP();
-            f.Show();
+            var f = Abrir(new FrmReprogramarOP());
             f.txtMaquinas.Text = "9003";
             f.txtDesde.Text = "9109";
             f.txtHasta.Text = "9109";
@@ -281,14 +274,12 @@ namespace Produccion.Tests
         {
             Orden(9110, 9004);
             Assert.True(new ClsGestionarReservas { Tipo = 1, Codigo = 9004, Inicio = new DateTime(2040, 3, 1, 8, 0, 0), Termino = new DateTime(2040, 3, 1, 9, 0, 0), Descripcion = "Inventario" }.Insertar());
-            var cronograma = new FrmCronogramaOP();
-            cronograma.Show();
+            var cronograma = Abrir(new FrmCronogramaOP());
             cronograma.txtMaquina.Text = "9004";
             cronograma.BtnActualizar.PerformClick();
             Assert.Equal(new[] { "9001", "9002" }, cronograma.DgvCronograma.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["etapa"].Value.ToString()));
             cronograma.Close();
-            var plan = new FrmPlanificacionGeneral();
-            plan.Show();
+            var plan = Abrir(new FrmPlanificacionGeneral());
             Assert.Contains(plan.DgvEtapas.Rows.Cast<DataGridViewRow>(), r => r.Cells["idOp"].Value.ToString() == "9110");
             Assert.Contains(plan.DgvDetenciones.Rows.Cast<DataGridViewRow>(), r => r.Cells["descripcion"].Value.ToString() == "Inventario");
             plan.Close();

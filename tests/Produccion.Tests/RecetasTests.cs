@@ -69,22 +69,7 @@ namespace Produccion.Tests
         /// <summary>Runs the job; each modal window it opens is answered by elegir (a picker) or else with Yes.</summary>
         private static void ConDialogos(Action trabajo, Action<Form> elegir = null)
         {
-            var abiertas = Application.OpenForms.Cast<Form>().ToList();
-            var atendidas = new System.Collections.Generic.HashSet<Form>();
-            var reloj = new Timer { Interval = 30 };
-            reloj.Tick += (s, e) =>
-            {
-                foreach (Form d in Application.OpenForms.Cast<Form>().ToList())
-                    if (d.Modal && !abiertas.Contains(d) && atendidas.Add(d))
-                    {
-                        // A picker is answered after this tick: the form may show a message box while it takes the row.
-                        if (elegir != null && d is SeleccionarBase) d.BeginInvoke(new Action(() => { try { elegir(d); } catch (Exception ex) { Console.Error.WriteLine(ex); d.Close(); } }));
-                        else d.DialogResult = DialogResult.Yes;
-                    }
-            };
-            reloj.Start();
-            try { trabajo(); }
-            finally { reloj.Stop(); reloj.Dispose(); }
+            Entorno.ConDialogos(trabajo, d => { if (elegir != null && d is SeleccionarBase) elegir(d); else d.DialogResult = DialogResult.Yes; });
         }
 
         /// <summary>The picker's row whose column holds the value, taken as Enter would.</summary>
@@ -138,7 +123,7 @@ namespace Produccion.Tests
                 Fila(f.DgvMaquinas, "6001", "MEZCLADORA 6001", true, "HU", 2m, 3m, 100m, 300m, 600m);
                 Fila(f.DgvMateriasPrimas, "6001", "6102", "SEBO 6102", "KG", "KILOGRAMOS", 4m, false, 40m, 44m);
                 Control<DevComponents.DotNetBar.TabControl>(f, "TabControl1").SelectedTab = Control<DevComponents.DotNetBar.TabItem>(f, "TabItemInsumos");
-                Control<Button>(f, "Button3").PerformClick();
+                Entorno.Clic(Control<Button>(f, "Button3"));
                 var insumo = f.DgvInsumos.Rows[0];
                 f.DgvInsumos.CurrentCell = insumo.Cells["codinsumo"];
                 insumo.Cells["codinsumo"].Value = "6103";
@@ -354,7 +339,7 @@ namespace Produccion.Tests
             Sql("INSERT INTO dba.articulos (cod_articulo, nom_articulo, cod_umedida) VALUES (6102, 'SEBO 6102', 2) ON CONFLICT DO NOTHING");
             var f = Abrir();
 
-            ConDialogos(Control<Button>(f, "Button8").PerformClick, Elegir("cod_receta", "6001"));
+            ConDialogos(() => Entorno.Clic(Control<Button>(f, "Button8")), Elegir("cod_receta", "6001"));
 
             Assert.Equal("6001", f.txtcodreceta.Text);
             Assert.Equal("RECETA JABON", f.txtNomReceta.Text);
@@ -389,7 +374,7 @@ namespace Produccion.Tests
             var f = Abrir();
             Control<DevComponents.DotNetBar.TabControl>(f, "TabControl1").SelectedTab = Control<DevComponents.DotNetBar.TabItem>(f, "TabItemInsumos");
 
-            ConDialogos(Control<Button>(f, "Button4").PerformClick, Elegir("cod_articulo", "6103"));
+            ConDialogos(() => Entorno.Clic(Control<Button>(f, "Button4")), Elegir("cod_articulo", "6103"));
 
             DataGridViewRow insumo = f.DgvInsumos.Rows.Cast<DataGridViewRow>().Single();
             Assert.Equal(new object[] { "6103", "CAJA 6103", "UNIDADES" }, new[] { "codinsumo", "nominsumo", "DgvInsumosUnidadMedida" }.Select(c => insumo.Cells[c].Value));
