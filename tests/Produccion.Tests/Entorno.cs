@@ -58,7 +58,7 @@ namespace Produccion.Tests
             Application.Idle += revisar;
             reloj.Start();
             try { trabajo(); }
-            finally { reloj.Dispose(); Application.Idle -= revisar; }
+            finally { reloj.Dispose(); Application.Idle -= revisar; Reactivar(); }
             if (fallo != null) throw new InvalidOperationException("A dialog's answer failed", fallo);
         }
 
@@ -69,10 +69,19 @@ namespace Produccion.Tests
             var reloj = System.Diagnostics.Stopwatch.StartNew();
             while (!boton.CanSelect && reloj.Elapsed.TotalSeconds < 10)
             {
+                Reactivar();
                 Application.DoEvents();
                 Thread.Sleep(20);
             }
             boton.PerformClick();
+        }
+
+        /// <summary>Mono enables the forms a dialog disabled again only on the dialog's own close path, and a dialog
+        /// closed by a test's answer sometimes leaves them disabled: with no dialog open, enable them again.</summary>
+        private static void Reactivar()
+        {
+            if (Application.OpenForms.Cast<Form>().Any(d => d.Modal && d.Visible)) return;
+            foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => !f.Enabled).ToList()) f.Enabled = true;
         }
 
         /// <summary>Whether the window is a message box (Mono shows one as a form of its own).</summary>
