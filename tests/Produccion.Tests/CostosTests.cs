@@ -39,15 +39,6 @@ namespace Produccion.Tests
             }
         }
 
-        private static object Valor(string sql)
-        {
-            using (var conn = new SqlConnection(MdlVariables.StrCon))
-            {
-                conn.Open();
-                return new SqlCommand(sql, conn).ExecuteScalar();
-            }
-        }
-
         // Recipe 8001 (article 8003) in 2040: stage 8001 with raw material 8001 (3 x 2), supply 8002 (4 x 0,5),
         // machine 8001 (2 x 10 in March) and cost 8001 (5 in March); stage 8002 with raw material 8001 (1 x 2) and a
         // finished product worth 4 in March. Costs "Flete i8" and "Energía i8"; article family 80 / subfamily 01.
@@ -117,10 +108,10 @@ namespace Produccion.Tests
                 f.txtCosto.Text = "15,5";
                 f.chkIncorporar.Checked = true;
                 f.btnCorregir.PerformClick();
-                Assert.Equal(15.5M, Valor("SELECT costo3 FROM proRecetaCostos WHERE codReceta = 8001 AND codEtapa = 8001 AND codCosto = 8001 AND periodo = 2040"));
-                Assert.Equal(7M, Valor("SELECT costo3 FROM proRecetaCostos WHERE codReceta = 8001 AND codCosto = 8002"));
+                Assert.Equal(15.5M, Entorno.Sql("SELECT costo3 FROM proRecetaCostos WHERE codReceta = 8001 AND codEtapa = 8001 AND codCosto = 8001 AND periodo = 2040"));
+                Assert.Equal(7M, Entorno.Sql("SELECT costo3 FROM proRecetaCostos WHERE codReceta = 8001 AND codCosto = 8002"));
                 Assert.Equal("8601", f.txtCodCorreccion.Text);
-                Assert.Equal("Marzo|5.0000|15.5000|1|8003|8001", Valor("SELECT mes || '|' || costo || '|' || costoAct || '|' || incorporar || '|' || Codbus || '|' || codetapa FROM proCorrCostos WHERE CodCorrCosto = 8601"));
+                Assert.Equal("Marzo|5.0000|15.5000|1|8003|8001", Entorno.Sql("SELECT mes || '|' || costo || '|' || costoAct || '|' || incorporar || '|' || Codbus || '|' || codetapa FROM proCorrCostos WHERE CodCorrCosto = 8601"));
                 Assert.Equal(15.5M, ((DataRowView)f.dgvCostos.Rows[0].DataBoundItem)["costo3"]);
             }
             finally { f.Close(); }
@@ -140,7 +131,7 @@ namespace Produccion.Tests
                 Assert.Equal("Receta i8", fila["nomreceta"]);
                 Assert.Equal(9M, fila["costoact"]);
                 f.btnEliminar.PerformClick();
-                Assert.Equal(0L, Convert.ToInt64(Valor("SELECT COUNT(*) FROM proCorrCostos WHERE CodCorrCosto = 8500")));
+                Assert.Equal(0L, Convert.ToInt64(Entorno.Sql("SELECT COUNT(*) FROM proCorrCostos WHERE CodCorrCosto = 8500")));
                 Assert.Equal(0, f.dgvCostos.Rows.Count);
             }
             finally { f.Close(); }
@@ -176,7 +167,7 @@ namespace Produccion.Tests
 
         private static decimal CostoEtapa(int etapa)
         {
-            return Convert.ToDecimal(Valor("SELECT costo3 FROM proRecetaEtapas WHERE codReceta = 8001 AND periodo = 2040 AND codEtapa = " + etapa));
+            return Convert.ToDecimal(Entorno.Sql("SELECT costo3 FROM proRecetaEtapas WHERE codReceta = 8001 AND periodo = 2040 AND codEtapa = " + etapa));
         }
 
         [Fact]
@@ -189,9 +180,9 @@ namespace Produccion.Tests
                 // 3 x 2 + 4 x 0,5 + 2 x 10 + 5 + 7, and 1 x 2 - 4.
                 Assert.Equal(40M, CostoEtapa(8001));
                 Assert.Equal(-2M, CostoEtapa(8002));
-                Assert.Equal(6M, Valor("SELECT costo3 FROM proRecetaMP WHERE codReceta = 8001 AND codEtapa = 8001"));
-                Assert.Equal(20M, Valor("SELECT costo3 FROM proRecetaMaquina WHERE codReceta = 8001"));
-                Assert.Equal(DBNull.Value, Valor("SELECT costo4 FROM proRecetaMP WHERE codReceta = 8001 AND codEtapa = 8001"));
+                Assert.Equal(6M, Entorno.Sql("SELECT costo3 FROM proRecetaMP WHERE codReceta = 8001 AND codEtapa = 8001"));
+                Assert.Equal(20M, Entorno.Sql("SELECT costo3 FROM proRecetaMaquina WHERE codReceta = 8001"));
+                Assert.Equal(DBNull.Value, Entorno.Sql("SELECT costo4 FROM proRecetaMP WHERE codReceta = 8001 AND codEtapa = 8001"));
             }
             finally { f.Close(); }
         }
@@ -269,7 +260,7 @@ namespace Produccion.Tests
                 f.txtCodCosto.Text = "8001";
                 f.btnGrabar.PerformClick();
                 Assert.True(f.btnActualizar.Enabled);
-                Assert.Equal("12.5000|20|100.0000|78|k", Valor("SELECT costoUni || '|' || cantidad || '|' || montoNeto || '|' || numdoc || '|' || dv FROM proOPCostosGlobales WHERE numcosto = 8002 AND idop = 8003"));
+                Assert.Equal("12.5000|20|100.0000|78|k", Entorno.Sql("SELECT costoUni || '|' || cantidad || '|' || montoNeto || '|' || numdoc || '|' || dv FROM proOPCostosGlobales WHERE numcosto = 8002 AND idop = 8003"));
                 f.txtIdOP.Text = "";
                 f.btnLeer.PerformClick();
                 Assert.Equal("8003", f.txtIdOP.Text);
@@ -290,8 +281,8 @@ namespace Produccion.Tests
                 f.txtNumCosto.Text = "8001";
                 f.btnLeer.PerformClick();
                 f.btnActualizar.PerformClick();
-                Assert.Equal("15.0000,15.0000", Valor("SELECT string_agg(costoActualizado::text, ',') FROM proLiberacion WHERE idOP = 8001"));
-                Assert.Equal(0M, Valor("SELECT costoActualizado FROM proLiberacion WHERE idOP = 8002"));
+                Assert.Equal("15.0000,15.0000", Entorno.Sql("SELECT string_agg(costoActualizado::text, ',') FROM proLiberacion WHERE idOP = 8001"));
+                Assert.Equal(0M, Entorno.Sql("SELECT costoActualizado FROM proLiberacion WHERE idOP = 8002"));
             }
             finally { f.Close(); }
         }
@@ -305,7 +296,7 @@ namespace Produccion.Tests
             Assert.True(costo.Leer());
             costo.fecing = costo.fecmod = DateTime.Now;
             Assert.True(costo.Grabar());
-            Assert.Equal(400.5M, Valor("SELECT montoNeto FROM proOPCostosGlobales WHERE numcosto = 8001 AND idop = 8001"));
+            Assert.Equal(400.5M, Entorno.Sql("SELECT montoNeto FROM proOPCostosGlobales WHERE numcosto = 8001 AND idop = 8001"));
         }
 
         [Fact]
@@ -313,7 +304,7 @@ namespace Produccion.Tests
         {
             var costo = new ClsCostos(MdlVariables.StrCon) { CodCosto = "8003", NomCosto = "Seguro i8" };
             Assert.True(costo.Grabar());
-            Assert.Equal("0|0", Valor("SELECT checketapa || '|' || checkreceta FROM proCostos WHERE codCosto = 8003"));
+            Assert.Equal("0|0", Entorno.Sql("SELECT checketapa || '|' || checkreceta FROM proCostos WHERE codCosto = 8003"));
         }
 
         // ---- The ribbon ----

@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
+using System.Data.SqlClient;
 using System.Globalization;
 using System.Linq;
 using System.Threading;
@@ -20,6 +22,26 @@ namespace Produccion.Tests
             string servidor = Environment.GetEnvironmentVariable("PRODUCCION_SERVIDOR") ?? "127.0.0.1,1433";
             MdlVariables.StrCon = "Data Source=" + servidor + ";Initial Catalog=Peldarex_76000000;User ID=sa;Password=x;Connect Timeout=10";
             MdlVariables.msg_error_bd = false;
+        }
+
+        /// <summary>Runs a statement on the stand-in, with the values as @p0, @p1 ...; its first value, if any.</summary>
+        public static object Sql(string sql, params object[] valores)
+        {
+            using (var cnx = new SqlConnection(MdlVariables.StrCon))
+            {
+                var cmd = new SqlCommand(sql, cnx);
+                for (int i = 0; i < valores.Length; i++)
+                    cmd.Parameters.AddWithValue("@p" + i, valores[i]);
+                cnx.Open();
+                return cmd.ExecuteScalar();
+            }
+        }
+
+        public static DataTable Tabla(string sql)
+        {
+            var tabla = new DataTable();
+            using (var da = new SqlDataAdapter(sql, MdlVariables.StrCon)) da.Fill(tabla);
+            return tabla;
         }
 
         /// <summary>

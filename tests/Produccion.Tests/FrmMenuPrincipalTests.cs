@@ -54,12 +54,12 @@ namespace Produccion.Tests
         [Fact]
         public void Permisos_HabilitanBotonesYSucursalEligeLaPestana()
         {
-            ListadosTests.Sql("DELETE FROM proPermisos WHERE login_id LIKE 'usr400_'");
-            ListadosTests.Sql("DELETE FROM proUsuarios WHERE login_id LIKE 'usr400_'");
-            ListadosTests.Sql("DELETE FROM priSucursales WHERE codsuc IN (4001, 4002)");
-            ListadosTests.Sql("INSERT INTO priSucursales (codsuc, nomsuc, prodinamico) VALUES (4001, 'Sucursal 4001', 1), (4002, 'Sucursal 4002', 0)");
-            ListadosTests.Sql("INSERT INTO proUsuarios (login_id, codsuc) VALUES ('usr4001', 4001), ('usr4002', 4002)");
-            ListadosTests.Sql("INSERT INTO proPermisos (login_id, nodo, permiso) VALUES ('usr4001', '014', 1), ('usr4001', '015', 0)");
+            Entorno.Sql("DELETE FROM proPermisos WHERE login_id LIKE 'usr400_'");
+            Entorno.Sql("DELETE FROM proUsuarios WHERE login_id LIKE 'usr400_'");
+            Entorno.Sql("DELETE FROM priSucursales WHERE codsuc IN (4001, 4002)");
+            Entorno.Sql("INSERT INTO priSucursales (codsuc, nomsuc, prodinamico) VALUES (4001, 'Sucursal 4001', 1), (4002, 'Sucursal 4002', 0)");
+            Entorno.Sql("INSERT INTO proUsuarios (login_id, codsuc) VALUES ('usr4001', 4001), ('usr4002', 4002)");
+            Entorno.Sql("INSERT INTO proPermisos (login_id, nodo, permiso) VALUES ('usr4001', '014', 1), ('usr4001', '015', 0)");
             var menu = ListadosTests.Abrir();
             try
             {
@@ -100,7 +100,7 @@ namespace Produccion.Tests
                 Assert.Contains("Conexión Reestablecida", MdlVariables.msjballoon2);
 
                 MdlVariables.modoexit = "0";
-                ListadosTests.Sql("INSERT INTO Log (empresa, sistema, hostname, hostprocess, login_id) VALUES (@p0, 'Produccion', 'OTRO4001', 4001, 'produccion')", MdlVariables.rutempresa);
+                Entorno.Sql("INSERT INTO Log (empresa, sistema, hostname, hostprocess, login_id) VALUES (@p0, 'Produccion', 'OTRO4001', 4001, 'produccion')", MdlVariables.rutempresa);
                 Assert.True(Esperar(() => MdlVariables.modoexit == "1", 20));
                 Assert.Contains("otro equipo", MdlVariables.msjballoon2);
             }

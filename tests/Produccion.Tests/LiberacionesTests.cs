@@ -3,6 +3,7 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using Xunit;
+using static Produccion.Tests.Entorno;
 
 namespace Produccion.Tests
 {
@@ -15,15 +16,6 @@ namespace Produccion.Tests
         public LiberacionesTests()
         {
             Entorno.Preparar();
-        }
-
-        private static object Sql(string sql)
-        {
-            using (var conn = new SqlConnection(MdlVariables.StrCon))
-            {
-                conn.Open();
-                return new SqlCommand(sql, conn).ExecuteScalar();
-            }
         }
 
         /// <summary>An order (estado 1) of one article with one release, all keyed by n.</summary>

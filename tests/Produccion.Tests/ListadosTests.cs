@@ -7,6 +7,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using static Produccion.Tests.Entorno;
 
 namespace Produccion.Tests
 {
@@ -36,18 +37,6 @@ namespace Produccion.Tests
             Sql("INSERT INTO proetapas (codEtapa, periodo, nomEtapa) VALUES (4001, @p0, 'Corte 4001'), (4001, 2040, 'Corte 4001')", Anio);
             Sql("INSERT INTO invArticulos (codbus, codfam, codsub, codart, nomart) VALUES ('A4001', '40', '01', '4001', 'Polera 4001'), ('A4002', '40', '01', '4002', 'Hilo 4002')");
             Sql("INSERT INTO priSucursales (codsuc, nomsuc, prodinamico) VALUES (4001, 'Sucursal 4001', 1), (4002, 'Sucursal 4002', 0)");
-        }
-
-        internal static void Sql(string sql, params object[] valores)
-        {
-            using (var cnx = new SqlConnection(MdlVariables.StrCon))
-            {
-                var cmd = new SqlCommand(sql, cnx);
-                for (int i = 0; i < valores.Length; i++)
-                    cmd.Parameters.AddWithValue("@p" + i, valores[i]);
-                cnx.Open();
-                cmd.ExecuteNonQuery();
-            }
         }
 
         /// <summary>An order of article A4001 entered today with one line of stage 4001 (recipe 4001).</summary>

@@ -5,6 +5,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using static Produccion.Tests.Entorno;
 
 namespace Produccion.Tests
 {
@@ -21,57 +22,40 @@ namespace Produccion.Tests
         {
             Entorno.Preparar();
             periodo = MdlVariables.PeriodoSistema();
-            Ejecutar("DELETE FROM invDetalle WHERE coddoc = 8 AND numinv IN (SELECT numinv FROM invEncabezado WHERE coddoc = 8 AND docref1 BETWEEN 9000 AND 9999)");
-            Ejecutar("DELETE FROM invEncabezado WHERE coddoc = 8 AND docref1 BETWEEN 9000 AND 9999");
-            Ejecutar("DELETE FROM proOPEtapas WHERE idOp BETWEEN 9000 AND 9999");
-            Ejecutar("DELETE FROM proOPDetalleNP WHERE idOP BETWEEN 9000 AND 9999");
-            Ejecutar("DELETE FROM proReferencias WHERE idop BETWEEN 9000 AND 9999");
-            Ejecutar("DELETE FROM proOP WHERE idOP BETWEEN 9000 AND 9999");
-            Ejecutar("DELETE FROM proPlanReservas WHERE codigo BETWEEN 9000 AND 9999");
-            Ejecutar("DELETE FROM invArticulos WHERE codbus IN ('9001','9002','9003','9004','9005')");
-            Ejecutar("INSERT INTO invArticulos (codbus, codfam, codsub, codart, nomart, coduni, costo, codunipro) VALUES ('9001','90','01','9001','Pan',1,0,1), ('9002','90','01','9002','Harina',1,10,0), ('9003','90','01','9003','Sal',1,1,0), ('9004','90','01','9004','Agua',1,0,0), ('9005','90','01','9005','Bolsa',1,0,0)");
-            Ejecutar("DELETE FROM proetapas WHERE codEtapa IN (9001, 9002) AND periodo = " + periodo);
-            Ejecutar("INSERT INTO proetapas (codEtapa, periodo, nomEtapa) VALUES (9001, " + periodo + ", 'Amasado'), (9002, " + periodo + ", 'Horneado')");
+            Sql("DELETE FROM invDetalle WHERE coddoc = 8 AND numinv IN (SELECT numinv FROM invEncabezado WHERE coddoc = 8 AND docref1 BETWEEN 9000 AND 9999)");
+            Sql("DELETE FROM invEncabezado WHERE coddoc = 8 AND docref1 BETWEEN 9000 AND 9999");
+            Sql("DELETE FROM proOPEtapas WHERE idOp BETWEEN 9000 AND 9999");
+            Sql("DELETE FROM proOPDetalleNP WHERE idOP BETWEEN 9000 AND 9999");
+            Sql("DELETE FROM proReferencias WHERE idop BETWEEN 9000 AND 9999");
+            Sql("DELETE FROM proOP WHERE idOP BETWEEN 9000 AND 9999");
+            Sql("DELETE FROM proPlanReservas WHERE codigo BETWEEN 9000 AND 9999");
+            Sql("DELETE FROM invArticulos WHERE codbus IN ('9001','9002','9003','9004','9005')");
+            Sql("INSERT INTO invArticulos (codbus, codfam, codsub, codart, nomart, coduni, costo, codunipro) VALUES ('9001','90','01','9001','Pan',1,0,1), ('9002','90','01','9002','Harina',1,10,0), ('9003','90','01','9003','Sal',1,1,0), ('9004','90','01','9004','Agua',1,0,0), ('9005','90','01','9005','Bolsa',1,0,0)");
+            Sql("DELETE FROM proetapas WHERE codEtapa IN (9001, 9002) AND periodo = " + periodo);
+            Sql("INSERT INTO proetapas (codEtapa, periodo, nomEtapa) VALUES (9001, " + periodo + ", 'Amasado'), (9002, " + periodo + ", 'Horneado')");
             foreach (string tabla in new[] { "proReceta", "proRecetaEtapas", "proRecetaMP", "proRecetaInsumos", "proRecetaMezclas" })
-                Ejecutar("DELETE FROM " + tabla + " WHERE codReceta = 9001");
-            Ejecutar("INSERT INTO proReceta (codReceta, codArticulo, periodo, nomReceta, cantidadBase, porcentajeMerma, predeterminada) VALUES (9001, '9001', " + periodo + ", 'Pan', 100, 0, 1)");
-            Ejecutar("INSERT INTO proRecetaEtapas (codReceta, codArticulo, codEtapa, periodo, factor) VALUES (9001, '9001', 9001, " + periodo + ", 100), (9001, '9001', 9002, " + periodo + ", 100)");
+                Sql("DELETE FROM " + tabla + " WHERE codReceta = 9001");
+            Sql("INSERT INTO proReceta (codReceta, codArticulo, periodo, nomReceta, cantidadBase, porcentajeMerma, predeterminada) VALUES (9001, '9001', " + periodo + ", 'Pan', 100, 0, 1)");
+            Sql("INSERT INTO proRecetaEtapas (codReceta, codArticulo, codEtapa, periodo, factor) VALUES (9001, '9001', 9001, " + periodo + ", 100), (9001, '9001', 9002, " + periodo + ", 100)");
             // Stage 9002's raw material 9099 is no article: its line must not take the previous article's data.
-            Ejecutar("INSERT INTO proRecetaMP (codReceta, codArticulo, codEtapa, periodo, codComponente, cantidad, porcentaje) VALUES (9001, '9001', 9001, " + periodo + ", '9002', 20, 0), (9001, '9001', 9002, " + periodo + ", '9099', 1, 0)");
-            Ejecutar("INSERT INTO proRecetaInsumos (codReceta, codArticulo, codEtapa, periodo, codComponente, cantidad, cantidadPro, tipo) VALUES (9001, '9001', 9002, " + periodo + ", '9005', 2, 500, 1)");
-            Ejecutar("DELETE FROM proMezclaArticulos WHERE codMezcla = 9001");
-            Ejecutar("DELETE FROM proMezclas WHERE codMezcla = 9001");
-            Ejecutar("INSERT INTO proMezclas (codMezcla, descripcion) VALUES (9001, 'Salmuera')");
-            Ejecutar("INSERT INTO proMezclaArticulos (codMezcla, codComponente, cantidad, porcentaje) VALUES (9001, '9003', 2, 0), (9001, '9004', 30, 0)");
-            Ejecutar("INSERT INTO proRecetaMezclas (codReceta, codEtapa, codArticulo, codMezcla) VALUES (9001, 9001, '9001', 9001)");
-            Ejecutar("DELETE FROM cotNotaPedidoDetalle WHERE numdoc = 9001");
-            Ejecutar("DELETE FROM cotNotaPedido WHERE numdoc = 9001");
-            Ejecutar("INSERT INTO cotNotaPedido (coddoc, numdoc, rut, nomcte) VALUES (2, 9001, '9001-1', 'Panadería')");
-            Ejecutar("INSERT INTO cotNotaPedidoDetalle (coddoc, numdoc, numlin, cod_articulo, nomart, cantidad) VALUES (2, 9001, 1, '9001', 'Pan', 1000)");
-        }
-
-        private static void Ejecutar(string sql)
-        {
-            using (var conn = new SqlConnection(MdlVariables.StrCon))
-            {
-                conn.Open();
-                new SqlCommand(sql, conn).ExecuteNonQuery();
-            }
-        }
-
-        private static DataTable Tabla(string sql)
-        {
-            var tabla = new DataTable();
-            using (var conn = new SqlConnection(MdlVariables.StrCon))
-                new SqlDataAdapter(sql, conn).Fill(tabla);
-            return tabla;
+            Sql("INSERT INTO proRecetaMP (codReceta, codArticulo, codEtapa, periodo, codComponente, cantidad, porcentaje) VALUES (9001, '9001', 9001, " + periodo + ", '9002', 20, 0), (9001, '9001', 9002, " + periodo + ", '9099', 1, 0)");
+            Sql("INSERT INTO proRecetaInsumos (codReceta, codArticulo, codEtapa, periodo, codComponente, cantidad, cantidadPro, tipo) VALUES (9001, '9001', 9002, " + periodo + ", '9005', 2, 500, 1)");
+            Sql("DELETE FROM proMezclaArticulos WHERE codMezcla = 9001");
+            Sql("DELETE FROM proMezclas WHERE codMezcla = 9001");
+            Sql("INSERT INTO proMezclas (codMezcla, descripcion) VALUES (9001, 'Salmuera')");
+            Sql("INSERT INTO proMezclaArticulos (codMezcla, codComponente, cantidad, porcentaje) VALUES (9001, '9003', 2, 0), (9001, '9004', 30, 0)");
+            Sql("INSERT INTO proRecetaMezclas (codReceta, codEtapa, codArticulo, codMezcla) VALUES (9001, 9001, '9001', 9001)");
+            Sql("DELETE FROM cotNotaPedidoDetalle WHERE numdoc = 9001");
+            Sql("DELETE FROM cotNotaPedido WHERE numdoc = 9001");
+            Sql("INSERT INTO cotNotaPedido (coddoc, numdoc, rut, nomcte) VALUES (2, 9001, '9001-1', 'Panadería')");
+            Sql("INSERT INTO cotNotaPedidoDetalle (coddoc, numdoc, numlin, cod_articulo, nomart, cantidad) VALUES (2, 9001, 1, '9001', 'Pan', 1000)");
         }
 
         /// <summary>An order as FrmGeneracionOP saves it: stage 9001 (2 h) and 9002 (1 h), 1000 units.</summary>
         private static void Orden(int idop, int maquina)
         {
-            Ejecutar("INSERT INTO proOP (idOP, codbus, fecha_ingreso, tipoOP, ultetapa, codSuc) VALUES (" + idop + ", '9001', '2040-01-02', 1, 9002, 1)");
-            Ejecutar("INSERT INTO proOPEtapas (idOp, linea, etapa, inicio, termino, maquina, cantTotal, cantProceso, formula, duracion, ultetapa) VALUES (" + idop + ", 1, 9001, '2040-01-02 08:00', '2040-01-02 10:00', " + maquina + ", 1000, 1000, 9001, 2, 0), (" + idop + ", 2, 9002, '2040-01-02 10:00', '2040-01-02 11:00', " + maquina + ", 1000, 1000, 9001, 1, 1)");
+            Sql("INSERT INTO proOP (idOP, codbus, fecha_ingreso, tipoOP, ultetapa, codSuc) VALUES (" + idop + ", '9001', '2040-01-02', 1, 9002, 1)");
+            Sql("INSERT INTO proOPEtapas (idOp, linea, etapa, inicio, termino, maquina, cantTotal, cantProceso, formula, duracion, ultetapa) VALUES (" + idop + ", 1, 9001, '2040-01-02 08:00', '2040-01-02 10:00', " + maquina + ", 1000, 1000, 9001, 2, 0), (" + idop + ", 2, 9002, '2040-01-02 10:00', '2040-01-02 11:00', " + maquina + ", 1000, 1000, 9001, 1, 1)");
         }
 
         /// <summary>Shows the form; it is disposed when the test ends, passed or failed.</summary>
@@ -230,8 +214,8 @@ namespace Produccion.Tests
         public void FrmPedidosaOp_MuestraLasOrdenesDeLaNotaYGrabaSusReferencias()
         {
             Orden(9107, 0);
-            Ejecutar("UPDATE cotNotaPedido SET comentarios = 'Entrega en bodega' WHERE numdoc = 9001");
-            Ejecutar("INSERT INTO proOPDetalleNP (idOP, NP, codbus, cantidad, idlinea) SELECT 9107, 9001, '9001', 1000, CAST(idlinea AS varchar(20)) FROM cotNotaPedidoDetalle WHERE numdoc = 9001");
+            Sql("UPDATE cotNotaPedido SET comentarios = 'Entrega en bodega' WHERE numdoc = 9001");
+            Sql("INSERT INTO proOPDetalleNP (idOP, NP, codbus, cantidad, idlinea) SELECT 9107, 9001, '9001', 1000, CAST(idlinea AS varchar(20)) FROM cotNotaPedidoDetalle WHERE numdoc = 9001");
             var f = Abrir(new FrmPedidosaOp());
             f.txtNP.Text = "9001";
             f.BtnBuscar.PerformClick();
@@ -312,8 +296,8 @@ namespace Produccion.Tests
             // Machine 9002: stopped 8:00-9:00, order 9105's stage 9:00-10:00.
             var reserva = new ClsGestionarReservas { Tipo = 1, Codigo = 9002, Inicio = new DateTime(2040, 2, 1, 8, 0, 0), Termino = new DateTime(2040, 2, 1, 9, 0, 0), Descripcion = "Corte de luz" };
             Assert.True(reserva.Insertar());
-            Ejecutar("INSERT INTO proOP (idOP, codbus, fecha_ingreso) VALUES (9105, '9001', '2040-02-01')");
-            Ejecutar("INSERT INTO proOPEtapas (idOp, linea, etapa, inicio, termino, maquina) VALUES (9105, 1, 9001, '2040-02-01 09:00', '2040-02-01 10:00', 9002)");
+            Sql("INSERT INTO proOP (idOP, codbus, fecha_ingreso) VALUES (9105, '9001', '2040-02-01')");
+            Sql("INSERT INTO proOPEtapas (idOp, linea, etapa, inicio, termino, maquina) VALUES (9105, 1, 9001, '2040-02-01 09:00', '2040-02-01 10:00', 9002)");
 
             var etapa = new OrdenProduccion(MdlVariables.StrCon) { IdOp = "9106", Etapa = 9001, CodMaquina = "9002" };
             Assert.Equal(new DateTime(2040, 2, 1, 10, 0, 0), Convert.ToDateTime(etapa.Fecha_Disponible(new DateTime(2040, 2, 1, 8, 0, 0))));

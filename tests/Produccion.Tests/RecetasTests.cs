@@ -5,6 +5,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using static Produccion.Tests.Entorno;
 
 namespace Produccion.Tests
 {
@@ -46,19 +47,6 @@ namespace Produccion.Tests
         public void Dispose()
         {
             foreach (Form f in _formularios) f.Dispose();
-        }
-
-        private static void Sql(string sql)
-        {
-            using (var cn = new SqlConnection(MdlVariables.StrCon))
-            using (var cmd = new SqlCommand(sql, cn)) { cn.Open(); cmd.ExecuteNonQuery(); }
-        }
-
-        private static DataTable Tabla(string sql)
-        {
-            var t = new DataTable();
-            using (var da = new SqlDataAdapter(sql, MdlVariables.StrCon)) da.Fill(t);
-            return t;
         }
 
         private static T Control<T>(FrmRecetas f, string nombre)
