@@ -143,7 +143,7 @@ namespace Produccion.Tests
         {
             Orden(9102, 0);
             var f = Abrir(new FrmGeneracionOP { Tag = new[] { "1", "9102", "1" } });
-            Entorno.ConDialogos(() => f.BtnSolicitudes.PerformClick(), dialogo =>
+            Entorno.ConDialogos(() => Entorno.Clic(f.BtnSolicitudes), dialogo =>
             {
                 if (dialogo is FrmSolicitar solicitar) Entorno.Clic(solicitar.BtnAceptar); else Aceptar(dialogo);
             });
