@@ -1,8 +1,10 @@
 // Restores the generated parts of the releases report that the first commit lacks: the fields, the
 // constructor and InitializeComponent, InitializeComponent3 and InitializeComponent4 (InitializeComponent2
-// and InitializeComponent5 are in Report.3.cs and Report.4.cs), and the page-1 handlers that
-// InitializeComponent2 hooks. Components are created as the handlers and the band lists name them;
-// a created text takes the place of its twin on another page (same handler) or of its column title.
+// and InitializeComponent5 are in Report.3.cs and Report.4.cs), the page-1 handlers that
+// InitializeComponent2 hooks and page 1's print condition. Components are created as the handlers and
+// the band lists name them; a created text takes the place of its twin on another page (same handler)
+// or of its column title. Page 1's twins are the texts at the same place in the band lists of page 3's
+// order-note block, whose handlers page 1's texts share.
 using System;
 using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report;
@@ -109,8 +111,9 @@ namespace Reports
         }
 
         /// <summary>
-        /// Creates the data sources, the totals and page Liberacion_NP (notes of order) up to its data
-        /// band, which InitializeComponent2 finishes. Band heights are those of the twin bands on page 2.
+        /// Creates the data sources, the totals and page Liberacion_NP (notes of order) with its bands up to
+        /// the data band, which InitializeComponent2 finishes; InitializeComponent3 creates the page's texts
+        /// beside their twins. Band heights are those of the twin bands on page 2.
         /// </summary>
         private void InitializeComponent()
         {
@@ -134,66 +137,21 @@ namespace Reports
             this.Text191_Sum = new StiSumDecimalFunctionService();
             this.Text192_Sum = new StiSumDecimalFunctionService();
             this.Liberacion_NP = Pagina("Liberacion_NP");
+            this.Liberacion_NP.BeforePrint += this.Liberacion_NP_Conditions;
             this.PageHeaderBand1 = Banda<StiPageHeaderBand>("PageHeaderBand1", 5.7);
-            this.Text22 = Texto("Text22");
-            this.Text23 = Texto("Text23");
-            this.Text33 = Texto("Text33");
-            this.Text37 = Texto("Text37");
-            this.Text38 = Texto("Text38");
-            this.Text39 = Texto("Text39");
-            this.Text40 = Texto("Text40");
-            this.Text41 = Texto("Text41");
-            this.Text35 = Texto("Text35");
-            this.Text11 = Texto("Text11");
-            this.Text13 = Texto("Text13");
-            this.Text14 = Texto("Text14");
-            this.Text15 = Texto("Text15");
-            this.Text6 = Texto("Text6");
-            this.Text16 = Texto("Text16");
-            this.Text17 = Texto("Text17");
-            this.Text32 = Texto("Text32");
-            this.Text42 = Texto("Text42");
-            this.Text44 = Texto("Text44");
-            this.Text46 = Texto("Text46");
-            this.Text95 = Texto("Text95");
-            this.Text96 = Texto("Text96");
-            this.Text97 = Texto("Text97");
-            this.Text98 = Texto("Text98");
-            this.Text99 = Texto("Text99");
-            this.Text100 = Texto("Text100");
-            this.Text101 = Texto("Text101");
-            this.Text102 = Texto("Text102");
             this.HeaderBand1 = Banda<StiHeaderBand>("HeaderBand1", 0.8);
-            this.Text8 = Texto("Text8");
-            this.Text7 = Texto("Text7");
-            this.Text10 = Texto("Text10");
-            this.Text12 = Texto("Text12");
-            this.Text20 = Texto("Text20");
-            this.Text21 = Texto("Text21");
-            this.Text24 = Texto("Text24");
-            this.Text25 = Texto("Text25");
-            this.Text26 = Texto("Text26");
-            this.Text28 = Texto("Text28");
-            this.Text30 = Texto("Text30");
-            this.Text31 = Texto("Text31");
             this.GroupHeaderBand1 = Banda<StiGroupHeaderBand>("GroupHeaderBand1", 0.2);
+            this.GroupHeaderBand1.GetValue += this.GroupHeaderBand3__GetValue;
             this.DataBand1 = Banda<StiDataBand>("DataBand1", 0.6);
             this.DataBand1.DataSourceName = "sp_proInformeLiberacion_NP";
-            this.Text1 = Texto("Text1");
-            this.Text2 = Texto("Text2");
-            this.Text4 = Texto("Text4");
-            this.Text5 = Texto("Text5");
-            this.Text9 = Texto("Text9");
-            this.Text18 = Texto("Text18");
-            this.Text19 = Texto("Text19");
-            this.Text27 = Texto("Text27");
             this.Text29 = Texto("Text29");
             this.InitializeComponent2();
         }
 
         /// <summary>
-        /// Finishes page 2 (requests) and creates page 3 (both origins: notes of order, then requests).
-        /// Page 3's texts take the places of their page-2 twins; data cells go under their column titles.
+        /// Finishes page 2 (requests), creates page 3 (both origins: notes of order, then requests) and
+        /// page 1's texts. Page 3's texts take the places of their page-2 twins; data cells go under their
+        /// column titles. Page 1's texts take the places of their twins in page 3's order-note block.
         /// </summary>
         private void InitializeComponent3()
         {
@@ -315,11 +273,60 @@ namespace Reports
             this.Text187 = Texto("Text187", this.Text34);
             this.Text188 = Texto("Text188", this.Text36);
             this.Text189 = Texto("Text189", this.Text43);
+            this.Text22 = Texto("Text22", this.Text111);
+            this.Text23 = Texto("Text23", this.Text112);
+            this.Text33 = Texto("Text33", this.Text113);
+            this.Text37 = Texto("Text37", this.Text114);
+            this.Text38 = Texto("Text38", this.Text115);
+            this.Text39 = Texto("Text39", this.Text116);
+            this.Text40 = Texto("Text40", this.Text117);
+            this.Text41 = Texto("Text41", this.Text118);
+            this.Text35 = Texto("Text35", this.Text119);
+            this.Text11 = Texto("Text11", this.Text120);
+            this.Text13 = Texto("Text13", this.Text121);
+            this.Text14 = Texto("Text14", this.Text122);
+            this.Text15 = Texto("Text15", this.Text123);
+            this.Text6 = Texto("Text6", this.Text124);
+            this.Text16 = Texto("Text16", this.Text125);
+            this.Text17 = Texto("Text17", this.Text126);
+            this.Text32 = Texto("Text32", this.Text127);
+            this.Text42 = Texto("Text42", this.Text128);
+            this.Text44 = Texto("Text44", this.Text129);
+            this.Text46 = Texto("Text46", this.Text130);
+            this.Text95 = Texto("Text95", this.Text131);
+            this.Text96 = Texto("Text96", this.Text132);
+            this.Text97 = Texto("Text97", this.Text133);
+            this.Text98 = Texto("Text98", this.Text134);
+            this.Text99 = Texto("Text99", this.Text135);
+            this.Text100 = Texto("Text100", this.Text136);
+            this.Text101 = Texto("Text101", this.Text137);
+            this.Text102 = Texto("Text102", this.Text138);
+            this.Text8 = Texto("Text8", this.Text139);
+            this.Text7 = Texto("Text7", this.Text140);
+            this.Text10 = Texto("Text10", this.Text141);
+            this.Text12 = Texto("Text12", this.Text142);
+            this.Text20 = Texto("Text20", this.Text143);
+            this.Text21 = Texto("Text21", this.Text144);
+            this.Text24 = Texto("Text24", this.Text145);
+            this.Text25 = Texto("Text25", this.Text146);
+            this.Text26 = Texto("Text26", this.Text147);
+            this.Text28 = Texto("Text28", this.Text148);
+            this.Text30 = Texto("Text30", this.Text149);
+            this.Text31 = Texto("Text31", this.Text150);
+            this.Text1 = Texto("Text1", this.Text151);
+            this.Text2 = Texto("Text2", this.Text152);
+            this.Text4 = Texto("Text4", this.Text153);
+            this.Text5 = Texto("Text5", this.Text154);
+            this.Text9 = Texto("Text9", this.Text155);
+            this.Text18 = Texto("Text18", this.Text156);
+            this.Text19 = Texto("Text19", this.Text157);
+            this.Text27 = Texto("Text27", this.Text158);
+            this.Text29.ClientRectangle = this.Text159.ClientRectangle;
             this.Liberacion_Solicitud_Watermark = new StiWatermark();
             this.InitializeComponent4();
         }
 
-        /// <summary>Hooks the texts created in InitializeComponent3 to their handlers; InitializeComponent5 places them.</summary>
+        /// <summary>Hooks the texts created in InitializeComponent3 to their handlers (page 1's to their twins'); InitializeComponent5 places them.</summary>
         private void InitializeComponent4()
         {
             this.Text81.GetValue += this.Text81__GetValue;
@@ -421,13 +428,81 @@ namespace Reports
             this.Text202.GetValue += this.Text202__GetValue;
             this.Text203.GetValue += this.Text203__GetValue;
             this.Text204.GetValue += this.Text204__GetValue;
+            this.Text22.GetValue += this.Text111__GetValue;
+            this.Text23.GetValue += this.Text112__GetValue;
+            this.Text33.GetValue += this.Text113__GetValue;
+            this.Text37.GetValue += this.Text114__GetValue;
+            this.Text38.GetValue += this.Text115__GetValue;
+            this.Text39.GetValue += this.Text116__GetValue;
+            this.Text40.GetValue += this.Text117__GetValue;
+            this.Text41.GetValue += this.Text118__GetValue;
+            this.Text35.GetValue += this.Text119__GetValue;
+            this.Text11.GetValue += this.Text120__GetValue;
+            this.Text13.GetValue += this.Text121__GetValue;
+            this.Text14.GetValue += this.Text122__GetValue;
+            this.Text15.GetValue += this.Text123__GetValue;
+            this.Text6.GetValue += this.Text124__GetValue;
+            this.Text16.GetValue += this.Text125__GetValue;
+            this.Text17.GetValue += this.Text126__GetValue;
+            this.Text32.GetValue += this.Text127__GetValue;
+            this.Text42.GetValue += this.Text128__GetValue;
+            this.Text44.GetValue += this.Text129__GetValue;
+            this.Text46.GetValue += this.Text130__GetValue;
+            this.Text95.GetValue += this.Text131__GetValue;
+            this.Text96.GetValue += this.Text132__GetValue;
+            this.Text97.GetValue += this.Text133__GetValue;
+            this.Text98.GetValue += this.Text134__GetValue;
+            this.Text99.GetValue += this.Text135__GetValue;
+            this.Text100.GetValue += this.Text136__GetValue;
+            this.Text101.GetValue += this.Text137__GetValue;
+            this.Text102.GetValue += this.Text138__GetValue;
+            this.Text8.GetValue += this.Text139__GetValue;
+            this.Text7.GetValue += this.Text140__GetValue;
+            this.Text10.GetValue += this.Text141__GetValue;
+            this.Text12.GetValue += this.Text142__GetValue;
+            this.Text20.GetValue += this.Text143__GetValue;
+            this.Text21.GetValue += this.Text144__GetValue;
+            this.Text24.GetValue += this.Text145__GetValue;
+            this.Text25.GetValue += this.Text146__GetValue;
+            this.Text26.GetValue += this.Text147__GetValue;
+            this.Text28.GetValue += this.Text148__GetValue;
+            this.Text30.GetValue += this.Text149__GetValue;
+            this.Text31.GetValue += this.Text150__GetValue;
+            this.Text1.GetValue += this.Text151__GetValue;
+            this.Text2.GetValue += this.Text152__GetValue;
+            this.Text4.GetValue += this.Text153__GetValue;
+            this.Text5.GetValue += this.Text154__GetValue;
+            this.Text9.GetValue += this.Text155__GetValue;
+            this.Text18.GetValue += this.Text156__GetValue;
+            this.Text19.GetValue += this.Text157__GetValue;
+            this.Text27.GetValue += this.Text158__GetValue;
+            this.Text29.GetValue += this.Text29__GetValue;
             this.InitializeComponent5();
         }
 
-        // Page-1 handlers that InitializeComponent2 hooks. Page 1 is the notes-of-order layout of
-        // page 3's first block: its numeric cells, group total and report total read the same columns
-        // (Text160-162, Text163-165, Text202-204) and feed the sums that GroupHeaderBand1 and DataBand1
-        // compute (Report.2.cs).
+        /// <summary>
+        /// Page-level condition for the order-note page: any tipoOrigen other than 1 (notes of order) hides
+        /// it, as Liberacion_Solicitud_Conditions and Liberaciones_Conditions hide theirs.
+        /// </summary>
+        private void Liberacion_NP_Conditions(object sender, System.EventArgs e)
+        {
+            if ((this.tipoOrigen != 1)) {
+                ((Stimulsoft.Report.Components.IStiBrush)(sender)).Brush = ((Stimulsoft.Base.Drawing.StiBrush)(new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent)));
+                ((Stimulsoft.Report.Components.IStiBorder)(sender)).Border = ((Stimulsoft.Base.Drawing.StiBorder)(((Stimulsoft.Report.Components.IStiBorder)(sender)).Border.Clone()));
+                ((Stimulsoft.Report.Components.IStiBorder)(sender)).Border.Side = Stimulsoft.Base.Drawing.StiBorderSides.None;
+                ((Stimulsoft.Report.Components.StiComponent)(sender)).Enabled = false;
+            }
+        }
+
+        // Page-1 handlers that InitializeComponent2 hooks, and Text29's (its number format is set in
+        // InitializeComponent2). Page 1 is the notes-of-order layout of page 3's first block: its
+        // numeric cells, group total and report total read the same columns (Text159-162, Text163-165,
+        // Text202-204) and feed the sums that GroupHeaderBand1 and DataBand1 compute (Report.2.cs).
+        public void Text29__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e) // Text29
+        {
+            e.Value = this.Text29.TextFormat.Format(this.CheckExcelValue(sender, this.sp_proInformeLiberacion_NP.cantliberada));
+        }
+        
         public void Text34__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e) // Text34
         {
             e.Value = this.Text34.TextFormat.Format(this.CheckExcelValue(sender, this.sp_proInformeLiberacion_NP.parteentrada));

@@ -181,7 +181,7 @@ namespace Produccion.Tests
         }
 
         [Fact]
-        public void InformeLiberacion_PaginaCombinada_TotalSumaPedidosYSolicitudes()
+        public void InformeLiberacion_TotalesPorPedidoYSolicitud_PaginaDelOrigen()
         {
             var form = new FrmInformeLiberacion();
             form.numDesde.Value = 5001;
@@ -192,6 +192,30 @@ namespace Produccion.Tests
             Assert.Equal("10", Texto(pagina, "Text190", "TOTAL SOLICITUD", "GroupFooterBand4", "Text191"));
             Assert.Equal("22", Pie(pagina, "Text203"));
             Assert.Equal("230", Pie(pagina, "Text204"));
+
+            // Order 5003 for order note 5002 as well: origin "Notas de Pedido" prints only its page, a group per
+            // note with the note's rows and totals; origin "Solicitudes" does not print that page.
+            Ejecutar("INSERT INTO proOPDetalleNP (idOP, NP, codbus, cantidad) VALUES (5003, 5002, 'I5A', 30)");
+            StiReport informe = Liberaciones(1);
+            Assert.All(informe.RenderedPages, p => Assert.Equal("Liberacion_NP", p.Name));
+            pagina = informe.RenderedPages[0];
+            Assert.Equal("PEDIDO", Texto(pagina, "Text6", "INFORME LIBERACIONES", "HeaderBand1", "Text7"));
+            Assert.Equal("12", Texto(pagina, "Text1", "5001", "GroupFooterBand1", "Text45"));
+            Assert.Equal("160", Texto(pagina, "Text1", "5001", "GroupFooterBand1", "Text47"));
+            Assert.Equal("5003", Texto(pagina, "Text1", "5002", "DataBand1", "Text2"));
+            Assert.Equal("10", Texto(pagina, "Text1", "5002", "GroupFooterBand1", "Text45"));
+            Assert.Equal("70", Texto(pagina, "Text1", "5002", "GroupFooterBand1", "Text47"));
+            Assert.DoesNotContain(Liberaciones(2).RenderedPages, p => p.Name == "Liberacion_NP");
+        }
+
+        /// <summary>The releases report of documents 5001-5002 from the given origin (the index of its list).</summary>
+        static StiReport Liberaciones(int origen)
+        {
+            var form = new FrmInformeLiberacion();
+            form.cmbOrigen.SelectedIndex = origen;
+            form.numDesde.Value = 5001;
+            form.numHasta.Value = 5002;
+            return Boton(form, form.btnInforme);
         }
 
         [Fact]
