@@ -1,4 +1,4 @@
--- Master data (issue 7): the machines of a stage, breaks and holidays of the shifts, the e-mail recipients,
+-- Master data: the machines of a stage, breaks and holidays of the shifts, the e-mail recipients,
 -- and the machine procedures (ClsEtapas, ClsMaquinas, ClsTurnos, ParametrosPro).
 CREATE TABLE proEtapaMaquinas (codetapa integer NOT NULL, codmaquina integer NOT NULL, periodo integer NOT NULL);
 CREATE TABLE prodescansos (codTurno integer NOT NULL, dia varchar(10), inicio varchar(8), termino varchar(8));

@@ -1,4 +1,4 @@
--- Releases, quality, entry parts, consumption returns and mixes (issue 10).
+-- Releases, quality, entry parts, consumption returns and mixes.
 
 -- OrdenProduccion.Mezclas and FrmRecetas: mixes and their components.
 CREATE TABLE proMezclas (codMezcla integer PRIMARY KEY, descripcion varchar(100));

@@ -8,7 +8,7 @@ using static Produccion.Tests.Entorno;
 namespace Produccion.Tests
 {
     /// <summary>
-    /// Releases, quality, entry parts, consumption returns and the remaining menu forms (issue 10),
+    /// Releases, quality, entry parts, consumption returns and the remaining menu forms,
     /// through the forms as the user drives them, on rows in the key range 10000-10999.
     /// </summary>
     public class LiberacionesTests
