@@ -55,7 +55,7 @@ namespace Produccion
             this.cmbUnidad.Location = new Point(105, 124); this.cmbUnidad.Name = "cmbUnidad"; this.cmbUnidad.Size = new Size(150, 21);
             this.chkExclusiva.Location = new Point(270, 124); this.chkExclusiva.Name = "chkExclusiva"; this.chkExclusiva.Size = new Size(90, 20); this.chkExclusiva.Text = "Exclusiva";
             this.txtCapacidad.Location = new Point(105, 152); this.txtCapacidad.Name = "txtCapacidad"; this.txtCapacidad.Size = new Size(100, 20);
-            this.txtSetup.Location = new Point(105, 180); this.txtSetup.Name = "txtSetup"; this.txtSetup.Size = new Size(100, 20); this.txtSetup.DecimalPlaces = 0;
+            this.txtSetup.Location = new Point(105, 180); this.txtSetup.Name = "txtSetup"; this.txtSetup.Size = new Size(100, 20);
             this.colMes.HeaderText = "Mes"; this.colMes.Name = "colMes"; this.colMes.ReadOnly = true;
             this.colCosto.HeaderText = "Costo"; this.colCosto.Name = "colCosto"; this.colCosto.DisplayFormat = "N2";
             this.dgvCostos.AllowUserToAddRows = false; this.dgvCostos.AllowUserToDeleteRows = false; this.dgvCostos.RowHeadersVisible = false;

@@ -98,7 +98,8 @@ namespace Produccion
             maquina.UnidadMedida = Conversions.ToString(cmbUnidad.SelectedValue ?? 0);
             maquina.Exclusiva = chkExclusiva.Checked ? "1" : "0";
             maquina.Capacidad = Conversions.ToString(txtCapacidad.Value);
-            maquina.Setup = Conversions.ToString(txtSetup.Value);
+            // Grabar sends Setup as it is, so it goes with a decimal point.
+            maquina.Setup = txtSetup.Value.ToString(System.Globalization.CultureInfo.InvariantCulture);
             if (maquina.Grabar())
                 MdlVariables.Mensaje_Balloom(this, "Máquinas", "Máquina grabada", 2);
         }

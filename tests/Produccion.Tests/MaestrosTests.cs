@@ -327,6 +327,7 @@ namespace Produccion.Tests
                 frm.txtCodigo.Text = "7001";
                 frm.txtNombre.Text = "Prensa";
                 frm.txtCapacidad.Value = 120.5;
+                frm.txtSetup.Text = "1,5";
                 frm.chkExclusiva.Checked = true;
                 frm.dgvCostos.Rows[0].Cells[1].Value = 1500.25;
                 frm.dgvCostos.Rows[11].Cells[1].Value = 99d;
@@ -337,6 +338,8 @@ namespace Produccion.Tests
                 frm.btnBuscar.PerformClick();
                 Assert.Equal("Prensa", frm.txtNombre.Text);
                 Assert.Equal(120.5, frm.txtCapacidad.Value);
+                Assert.Equal(1.5, frm.txtSetup.Value);
+                Assert.Equal("1,50", frm.txtSetup.Text);
                 Assert.True(frm.chkExclusiva.Checked);
                 Assert.Equal(1500.25, frm.dgvCostos.Rows[0].Cells[1].Value);
                 Assert.Equal(99d, frm.dgvCostos.Rows[11].Cells[1].Value);
