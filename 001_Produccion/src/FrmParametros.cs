@@ -32,10 +32,8 @@ namespace Produccion
                 if (propiedad.PropertyType == typeof(string) || propiedad.PropertyType == typeof(int))
                     dgvParametros.Rows[dgvParametros.Rows.Add(propiedad.Name, Conversions.ToString(propiedad.GetValue(parametros)))].ReadOnly = propiedad.Name == "version";
             parametros.LeerEmail();
-            DataTable correos = parametros.EmailTransaccional;
-            if (correos.Columns.Count == 0)
-                foreach (string columna in new[] { "sistema", "SubModulo", "tipoReceptor", "EmailReceptor", "NombreReceptor" }) correos.Columns.Add(columna);
-            dgvCorreos.DataSource = correos;
+            foreach (DataRow correo in parametros.EmailTransaccional.Rows)
+                dgvCorreos.Rows.Add(correo["SubModulo"], correo["tipoReceptor"], correo["EmailReceptor"], correo["NombreReceptor"]);
             txtSucursal.Text = MdlVariables.sucursal_usuario;
             LeerSucursal();
         }
@@ -61,8 +59,12 @@ namespace Produccion
                 string valor = Conversions.ToString(fila.Cells[1].Value);
                 propiedad.SetValue(parametros, propiedad.PropertyType == typeof(int) ? (object)(valor == "" ? 0 : Conversions.ToInteger(valor)) : valor);
             }
-            // Rows the user removed from the grid leave the table here.
-            parametros.EmailTransaccional.AcceptChanges();
+            // GrabarEmail reads the grid's columns by name, the process as 1 (EMISIÓN OP) or 2 (LIBERACIÓN OP).
+            var correos = new DataTable();
+            foreach (DataGridViewColumn columna in dgvCorreos.Columns) correos.Columns.Add(columna.Name);
+            foreach (DataGridViewRow fila in dgvCorreos.Rows)
+                if (!fila.IsNewRow) correos.Rows.Add(colSubModulo.Items.IndexOf(fila.Cells[0].Value) + 1, fila.Cells[1].Value, fila.Cells[2].Value, fila.Cells[3].Value);
+            parametros.EmailTransaccional = correos;
             bool grabado = parametros.Grabar() & parametros.GrabarEmail();
             if (Versioned.IsNumeric(sucursal.codsuc))
             {

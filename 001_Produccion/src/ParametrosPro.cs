@@ -312,8 +312,9 @@ namespace Produccion
         }
         /// <summary>
         /// Replaces all production recipients. It first deletes them all, then inserts one row per
-        /// row of EmailTransaccional, read by the columns LeerEmail loads (SubModulo, tipoReceptor,
-        /// EmailReceptor, NombreReceptor). If an insert fails, the delete and any earlier inserts stay
+        /// grid row. The rows come from the grid columns DgvColumnsProceso, DgvColumsTipo,
+        /// DgvColumnsEmail and DgvColumnsNombre, so EmailTransaccional must have those columns, not
+        /// the ones LeerEmail returns. If an insert fails, the delete and any earlier inserts stay
         /// in place and false is returned.
         /// </summary>
         public bool GrabarEmail()
@@ -330,7 +331,14 @@ namespace Produccion
 
                 foreach (DataRow row in _emailTransaccional.Rows)
                 {
-                    titulo = Convert.ToString(row["SubModulo"]);
+                    // A null or non-numeric value here throws in Convert.ToInt32. The catch then
+                    // returns false after the delete has already run.
+                    object identificacion = row["DgvColumnsProceso"];
+                    // Process 1 is saved as the issue sub-module and 2 as the release sub-module.
+                    // Any other value keeps the title of the previous row. Before any match it is
+                    // null, which concatenates as an empty sub-module.
+                    if (Convert.ToInt32(identificacion) == 1) titulo = "EMISIÓN OP";
+                    else if (Convert.ToInt32(identificacion) == 2) titulo = "LIBERACIÓN OP";
 
                     strSQL = "INSERT INTO priConfiguracionCorreos (sistema, ";
                     strSQL = strSQL + " SubModulo, ";
@@ -338,10 +346,11 @@ namespace Produccion
                     strSQL = strSQL + " EmailReceptor, ";
                     strSQL = strSQL + " NombreReceptor) ";
                     strSQL = strSQL + " VALUES ('Produccion' ";
-                    strSQL = strSQL + " ,'" + titulo.Replace("'", "''") + "' ";
-                    strSQL = strSQL + " ,'" + Convert.ToString(row["tipoReceptor"]).Replace("'", "''") + "'";
-                    strSQL = strSQL + " ,'" + Convert.ToString(row["EmailReceptor"]).Replace("'", "''") + "' ";
-                    strSQL = strSQL + " ,'" + Convert.ToString(row["NombreReceptor"]).Replace("'", "''") + "') ";
+                    // The title comes only from the two fixed strings above, so it is not escaped.
+                    strSQL = strSQL + " ,'" + titulo + "' ";
+                    strSQL = strSQL + " ,'" + Convert.ToString(row["DgvColumsTipo"]).Replace("'", "''") + "'";
+                    strSQL = strSQL + " ,'" + Convert.ToString(row["DgvColumnsEmail"]).Replace("'", "''") + "' ";
+                    strSQL = strSQL + " ,'" + Convert.ToString(row["DgvColumnsNombre"]).Replace("'", "''") + "') ";
 
                     if (!_bd.EjecutarSQL(strSQL))
                     {

@@ -265,8 +265,7 @@ namespace Produccion.Tests
                 Assert.Equal(1, frm.dgvCorreos.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
                 Parametro(frm, "email_Solicitudes").Cells[1].Value = "compras7001@planta.cl";
                 Parametro(frm, "diasFechaTermino").Cells[1].Value = "7";
-                var correos = (System.Data.DataTable)frm.dgvCorreos.DataSource;
-                correos.Rows.Add("Produccion", "LIBERACIÓN OP", "CC", "calidad@planta.cl", "Calidad");
+                frm.dgvCorreos.Rows.Add("LIBERACIÓN OP", "CC", "calidad@planta.cl", "Calidad");
                 frm.chkProDinamico.Checked = true;
                 frm.btnGrabar.PerformClick();
                 var leidos = new ParametrosPro(MdlVariables.StrCon);
@@ -275,12 +274,12 @@ namespace Produccion.Tests
                 Assert.Equal(7, leidos.diasFechaTermino);
                 Assert.Equal(antes.periodo, leidos.periodo);
                 Assert.True(leidos.LeerEmail());
-                Assert.Equal(new[] { "EMISIÓN OP jefe@planta.cl", "LIBERACIÓN OP calidad@planta.cl" },
-                    leidos.EmailTransaccional.Rows.Cast<System.Data.DataRow>().Select(r => r["SubModulo"] + " " + r["EmailReceptor"]));
+                Assert.Equal(new[] { "EMISIÓN OP TO jefe@planta.cl Jefe", "LIBERACIÓN OP CC calidad@planta.cl Calidad" },
+                    leidos.EmailTransaccional.Rows.Cast<System.Data.DataRow>().Select(r => string.Join(" ", r.ItemArray.Skip(1))));
                 var sucursal = new ClsSucursales(MdlVariables.StrCon) { codsuc = "7001" };
                 Assert.True(sucursal.Leer());
                 Assert.Equal("1", sucursal.prodinamico);
-                correos.Rows[0].Delete();
+                frm.dgvCorreos.Rows.RemoveAt(0);
                 frm.btnGrabar.PerformClick();
                 Assert.True(leidos.LeerEmail("LIBERACIÓN OP"));
                 Assert.False(leidos.LeerEmail("EMISIÓN OP"));
