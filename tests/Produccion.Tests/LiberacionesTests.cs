@@ -21,10 +21,10 @@ namespace Produccion.Tests
         /// <summary>An order (estado 1) of one article with one release, all keyed by n.</summary>
         private static void Liberacion(int n, int parteentrada = 0)
         {
-            Sql("DELETE FROM proLiberacion WHERE id = " + n + "; DELETE FROM proOP WHERE idOP = " + n + "; DELETE FROM invArticulos WHERE codbus = 'I10-" + n + "'");
-            Sql("INSERT INTO invArticulos (codbus, nomart) VALUES ('I10-" + n + "', 'Artículo " + n + "')");
-            Sql("INSERT INTO proOP (idOP, codbus, estado) VALUES (" + n + ", 'I10-" + n + "', 1)");
-            Sql("INSERT INTO proLiberacion (id, idOP, linea, etapa, codbus, inicio, termino, cantidadBase, cantidadBaseAceptada, parteentrada) VALUES (" + n + ", " + n + ", 1, 10, 'I10-" + n + "', '15-03-2040 08:00:00', '15-03-2040 10:00:00', 100, 4, " + parteentrada + ")");
+            Sql("DELETE FROM proLiberacion WHERE id = " + n + "; DELETE FROM proOP WHERE idOP = " + n + "; DELETE FROM invArticulos WHERE codbus = 'LIB-" + n + "'");
+            Sql("INSERT INTO invArticulos (codbus, nomart) VALUES ('LIB-" + n + "', 'Artículo " + n + "')");
+            Sql("INSERT INTO proOP (idOP, codbus, estado) VALUES (" + n + ", 'LIB-" + n + "', 1)");
+            Sql("INSERT INTO proLiberacion (id, idOP, linea, etapa, codbus, inicio, termino, cantidadBase, cantidadBaseAceptada, parteentrada) VALUES (" + n + ", " + n + ", 1, 10, 'LIB-" + n + "', '15-03-2040 08:00:00', '15-03-2040 10:00:00', 100, 4, " + parteentrada + ")");
         }
 
         [Fact]
@@ -103,13 +103,13 @@ namespace Produccion.Tests
             }
         }
 
-        /// <summary>An open order with its order note and one request line of article I10-n.</summary>
+        /// <summary>An open order with its order note and one request line of article LIB-n.</summary>
         private static void Solicitud(int n)
         {
             Liberacion(n);
             Sql("DELETE FROM proOPDetalleNP WHERE idOP = " + n + "; DELETE FROM proOPDetalleSolicitud WHERE idOP = " + n + "; DELETE FROM proDevoluciones WHERE idOP = " + n);
-            Sql("INSERT INTO proOPDetalleNP (idOP, NP, codbus, cantidad) VALUES (" + n + ", " + n + ", 'I10-" + n + "', 12)");
-            Sql("INSERT INTO proOPDetalleSolicitud (idOP, numdoc, codbus, cantidad) VALUES (" + n + ", " + n + ", 'I10-" + n + "', 3.5)");
+            Sql("INSERT INTO proOPDetalleNP (idOP, NP, codbus, cantidad) VALUES (" + n + ", " + n + ", 'LIB-" + n + "', 12)");
+            Sql("INSERT INTO proOPDetalleSolicitud (idOP, numdoc, codbus, cantidad) VALUES (" + n + ", " + n + ", 'LIB-" + n + "', 3.5)");
         }
 
         private static void Marcar(FrmMovConsumo frm, int op)
@@ -219,18 +219,18 @@ namespace Produccion.Tests
         [Fact]
         public void FrmMezclas_MuestraLosComponentesDeLaMezclaDeLaReceta()
         {
-            Sql("DELETE FROM proMezclas WHERE codMezcla = 10007; DELETE FROM proMezclaArticulos WHERE codMezcla = 10007; DELETE FROM proRecetaMezclas WHERE codMezcla = 10007; DELETE FROM invArticulos WHERE codbus = 'I10-10007'");
-            Sql("INSERT INTO invArticulos (codbus, nomart) VALUES ('I10-10007', 'Resina')");
+            Sql("DELETE FROM proMezclas WHERE codMezcla = 10007; DELETE FROM proMezclaArticulos WHERE codMezcla = 10007; DELETE FROM proRecetaMezclas WHERE codMezcla = 10007; DELETE FROM invArticulos WHERE codbus = 'LIB-10007'");
+            Sql("INSERT INTO invArticulos (codbus, nomart) VALUES ('LIB-10007', 'Resina')");
             Sql("INSERT INTO proMezclas (codMezcla, descripcion) VALUES (10007, 'Mezcla base')");
-            Sql("INSERT INTO proMezclaArticulos (codMezcla, codComponente, cantidad, porcentaje) VALUES (10007, 'I10-10007', 2.5, 40)");
-            Sql("INSERT INTO proRecetaMezclas (codReceta, codEtapa, codArticulo, codMezcla) VALUES (10070, 10, 'I10-10077', 10007)");
+            Sql("INSERT INTO proMezclaArticulos (codMezcla, codComponente, cantidad, porcentaje) VALUES (10007, 'LIB-10007', 2.5, 40)");
+            Sql("INSERT INTO proRecetaMezclas (codReceta, codEtapa, codArticulo, codMezcla) VALUES (10070, 10, 'LIB-10077', 10007)");
             var frm = new FrmMezclas();
             try
             {
                 frm.Show();
                 frm.TxtReceta.Text = "10070";
                 frm.TxtEtapa.Text = "10";
-                frm.TxtArticulo.Text = "I10-10077";
+                frm.TxtArticulo.Text = "LIB-10077";
                 frm.BtnBuscar.PerformClick();
                 Assert.Equal(1, frm.DgvMezclas.Rows.Count);
                 Assert.Equal("Resina", frm.DgvMezclas.Rows[0].Cells["nomart"].Value);
@@ -245,10 +245,10 @@ namespace Produccion.Tests
         [Fact]
         public void FrmPerfiles_MuestraLosNodosDelUsuario_SinFilaNoHayPermiso()
         {
-            Sql("DELETE FROM proPermisos WHERE login_id = 'i10-10008'");
-            Sql("INSERT INTO proPermisos (login_id, nodo, permiso) VALUES ('i10-10008', '006', 1), ('i10-10008', '010', 0)");
+            Sql("DELETE FROM proPermisos WHERE login_id = 'lib-10008'");
+            Sql("INSERT INTO proPermisos (login_id, nodo, permiso) VALUES ('lib-10008', '006', 1), ('lib-10008', '010', 0)");
             string login = MdlVariables.login_id;
-            MdlVariables.login_id = "i10-10008";
+            MdlVariables.login_id = "lib-10008";
             var frm = new FrmPerfiles();
             try
             {
@@ -301,7 +301,7 @@ namespace Produccion.Tests
         {
             Solicitud(10010);
             Sql("DELETE FROM proLiberacionMateriales WHERE idLiberacion = 10010");
-            Sql("INSERT INTO proLiberacionMateriales (idLiberacion, codbus, cantidad, costouni, numdoc) VALUES (10010, 'I10-10010', 2, 1.5, 0), (10010, 'I10-10010', 3, 1.5, 10010)");
+            Sql("INSERT INTO proLiberacionMateriales (idLiberacion, codbus, cantidad, costouni, numdoc) VALUES (10010, 'LIB-10010', 2, 1.5, 0), (10010, 'LIB-10010', 3, 1.5, 10010)");
             var frm = new FrmConsumoMateriales();
             try
             {
@@ -333,7 +333,7 @@ namespace Produccion.Tests
                 DataGridViewRow fila = Fila(ayuda.dgvAyuda, ayuda.dgvAyuda.Columns[0].Name, 10011);
                 Assert.Equal("Numero liberacion", ayuda.dgvAyuda.Columns[0].HeaderText);
                 Assert.Equal(10011, Convert.ToInt32(fila.Cells[1].Value));
-                Assert.Equal("I10-10011", fila.Cells[2].Value);
+                Assert.Equal("LIB-10011", fila.Cells[2].Value);
                 Assert.Equal(100M, Convert.ToDecimal(fila.Cells[3].Value));
             }
             finally
