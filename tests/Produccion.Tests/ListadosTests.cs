@@ -157,6 +157,31 @@ namespace Produccion.Tests
         }
 
         [Fact]
+        public void CierreOP_CierraLasMarcadasYSalenDelListado()
+        {
+            Orden(4001, 4, 1, DateTime.Today.AddHours(8));
+            Orden(4002, 4, 1, DateTime.Today.AddHours(8));
+            Orden(4003, 4, 1, DateTime.Today.AddHours(8));
+            var menu = Abrir();
+            try
+            {
+                var cierre = Abierta<FrmCierreOPDin>(menu.btnCierreOP.PerformClick);
+                foreach (var fila in Filas(cierre.DgvOrdenes, "idOP", 4001, 4002))
+                    fila.Cells["Sel."].Value = true;
+                Entorno.ConDialogos(() => Entorno.Clic(cierre.BtnCerrar), Responder(DialogResult.OK));
+                Assert.Equal(new[] { 3, 3, 4 }, Tabla("SELECT estado FROM proOP WHERE idOP BETWEEN 4001 AND 4003 ORDER BY idOP").Rows.Cast<System.Data.DataRow>().Select(r => Convert.ToInt32(r["estado"])));
+                Assert.Equal(new[] { 4003 }, Filas(cierre.DgvOrdenes, "idOP").Select(r => Convert.ToInt32(r.Cells["idOP"].Value)));
+                menu.CheckTodasOP.Checked = true;
+                menu.BtnOpFinalizadas.PerformClick();
+                Assert.Equal(new[] { 4003 }, Filas(menu.DgvListaOP, "IdOP").Select(r => Convert.ToInt32(r.Cells["IdOP"].Value)));
+            }
+            finally
+            {
+                Cerrar(menu);
+            }
+        }
+
+        [Fact]
         public void PanelOC_EntradasPorFechaYEtapa()
         {
             Orden(4001, 1, 1, DateTime.Today.AddHours(8));
