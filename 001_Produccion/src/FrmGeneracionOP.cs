@@ -179,7 +179,7 @@ namespace Produccion
             DataTable etapas = Consultar("SELECT re.codEtapa, e.nomEtapa FROM proRecetaEtapas re LEFT JOIN proetapas e ON e.codEtapa = re.codEtapa AND e.periodo = re.periodo WHERE re.codReceta = @codReceta AND re.periodo = @periodo ORDER BY re.codEtapa", "@codReceta", formula, "@periodo", receta.periodo);
             DgvEtapas.Rows.Clear();
             foreach (DataRow fila in etapas.Rows)
-                DgvEtapas.Rows.Add(fila["codEtapa"], fila["nomEtapa"], 0, 0, dtpFecha.Value);
+                DgvEtapas.Rows.Add(fila["codEtapa"], fila["nomEtapa"], 0M, 0, dtpFecha.Value);
         }
 
         /// <summary>Planned stage starts edited in FrmIniciosEtapa (date and hour), read back when it closes.</summary>

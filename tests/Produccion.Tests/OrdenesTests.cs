@@ -95,7 +95,10 @@ namespace Produccion.Tests
             Assert.Equal("9001", f.txtCodbus.Text);
             Assert.Equal("Pan", f.lblNomart.Text);
             f.BtnEtapasReceta.PerformClick();
-            f.DgvEtapas.Rows[0].Cells["dgvDuracion"].Value = "2";
+            f.DgvEtapas.CurrentCell = f.DgvEtapas.Rows[0].Cells["dgvDuracion"];
+            f.DgvEtapas.BeginEdit(true);
+            f.DgvEtapas.EditingControl.Text = "1,5";
+            f.DgvEtapas.EndEdit();
             f.DgvEtapas.Rows[1].Cells["dgvDuracion"].Value = "1";
             Entorno.ConDialogos(() => f.BtnInicios.PerformClick(), dialogo =>
             {
@@ -109,7 +112,7 @@ namespace Produccion.Tests
 
             DataTable etapas = Tabla("SELECT etapa, duracion, cantTotal, inicio FROM proOPEtapas WHERE idOp = 9101 ORDER BY linea");
             Assert.Equal(new[] { 9001, 9002 }, etapas.Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["etapa"])));
-            Assert.Equal(2M, etapas.Rows[0]["duracion"]);
+            Assert.Equal(1.5M, etapas.Rows[0]["duracion"]);
             Assert.Equal(1000M, etapas.Rows[1]["cantTotal"]);
             Assert.Equal(new DateTime(2040, 1, 3, 14, 30, 0), etapas.Rows[1]["inicio"]);
             DataTable np = Tabla("SELECT d.NP, d.cantidad, d.idlinea, l.idlinea AS linea FROM proOPDetalleNP d, cotNotaPedidoDetalle l WHERE d.idOP = 9101 AND l.numdoc = 9001");
