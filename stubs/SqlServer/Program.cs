@@ -472,10 +472,12 @@ namespace SqlServer
                     c.Plp = rows.Any(x => x[i] != null && ((string)x[i]).Length > 4000);
                 }
             }
+            // Flags 0x09: nullable, usUpdateable 2 (0x08), as SQL Server sends a table column and SqlClient reads as
+            // updatable (PostgreSQL does not tell a procedure's table column from an expression: every column goes so).
             w.Write((byte)0x81); w.Write((ushort)n);
             foreach (var c in cols)
             {
-                w.Write(0u); w.Write((ushort)1); w.Write(c.T);
+                w.Write(0u); w.Write((ushort)0x09); w.Write(c.T);
                 if (c.T == 0x26 || c.T == 0x68 || c.T == 0x6D || c.T == 0x6E) w.Write(c.L);
                 else if (c.T == 0x6A) { w.Write((byte)17); w.Write((byte)38); w.Write(c.Scale); }
                 else if (c.T == 0x29 || c.T == 0x2A) w.Write((byte)7);

@@ -214,6 +214,22 @@ namespace Produccion.Tests
         }
 
         [Fact]
+        public void FrmProgramarOP_GrabaUnaDetencionEditadaEnSuGrilla()
+        {
+            Assert.True(new ClsGestionarReservas { Tipo = 1, Codigo = 9005, Inicio = new DateTime(2040, 4, 1, 8, 0, 0), Termino = new DateTime(2040, 4, 1, 9, 0, 0), Descripcion = "Aseo" }.Insertar());
+            var f = Abrir(new FrmProgramarOP());
+            DataGridViewRow fila = f.DgvDetenciones.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["descripcion"].Value.ToString() == "Aseo");
+            f.DgvDetenciones.CurrentCell = fila.Cells["descripcion"];
+            f.DgvDetenciones.BeginEdit(true);
+            f.DgvDetenciones.EditingControl.Text = "Aseo general";
+            f.DgvDetenciones.EndEdit();
+            f.Close();
+            DataTable reserva = Tabla("SELECT descripcion, inicio, termino FROM proPlanReservas WHERE codigo = 9005");
+            Assert.Equal("Aseo general", reserva.Rows.Cast<DataRow>().Single()["descripcion"]);
+            Assert.Equal(new DateTime(2040, 4, 1, 9, 0, 0), reserva.Rows[0]["termino"]);
+        }
+
+        [Fact]
         public void FrmPedidosaOp_MuestraLasOrdenesDeLaNotaYGrabaSusReferencias()
         {
             Orden(9107, 0);
