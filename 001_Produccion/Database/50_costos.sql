@@ -65,7 +65,8 @@ RETURNS TABLE (numcosto integer, idop integer, codbus varchar, nomart varchar, c
     WHERE g.numcosto = p_numcosto ORDER BY g.idop $$;
 
 -- sp_proOPCostosGlobales_Ins (16 arguments): saves one order of a document (a second save of the same order
--- updates it and keeps who and when it was entered).
+-- updates it and keeps who and when it was entered; an order added to a saved document takes the document's entry
+-- time, so that ayuCostoGlobales lists the document once).
 CREATE FUNCTION sp_proOPCostosGlobales_Ins(p_numcosto integer, p_idop integer, p_codbus varchar, p_costoUni numeric,
     p_cantidad integer, p_costoActualizado numeric, p_rut integer, p_dv varchar, p_numdoc integer, p_montoNeto numeric,
     p_netoUnidad numeric, p_codcosto integer, p_loging varchar, p_fecing timestamp, p_logmod varchar, p_fecmod timestamp)
@@ -73,7 +74,8 @@ RETURNS void LANGUAGE sql AS $$
     INSERT INTO proOPCostosGlobales (numcosto, idop, codbus, costoUni, cantidad, costoActualizado, rut, dv, numdoc, montoNeto,
         netoUnidad, codcosto, loging, fecing, logmod, fecmod)
     VALUES (p_numcosto, p_idop, p_codbus, p_costoUni, p_cantidad, p_costoActualizado, p_rut, p_dv, p_numdoc, p_montoNeto,
-        p_netoUnidad, p_codcosto, p_loging, p_fecing, p_logmod, p_fecmod)
+        p_netoUnidad, p_codcosto, p_loging, COALESCE((SELECT min(fecing) FROM proOPCostosGlobales WHERE numcosto = p_numcosto), p_fecing),
+        p_logmod, p_fecmod)
     ON CONFLICT (numcosto, idop) DO UPDATE SET codbus = EXCLUDED.codbus, costoUni = EXCLUDED.costoUni, cantidad = EXCLUDED.cantidad,
         costoActualizado = EXCLUDED.costoActualizado, rut = EXCLUDED.rut, dv = EXCLUDED.dv, numdoc = EXCLUDED.numdoc,
         montoNeto = EXCLUDED.montoNeto, netoUnidad = EXCLUDED.netoUnidad, codcosto = EXCLUDED.codcosto,

@@ -235,6 +235,11 @@ namespace Produccion.Tests
                 Assert.Equal("10,0000", f.txtNetoUnidad.Text);
                 Assert.Equal("15,0000", f.txtCostoActualizado.Text);
                 Assert.True(f.btnActualizar.Enabled);
+                // An order added to the document leaves it one row of the lookup.
+                f.txtIdOP.Text = "8003";
+                f.btnGrabar.PerformClick();
+                using (var ayuda = Abrir(new ayuCostoGlobales()))
+                    Assert.Single(ayuda.dgvAyuda.Rows.Cast<DataGridViewRow>(), r => Convert.ToInt32(r.Cells["numcosto"].Value) == 8001);
             }
             finally { f.Close(); }
         }
