@@ -10,7 +10,7 @@ namespace Produccion
         private System.ComponentModel.IContainer components;
         internal DateTimePicker DtpFecIni;
         internal DateTimePicker DtpFecFin;
-        internal TextBoxX TxtNP;
+        internal NumericUpDown TxtNP;
         internal CheckBoxX ChkPorConsumir;
         internal ButtonX BtnBuscar;
         internal DataGridViewX DgvMateriales;
@@ -32,7 +32,7 @@ namespace Produccion
         {
             this.DtpFecIni = new DateTimePicker { Name = "DtpFecIni", Format = DateTimePickerFormat.Short, Width = 100 };
             this.DtpFecFin = new DateTimePicker { Name = "DtpFecFin", Format = DateTimePickerFormat.Short, Width = 100 };
-            this.TxtNP = new TextBoxX { Name = "TxtNP", Width = 70 };
+            this.TxtNP = new NumericUpDown { Name = "TxtNP", Maximum = 99999999, Width = 70 };
             this.ChkPorConsumir = new CheckBoxX { Name = "ChkPorConsumir", Text = "Por consumir", AutoSize = true };
             this.BtnBuscar = new ButtonX { Name = "BtnBuscar", Text = "Buscar" };
             this.DgvMateriales = new DataGridViewX { Name = "DgvMateriales", Dock = DockStyle.Fill, AllowUserToAddRows = false, ReadOnly = true, RowHeadersVisible = false };

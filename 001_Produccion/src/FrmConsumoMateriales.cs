@@ -28,7 +28,7 @@ namespace Produccion
             filtro["Sucursal"] = "0";
             if (ChkPorConsumir.Checked)
                 filtro["Consumido"] = "0";
-            filtro["np"] = Conversions.ToString(Conversions.ToInteger("0" + TxtNP.Text.Trim()));
+            filtro["np"] = Conversions.ToString((int)TxtNP.Value);
             DataSet ds = unaentrada.GrillaMateriales(filtro);
             DgvMateriales.DataSource = ds.Tables.Count > 0 ? ds.Tables[0] : null;
         }

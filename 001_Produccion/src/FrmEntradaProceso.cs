@@ -24,7 +24,7 @@ namespace Produccion
             var filtro = new Dictionary<string, string>();
             filtro["FecIni"] = DtpFecIni.Value.ToShortDateString();
             filtro["FecFin"] = DtpFecFin.Value.ToShortDateString();
-            filtro["Etapa"] = Conversions.ToString(Conversions.ToInteger("0" + TxtEtapa.Text.Trim()));
+            filtro["Etapa"] = Conversions.ToString((int)TxtEtapa.Value);
             filtro["Estado"] = "";
             DataSet ds = unaOp.GrillaListadoOPLiberacion(filtro);
             DgvEtapas.DataSource = ds != null && ds.Tables.Count > 0 ? ds.Tables[0] : null;

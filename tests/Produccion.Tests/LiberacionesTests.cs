@@ -200,7 +200,7 @@ namespace Produccion.Tests
                 frm.Show();
                 frm.DtpFecIni.Value = new DateTime(2040, 5, 1);
                 frm.DtpFecFin.Value = new DateTime(2040, 5, 31);
-                frm.TxtEtapa.Text = "10";
+                frm.TxtEtapa.Value = 10;
                 frm.BtnBuscar.PerformClick();
                 DataGridViewRow fila = null;
                 foreach (DataGridViewRow f in frm.DgvEtapas.Rows)
@@ -308,7 +308,7 @@ namespace Produccion.Tests
                 frm.Show();
                 frm.DtpFecIni.Value = new DateTime(2040, 3, 15);
                 frm.DtpFecFin.Value = new DateTime(2040, 3, 15);
-                frm.TxtNP.Text = "10010";
+                frm.TxtNP.Value = 10010;
                 frm.BtnBuscar.PerformClick();
                 Assert.Equal(2, frm.DgvMateriales.Rows.Count);
                 frm.ChkPorConsumir.Checked = true;
