@@ -472,8 +472,8 @@ namespace SqlServer
                     c.Plp = rows.Any(x => x[i] != null && ((string)x[i]).Length > 4000);
                 }
             }
-            // Flags 0x09: nullable, usUpdateable 2 (0x08), as SQL Server sends a table column and SqlClient reads as
-            // updatable (PostgreSQL does not tell a procedure's table column from an expression: every column goes so).
+            // Flags 0x09: nullable, usUpdateable 2 (0x08, "unknown"), as SQL Server sends a plain column and SqlClient
+            // reads as not read-only (PostgreSQL does not tell a procedure's table column from an expression: every column goes so).
             w.Write((byte)0x81); w.Write((ushort)n);
             foreach (var c in cols)
             {
