@@ -110,12 +110,12 @@ namespace Produccion
 
         public bool Grabar_Materia_Prima()
         {
-            return Reemplazar("proRecetaMP", ClaveComponente(), new[] { "cantidad", "porcentaje" }, new object[] { Conversions.ToDecimal(Cantidad), porcentajemp }, CostosUnidad);
+            return Reemplazar("proRecetaMP", ClaveComponente(), new[] { "cantidad", "porcentaje", "unidadMedida" }, new object[] { Conversions.ToDecimal(Cantidad), porcentajemp, unidad_medida }, CostosUnidad);
         }
 
         public bool Grabar_Insumo()
         {
-            return Reemplazar("proRecetaInsumos", ClaveComponente(), new[] { "cantidad", "cantidadPro", "tipo" }, new object[] { Conversions.ToDecimal(Cantidad), cantidadProducir, tipo }, CostosUnidad);
+            return Reemplazar("proRecetaInsumos", ClaveComponente(), new[] { "cantidad", "cantidadPro", "tipo", "unidadMedida" }, new object[] { Conversions.ToDecimal(Cantidad), cantidadProducir, tipo, unidad_medida }, CostosUnidad);
         }
 
         /// <summary>Tells whether the cost row of codCosto exists for this recipe, stage and period (Grabar_Costo then replaces it).</summary>
@@ -198,11 +198,13 @@ namespace Produccion
             return codigo < 0 ? 0 : codigo;
         }
 
-        /// <summary>Inserts the recipe header with a new code (stored in cod_receta and CodReceta). A default
-        /// recipe takes the default flag off the article's other recipes.</summary>
+        /// <summary>Inserts the recipe header with a new code (stored in cod_receta and CodReceta): the first code after
+        /// the highest of DBA.RECETAS_ARTICULOS that proReceta does not hold either. A default recipe takes the default
+        /// flag off the article's other recipes.</summary>
         public static bool GuardarRecetaPredeterminada(ClsRecetas r)
         {
-            DataTable t = r.Consultar("SELECT COALESCE(MAX(cod_receta), 0) + 1 AS nuevo, (SELECT COUNT(*) FROM DBA.RECETAS_ARTICULOS WHERE cod_articulo = @cod_articulo) + 1 AS numero FROM DBA.RECETAS_ARTICULOS", P("@cod_articulo", r.cod_articulo));
+            DataTable t = r.Consultar("SELECT MIN(c) AS nuevo, (SELECT COUNT(*) FROM DBA.RECETAS_ARTICULOS WHERE cod_articulo = @cod_articulo) + 1 AS numero FROM (SELECT COALESCE(MAX(cod_receta), 0) + 1 AS c FROM DBA.RECETAS_ARTICULOS UNION SELECT codReceta + 1 FROM proReceta) n"
+                + " WHERE c > (SELECT COALESCE(MAX(cod_receta), 0) FROM DBA.RECETAS_ARTICULOS) AND c NOT IN (SELECT codReceta FROM proReceta)", P("@cod_articulo", r.cod_articulo));
             if (t == null) return false;
             r.cod_receta = Convert.ToInt64(t.Rows[0]["nuevo"]);
             if (!r.Ejecutar("INSERT INTO DBA.RECETAS_ARTICULOS (cod_receta, cod_articulo, cod_recta_articulo, nom_receta, periodo, predeterminada, unidad_medida_base, unidad_medida_alternativa, cantidad_unidad_medida_base, cantidad_unidad_medida_alternativa, registrado_por, creado, cod_creador) VALUES (@cod_receta, @cod_articulo, @numero, @nom_receta, @periodo, @predeterminada, @unidad_medida_base, @unidad_medida_alternativa, @cantidad_base, 0, @registrado_por, @creado, @cod_creador)",

@@ -187,7 +187,7 @@ namespace Produccion
 					da.SelectCommand.CommandText = strSQL;
 					da.Fill(DS, "Materias_Primas");
 					foreach (DataRow row in DS.Tables["Materias_Primas"].Rows)
-						DgvMateriasPrimas.Rows.Add(row["codEtapa"].ToString(), row["codbus"].ToString(), row["nomart"].ToString(), row["abruni"].ToString(), row["unidadMedida"].ToString(), row["cantidad"].ToString(), row["porcentaje"].ToString(), row["costo"].ToString(), row["costo2"].ToString(), row["costo3"].ToString(), row["costo4"].ToString(), row["costo5"].ToString(), row["costo6"].ToString(), row["costo7"].ToString(), row["costo8"].ToString(), row["costo9"].ToString(), row["costo10"].ToString(), row["costo11"].ToString(), row["costo12"].ToString());
+						DgvMateriasPrimas.Rows.Add(row["codEtapa"].ToString(), row["codbus"].ToString(), row["nomart"].ToString(), row["abruni"].ToString(), SeleccionarBase.Unidad(row["unidadMedida"]), row["cantidad"].ToString(), row["porcentaje"].ToString(), row["costo"].ToString(), row["costo2"].ToString(), row["costo3"].ToString(), row["costo4"].ToString(), row["costo5"].ToString(), row["costo6"].ToString(), row["costo7"].ToString(), row["costo8"].ToString(), row["costo9"].ToString(), row["costo10"].ToString(), row["costo11"].ToString(), row["costo12"].ToString());
 				}
 
 				if (tipo == 0 || tipo == 4)
@@ -220,7 +220,7 @@ namespace Produccion
 						renglon.Cells[codinsumo.Index].Value = RuntimeHelpers.GetObjectValue(row["codbus"]);
 						renglon.Cells[nominsumo.Index].Value = RuntimeHelpers.GetObjectValue(row["nomart"]);
 						renglon.Cells[DgvInsumoColumnUnidad.Index].Value = RuntimeHelpers.GetObjectValue(row["abruni"]);
-						renglon.Cells[DgvInsumosUnidadMedida.Index].Value = RuntimeHelpers.GetObjectValue(row["unidadMedida"]);
+						renglon.Cells[DgvInsumosUnidadMedida.Index].Value = SeleccionarBase.Unidad(row["unidadMedida"]);
 						renglon.Cells[DgvInsumoCantidad.Index].Value = RuntimeHelpers.GetObjectValue(row["cantidad"]);
 						// A production quantity of 0 is shown as 1, so a later division by this
 						// cell never divides by zero.

@@ -142,6 +142,7 @@ namespace Produccion
                     // The checkbox value is stored as a number: checked (true) becomes -1,
                     // unchecked becomes 0.
                     unareceta.porcentajemp = Conversions.ToInteger(XCA.Cells[DgvcolumMPCheckBox.Index].Value);
+                    unareceta.unidad_medida = unareceta.EncontrarUnidadPorCategoria(Convert.ToString(XCA.Cells[DgvMateriasPrimasUnidadMedida.Index].Value));
                     unareceta.CostoUnidad = Conversions.ToDecimal(XCA.Cells[DgvMateriasPrimasCostoEne.Index].Value);
                     unareceta.CostoUnidad2 = Conversions.ToDecimal(XCA.Cells[DgvMateriasPrimasCostoFeb.Index].Value);
                     unareceta.CostoUnidad3 = Conversions.ToDecimal(XCA.Cells[DgvMateriasPrimasCostoMar.Index].Value);
@@ -184,6 +185,7 @@ namespace Produccion
                     unareceta.codComponente = XCA.Cells[codinsumo.Index].Value.ToString();
                     unareceta.Cantidad = XCA.Cells[DgvInsumoCantidad.Index].Value.ToString();
                     unareceta.cantidadProducir = Conversions.ToDecimal(XCA.Cells[DgvInsumoCantidadPro.Index].Value);
+                    unareceta.unidad_medida = unareceta.EncontrarUnidadPorCategoria(Convert.ToString(XCA.Cells[DgvInsumosUnidadMedida.Index].Value));
                     // The type is set to 1 on the shared object. GuardarMP does not set it, so a
                     // raw material saved after this in the same session carries tipo 1.
                     unareceta.tipo = 1;

@@ -572,7 +572,8 @@ namespace Produccion
 
 
             //Validar que se ingrese la unidad alternativa
-            if (MedidaAlternativa > 0)
+            // A cleared base unit (Nuevo, Duplicar) has no equivalence to check.
+            if (MedidaBase > 0 && MedidaAlternativa > 0)
             {
 
                 // The base and alternative units must differ.
@@ -811,6 +812,7 @@ namespace Produccion
 
             //datagridview
             DgvEtapas.Rows.Clear();
+            DgvMaquinas.Rows.Clear();
             DgvMateriasPrimas.Rows.Clear();
             DgvInsumos.Rows.Clear();
 
@@ -975,8 +977,7 @@ namespace Produccion
                 DgvMateriasPrimas.Rows[j].Cells["canMP"].Value = Convert.ToDecimal(fila["cant"]);
 
 
-                // Raw material rows always carry stage code 3, which the save routine uses when
-                // checking for existing elements.
+                // Raw material rows always carry stage code 3.
                 DgvMateriasPrimas.Rows[j].Cells["ColumnCodEtapa"].Value = 3;
                 UserManager usrMan = new UserManager();
                 var cuenta = usrMan.BuscaCuenta(fila["registrado_por"].ToString());
@@ -2015,12 +2016,12 @@ namespace Produccion
             for (int j = 0; j <= DgvMateriasPrimas.RowCount - 1; j++)
             {
                 if (DgvMateriasPrimas.Rows[j].IsNewRow) continue;
-                // Existing raw materials are updated and new ones inserted. The element counter
-                // advances in both cases.
-                if (!unareceta.ExisteElementosMarteriasPrimas(Int64.Parse(txtcodreceta.Text), Int64.Parse(DgvMateriasPrimas.Rows[j].Cells["ColumnCodEtapa"].Value.ToString()), Int64.Parse(DgvMateriasPrimas.Rows[j].Cells["codMP"].Value.ToString())))
+                // Existing raw materials are updated and new ones inserted, under the selected stage and
+                // its element (its row), as the load joins them.
+                if (!unareceta.ExisteElementosMarteriasPrimas(Int64.Parse(txtcodreceta.Text), Int64.Parse(DgvEtapas.CurrentRow.Cells["DgvEtapasColumnCodEtapa"].Value.ToString()), Int64.Parse(DgvMateriasPrimas.Rows[j].Cells["codMP"].Value.ToString())))
                 {
                     unareceta.cod_receta = Convert.ToInt64(txtcodreceta.Text);
-                    unareceta.cod_etapa = Convert.ToInt64(DgvMateriasPrimas.Rows[j].Cells["ColumnCodEtapa"].Value);
+                    unareceta.cod_etapa = Convert.ToInt64(DgvEtapas.CurrentRow.Cells["DgvEtapasColumnCodEtapa"].Value);
                     unareceta.cod_articulo_ref = Convert.ToInt64(DgvMateriasPrimas.Rows[j].Cells["codMP"].Value);
                     unareceta.cantidad = Convert.ToDecimal(DgvMateriasPrimas.Rows[j].Cells["canMP"].Value);
                     unareceta.unidad_medida = Convert.ToInt32(unareceta.EncontrarUnidadPorCategoria(DgvMateriasPrimas.Rows[j].Cells["DgvMateriasPrimasUnidadMedida"].Value.ToString())); ;
@@ -2028,42 +2029,36 @@ namespace Produccion
                     unareceta.creado = DateTime.Now;
                     unareceta.modificado = null;
                     unareceta.modificado_por = null;
-                    unareceta.ELEMENTO_ETAPA = ELEMENTO_ETAPA;
+                    unareceta.ELEMENTO_ETAPA = DgvEtapas.CurrentRow.Index;
                     unareceta.cod_creador = Sistema.usuario.codigo;
                     unareceta.cod_modificador = "";
 
                     unareceta.GuardarDatosMatPrimasEtapasBD();
-
-                    ELEMENTO_ETAPA ++;
                 }
                 else
                 {
                     unareceta.cod_receta = Convert.ToInt64(txtcodreceta.Text);
-                    unareceta.cod_etapa = Convert.ToInt64(DgvMateriasPrimas.Rows[j].Cells["ColumnCodEtapa"].Value);
+                    unareceta.cod_etapa = Convert.ToInt64(DgvEtapas.CurrentRow.Cells["DgvEtapasColumnCodEtapa"].Value);
                     unareceta.cod_articulo_ref = Convert.ToInt64(DgvMateriasPrimas.Rows[j].Cells["codMP"].Value);
                     unareceta.cantidad = Convert.ToDecimal(DgvMateriasPrimas.Rows[j].Cells["canMP"].Value);
                     unareceta.unidad_medida = Convert.ToInt32(unareceta.EncontrarUnidadPorCategoria(DgvMateriasPrimas.Rows[j].Cells["DgvMateriasPrimasUnidadMedida"].Value.ToString())); ;
                     unareceta.modificado_por = Sistema.usuario.nombre;
                     unareceta.modificado = System.DateTime.Now;
-                    // On update the element is set to the row's stage code, not to the counter.
-                    unareceta.ELEMENTO_ETAPA = Convert.ToInt32(DgvMateriasPrimas.Rows[j].Cells["ColumnCodEtapa"].Value);
+                    unareceta.ELEMENTO_ETAPA = DgvEtapas.CurrentRow.Index;
                     unareceta.cod_modificador = Sistema.usuario.codigo;
 
                     unareceta.ActulizarDatosMateriasPrimasEtapas();
-                    ELEMENTO_ETAPA++;
                 }
 
             }
 
-            int ELEMENTO_ETAPA2 = 0;
-
             ////Guardar los insumos
             for (int j = 0; j <= DgvInsumos.RowCount - 1; j++)
             {
-                if (!unareceta.ExisteElementosMarteriasPrimas(Int64.Parse(txtcodreceta.Text), Int64.Parse(DgvInsumos.Rows[j].Cells["ColumnCodEtapa"].Value.ToString()), Int64.Parse(DgvInsumos.Rows[j].Cells["codinsumo"].Value.ToString())))
+                if (!unareceta.ExisteElementosMarteriasPrimas(Int64.Parse(txtcodreceta.Text), Int64.Parse(DgvEtapas.CurrentRow.Cells["DgvEtapasColumnCodEtapa"].Value.ToString()), Int64.Parse(DgvInsumos.Rows[j].Cells["codinsumo"].Value.ToString())))
                 {
                     unareceta.cod_receta = Convert.ToInt64(txtcodreceta.Text);
-                    unareceta.cod_etapa = Convert.ToInt64(DgvInsumos.Rows[j].Cells["ColumnCodEtapa"].Value);
+                    unareceta.cod_etapa = Convert.ToInt64(DgvEtapas.CurrentRow.Cells["DgvEtapasColumnCodEtapa"].Value);
                     unareceta.cod_articulo_ref = Convert.ToInt64(DgvInsumos.Rows[j].Cells["codinsumo"].Value);
                     unareceta.cantidad = Convert.ToDecimal(DgvInsumos.Rows[j].Cells["DgvInsumoCantidad"].Value);
                     unareceta.unidad_medida = Convert.ToInt32(unareceta.EncontrarUnidadPorCategoria(DgvInsumos.Rows[j].Cells["DgvInsumosUnidadMedida"].Value.ToString())); ;
@@ -2071,30 +2066,26 @@ namespace Produccion
                     unareceta.creado = DateTime.Now;
                     unareceta.modificado = null;
                     unareceta.modificado_por = null;
-                    unareceta.ELEMENTO_ETAPA = ELEMENTO_ETAPA2;
+                    unareceta.ELEMENTO_ETAPA = DgvEtapas.CurrentRow.Index;
                     unareceta.cod_creador = Sistema.usuario.codigo;
                     unareceta.cod_modificador = "";
 
                     unareceta.GuardarDatosMatPrimasEtapasBD();
-                    
-                    ELEMENTO_ETAPA2++;
                 }
                 else
                 {
                     unareceta.cod_receta = Convert.ToInt64(txtcodreceta.Text);
-                    unareceta.cod_etapa = Convert.ToInt64(DgvInsumos.Rows[j].Cells["ColumnCodEtapa"].Value);
+                    unareceta.cod_etapa = Convert.ToInt64(DgvEtapas.CurrentRow.Cells["DgvEtapasColumnCodEtapa"].Value);
                     unareceta.cod_articulo_ref = Convert.ToInt64(DgvInsumos.Rows[j].Cells["codinsumo"].Value);
                     unareceta.cantidad = Convert.ToDecimal(DgvInsumos.Rows[j].Cells["DgvInsumoCantidad"].Value);
                     unareceta.unidad_medida = Convert.ToInt32(unareceta.EncontrarUnidadPorCategoria(DgvInsumos.Rows[j].Cells["DgvInsumosUnidadMedida"].Value.ToString())); ;
                     unareceta.modificado_por = Sistema.usuario.nombre;
                     unareceta.modificado = System.DateTime.Now;
-                    unareceta.ELEMENTO_ETAPA = ELEMENTO_ETAPA2;
+                    unareceta.ELEMENTO_ETAPA = DgvEtapas.CurrentRow.Index;
                     unareceta.cod_modificador = Sistema.usuario.codigo;
                     
 
                     unareceta.ActulizarDatosMateriasPrimasEtapas();
-                    
-                    ELEMENTO_ETAPA2++;
                 }
 
             }
@@ -2232,8 +2223,8 @@ namespace Produccion
         }
 
         /// <summary>
-        /// Keeps the recipe name as "COPIA DE '...'", the article, units and grids, but clears the
-        /// code. The next save then inserts a new recipe.
+        /// Keeps the recipe name as "COPIA DE '...'" and the article, but clears the code and
+        /// grids. The next save then inserts a new recipe.
         /// </summary>
         private void BtnDuplicar_Click(object sender, EventArgs e)
         {
@@ -2243,10 +2234,22 @@ namespace Produccion
             txtNomReceta.Text = $"COPIA DE '{txtNomReceta.Text}'";
             txtcodreceta.Text = "";
 
+            CmbUnidad.SelectedIndex = -1;
+            CmbUnidadAlt.SelectedIndex = -1;
+            TxtCantidadBase.Value = 0;
+
             lblCreado.Text = "";
             lblCreadoPor.Text = "";
             lblModificado.Text = "";
             lblModificadoPor.Text = "";
+
+            DgvMateriasPrimas.Rows.Clear();
+            DgvInsumos.Rows.Clear();
+            DgvEtapas.Rows.Clear();
+            DgvMaquinas.Rows.Clear();
+            DgvProductosTerminados.Rows.Clear();
+            DgvMezclas.Rows.Clear();
+            DgvCostos.Rows.Clear();
 
             //Registros
             BtnEliminar.Enabled = false;

@@ -102,7 +102,7 @@ namespace Produccion
                     fila.Cells[celda.Key].Value = celda.Value(Eleccion);
         }
 
-        protected static string Unidad(object codigo)
+        internal static string Unidad(object codigo)
         {
             int i = codigo is DBNull ? 0 : Convert.ToInt32(codigo);
             return i > 0 && i < ControlUnimedida.UM_NEMONICO.Length ? ControlUnimedida.UM_NEMONICO[i] : "";

@@ -82,6 +82,12 @@ namespace Produccion.Tests
             for (int c = 0; c < valores.Length; c++) grilla.Rows[i].Cells[c].Value = valores[c];
         }
 
+        /// <summary>The grid's rows as "code unit quantity", in order.</summary>
+        private static string[] Filas(DataGridView grilla, string codigo, string unidad, string cantidad)
+        {
+            return grilla.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => r.Cells[codigo].Value + " " + r.Cells[unidad].Value + " " + Convert.ToDecimal(r.Cells[cantidad].Value).ToString("0.##")).OrderBy(x => x).ToArray();
+        }
+
         private FrmRecetas Abrir()
         {
             var f = new FrmRecetas();
@@ -160,17 +166,21 @@ namespace Produccion.Tests
         [Fact]
         public void NuevaReceta_GuardaCabeceraPredeterminadaConSusUnidades()
         {
+            // Code 6001 is held by a recipe that is only in proReceta.
+            Sql("INSERT INTO proReceta (codReceta, codArticulo, periodo, nomReceta) VALUES (6001, '6104', 2040, 'SOLO PRORECETA')");
+
             string codigo = RecetaNueva(Abrir());
 
-            Assert.Equal("6001", codigo);
-            DataRow cabecera = Tabla("SELECT * FROM dba.recetas_articulos WHERE cod_receta = 6001").Rows[0];
+            Assert.Equal("6002", codigo);
+            Assert.Equal("SOLO PRORECETA", Tabla("SELECT nomReceta FROM proReceta WHERE codReceta = 6001").Rows[0][0]);
+            DataRow cabecera = Tabla("SELECT * FROM dba.recetas_articulos WHERE cod_receta = 6002").Rows[0];
             Assert.Equal("RECETA JABON", cabecera["nom_receta"]);
             Assert.Equal(6101L, Convert.ToInt64(cabecera["cod_articulo"]));
             Assert.Equal(1, Convert.ToInt32(cabecera["predeterminada"]));
             Assert.Equal(Periodo, Convert.ToInt32(cabecera["periodo"]));
             Assert.Equal(new[] { 2, 3 }, new[] { Convert.ToInt32(cabecera["unidad_medida_base"]), Convert.ToInt32(cabecera["unidad_medida_alternativa"]) });
             Assert.Equal(10m, Convert.ToDecimal(cabecera["cantidad_unidad_medida_base"]));
-            DataRow receta = Tabla("SELECT * FROM proReceta WHERE codReceta = 6001 AND periodo = 2040").Rows[0];
+            DataRow receta = Tabla("SELECT * FROM proReceta WHERE codReceta = 6002 AND periodo = 2040").Rows[0];
             Assert.Equal("RECETA JABON", receta["nomReceta"]);
             Assert.Equal("6101", receta["codArticulo"]);
         }
@@ -219,9 +229,11 @@ namespace Produccion.Tests
         }
 
         [Fact]
-        public void MateriasPrimasEInsumos_SeGuardanYSeLeenDesdeElListado()
+        public void MateriasPrimasEInsumos_SeGuardanYSeLeenIgualDesdeElListadoYConElBuscador()
         {
             string codigo = RecetaNueva(Abrir());
+            Sql("INSERT INTO dba.etapas (cod_etapa, nom_etapa) VALUES (6001, 'MEZCLADO 6001') ON CONFLICT DO NOTHING");
+            Sql("INSERT INTO dba.articulos (cod_articulo, nom_articulo, cod_umedida) VALUES (6102, 'SEBO 6102', 2), (6103, 'CAJA 6103', 3), (6104, 'JABON BARRA 6104', 3) ON CONFLICT DO NOTHING");
 
             Assert.Equal(new[] { 6102L, 6103L }, Tabla("SELECT cod_articulo FROM dba.recetas_materias_primas WHERE cod_receta = " + codigo + " ORDER BY cod_articulo").Rows.Cast<DataRow>().Select(r => Convert.ToInt64(r[0])));
             var f = AbrirDesdeListado(codigo);
@@ -237,6 +249,19 @@ namespace Produccion.Tests
             Assert.Equal("6103", insumo.Cells["codinsumo"].Value);
             Assert.Equal(2m, Convert.ToDecimal(insumo.Cells["DgvInsumoCantidad"].Value));
             Assert.Equal(7m, Convert.ToDecimal(insumo.Cells["DgvInsumosCostoEne"].Value));
+
+            // A second raw material, saved with the recipe loaded by its code.
+            ConDialogos(() => { Fila(f.DgvMateriasPrimas, "6001", "6104", "JABON BARRA 6104", "UN", "UNIDADES", 3m, false, 30m, 30m); f.BtnGuardar.PerformClick(); });
+
+            string[] unidades = { "6102 2", "6103 3", "6104 3" };
+            Assert.Equal(unidades, Tabla("SELECT cod_articulo, unidad_medida FROM dba.recetas_materias_primas WHERE cod_receta = " + codigo + " ORDER BY cod_articulo").Rows.Cast<DataRow>().Select(r => r[0] + " " + r[1]));
+            Assert.Equal(unidades, Tabla("SELECT codComponente, unidadMedida FROM proRecetaMP WHERE codReceta = " + codigo + " UNION ALL SELECT codComponente, unidadMedida FROM proRecetaInsumos WHERE codReceta = " + codigo + " ORDER BY 1").Rows.Cast<DataRow>().Select(r => r[0] + " " + r[1]));
+            var g = AbrirDesdeListado(codigo);
+            Assert.Equal(new[] { "6102 KILOGRAMOS 4", "6104 UNIDADES 3" }, Filas(g.DgvMateriasPrimas, "codMP", "DgvMateriasPrimasUnidadMedida", "canMP"));
+            Assert.Equal(new[] { "6103 UNIDADES 2" }, Filas(g.DgvInsumos, "codinsumo", "DgvInsumosUnidadMedida", "DgvInsumoCantidad"));
+            var h = Abrir();
+            ConDialogos(() => Entorno.Clic(Control<Button>(h, "Button8")), Elegir("cod_receta", codigo));
+            Assert.Equal(new[] { "6102 KILOGRAMOS 4", "6103 UNIDADES 2", "6104 UNIDADES 3" }, Filas(h.DgvMateriasPrimas, "codMP", "DgvMateriasPrimasUnidadMedida", "canMP"));
         }
 
         [Fact]
@@ -287,7 +312,7 @@ namespace Produccion.Tests
         }
 
         [Fact]
-        public void Duplicar_GuardaUnaCopiaConSusEtapasYElementos()
+        public void Duplicar_GuardaLaCabeceraDeUnaCopiaConElNombreYElArticuloSinUnidadesNiGrillas()
         {
             string codigo = RecetaNueva(Abrir());
             var f = AbrirDesdeListado(codigo);
@@ -296,13 +321,11 @@ namespace Produccion.Tests
 
             DataRow copia = Tabla("SELECT * FROM dba.recetas_articulos WHERE cod_receta = 6002").Rows[0];
             Assert.Equal("COPIA DE 'RECETA JABON'", copia["nom_receta"]);
-            Assert.Equal(2, Convert.ToInt32(copia["unidad_medida_base"]));
-            Assert.Equal(1, Tabla("SELECT cod_maquina FROM dba.recetas_maquinas WHERE cod_receta = 6002").Rows.Count);
-            Assert.Equal(1, Tabla("SELECT codEtapa FROM proRecetaEtapas WHERE codReceta = 6002").Rows.Count);
-            Assert.Equal(1, Tabla("SELECT codComponente FROM proRecetaMP WHERE codReceta = 6002").Rows.Count);
+            Assert.Equal(new[] { 6101m, 0m, 0m, 0m }, new[] { "cod_articulo", "unidad_medida_base", "unidad_medida_alternativa", "cantidad_unidad_medida_base" }.Select(c => Convert.ToDecimal(copia[c])));
+            Assert.Equal(0, Tabla("SELECT cod_maquina FROM dba.recetas_maquinas WHERE cod_receta = 6002 UNION ALL SELECT cod_etapa FROM dba.recetas_etapas WHERE cod_receta = 6002").Rows.Count);
             // The copy is now the article's default recipe.
             Assert.Equal(0, Convert.ToInt32(Tabla("SELECT predeterminada FROM dba.recetas_articulos WHERE cod_receta = " + codigo).Rows[0][0]));
-            Assert.Equal(new[] { "6002" }, Tabla("SELECT codReceta FROM proReceta WHERE codArticulo = '6101' AND predeterminada = 1").Rows.Cast<DataRow>().Select(r => r[0].ToString()));
+            Assert.Equal(0, Convert.ToInt32(Tabla("SELECT predeterminada FROM proReceta WHERE codReceta = " + codigo).Rows[0][0]));
         }
 
         [Fact]
@@ -327,6 +350,8 @@ namespace Produccion.Tests
             Sql("INSERT INTO dba.articulos (cod_articulo, nom_articulo, cod_umedida) VALUES (6102, 'SEBO 6102', 2) ON CONFLICT DO NOTHING");
             var f = Abrir();
 
+            // Loaded twice: the second load leaves none of the first's rows.
+            ConDialogos(() => Entorno.Clic(Control<Button>(f, "Button8")), Elegir("cod_receta", "6001"));
             ConDialogos(() => Entorno.Clic(Control<Button>(f, "Button8")), Elegir("cod_receta", "6001"));
 
             Assert.Equal("6001", f.txtcodreceta.Text);
@@ -335,6 +360,7 @@ namespace Produccion.Tests
             Assert.Equal("6001", f.DgvEtapas.Rows[0].Cells["DgvEtapasColumnCodEtapa"].Value);
             Assert.Equal("6001", f.DgvMaquinas.Rows[0].Cells["codmaquina"].Value);
             Assert.Equal(3m, f.DgvMaquinas.Rows[0].Cells["dgvmaquinacantidad"].Value);
+            Assert.Equal(1, f.DgvMaquinas.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
             Assert.Equal("6102", f.DgvMateriasPrimas.Rows[0].Cells["codMP"].Value);
         }
 
