@@ -40,8 +40,6 @@ namespace Produccion
         private void BtnLeer_Click(object sender, EventArgs e)
         {
             tEtapas = new OrdenProduccion(MdlVariables.StrCon).EtapasOpAll();
-            foreach (DataColumn columna in tEtapas.Columns)
-                columna.ReadOnly = false;
             tEtapas.DefaultView.RowFilter = "idOp = " + Conversions.ToInteger("0" + txtNumeroOP.Text.Trim());
             tEtapas.DefaultView.Sort = "linea";
             DgvEtapas.DataSource = tEtapas.DefaultView;
