@@ -553,11 +553,12 @@ namespace Produccion
 
         /// <summary>
         /// Fills the branch filters of the releases and materials lists: "TODAS" (0) first, then
-        /// the branches.
+        /// the branches; the values are text, as the user's branch (MdlVariables.sucursal_usuario)
+        /// that presets the releases filter.
         /// </summary>
         private void llenaComboSucursal()
         {
-            var da = new SqlDataAdapter("SELECT 0 AS codsuc, 'TODAS' AS nomsuc UNION ALL SELECT codsuc, nomsuc FROM priSucursales", MdlVariables.StrCon);
+            var da = new SqlDataAdapter("SELECT '0' AS codsuc, 'TODAS' AS nomsuc UNION ALL SELECT CAST(codsuc AS varchar(10)), nomsuc FROM priSucursales", MdlVariables.StrCon);
             var ds = new DataSet();
             da.Fill(ds);
             foreach (ComboBox combo in new[] { cmbSucursalLiberacion, cmbSucursalMat })

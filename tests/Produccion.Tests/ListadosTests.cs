@@ -58,11 +58,11 @@ namespace Produccion.Tests
             }
         }
 
-        /// <summary>Shows the main window with config.ini pointing at the stand-in of Entorno.</summary>
-        internal static FrmMenuPrincipal Abrir()
+        /// <summary>Shows the main window with config.ini pointing at servidor, else at the stand-in of Entorno.</summary>
+        internal static FrmMenuPrincipal Abrir(string servidor = null)
         {
             string ini = Path.Combine(Path.GetDirectoryName(typeof(FrmMenuPrincipal).Assembly.Location), "config.ini");
-            string servidor = Environment.GetEnvironmentVariable("PRODUCCION_SERVIDOR") ?? "127.0.0.1,1433";
+            servidor = servidor ?? Environment.GetEnvironmentVariable("PRODUCCION_SERVIDOR") ?? "127.0.0.1,1433";
             File.WriteAllLines(ini, File.ReadAllLines(ini).Select(l => l.StartsWith("servidor=") ? "servidor=" + servidor : l).ToArray());
             var menu = new FrmMenuPrincipal();
             menu.Show();
@@ -203,9 +203,15 @@ namespace Produccion.Tests
                 Assert.Equal(0m, Convert.ToDecimal(f1.Cells["costoMaquinaria"].Value));
                 Assert.Equal(1, grilla.Columns.Cast<DataGridViewColumn>().Count(c => c.Name == "CheckBox"));
 
-                menu.cmbSucursalLiberacion.SelectedValue = 4001;
-                menu.ButtonX1.PerformClick();
+                // A user of branch 4001 gets the list preset to that branch, with its costs.
+                Sql("DELETE FROM proUsuarios WHERE login_id = 'usr4001'");
+                Sql("INSERT INTO proUsuarios (login_id, codsuc) VALUES ('usr4001', 4001)");
+                MdlVariables.login_id = "usr4001";
+                MdlVariables.Insertar_Log(true);
+                menu.ButtonX3.PerformClick();
+                Entorno.ConDialogos(menu.BtnLiberacionesOP.PerformClick, Responder(DialogResult.OK));
                 Assert.Equal(new[] { l1, l2 }, Filas(grilla, "idOP").Select(r => Convert.ToInt32(r.Cells["id"].Value)));
+                Assert.Equal(50m, Convert.ToDecimal(Filas(grilla, "idOP")[1].Cells["CostoMP"].Value));
                 Assert.Equal(1, grilla.Columns.Cast<DataGridViewColumn>().Count(c => c.Name == "CheckBox"));
 
                 menu.SeleccionarTodosToolStripMenuItem.PerformClick();
@@ -225,6 +231,7 @@ namespace Produccion.Tests
             }
             finally
             {
+                MdlVariables.login_id = "produccion";
                 Cerrar(menu);
             }
         }
