@@ -45,12 +45,20 @@ namespace Produccion
 
         /// <summary>
         /// Reads the host of the login's newest session into hostObus. False when the login has no
-        /// session. A failed connection throws, and says nothing about the session.
+        /// session. A database error is logged and changes nothing: hostObus and the answer stay
+        /// those of the last read.
         /// </summary>
         public bool LeerUsuarioObusToken()
         {
-            object host = Valor("SELECT TOP(1) hostname FROM peldarex.dbo.[Log] WHERE login_id = @login_id AND sistema = 'Produccion' ORDER BY id_log DESC", MdlVariables.login_id);
-            _hostObus = host == null || host is DBNull ? null : Conversions.ToString(host);
+            try
+            {
+                object host = Valor("SELECT TOP(1) hostname FROM peldarex.dbo.[Log] WHERE login_id = @login_id AND sistema = 'Produccion' ORDER BY id_log DESC", MdlVariables.login_id);
+                _hostObus = host == null || host is DBNull ? null : Conversions.ToString(host);
+            }
+            catch (SqlException ex)
+            {
+                MdlVariables.Log(MdlVariables.dirdellog, "ERROR – Sesion usuario: " + ex.Message, null);
+            }
             return _hostObus != null;
         }
 

@@ -1,5 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
+using System.Net;
+using System.Net.Sockets;
 using System.Windows.Forms;
 using Produccion.My;
 using Xunit;
@@ -86,16 +89,65 @@ namespace Produccion.Tests
             }
         }
 
+        /// <summary>
+        /// The stand-in behind a port of its own, the server the window is opened on: Cerrar drops the port and its
+        /// connections (the database is unreachable), Abrir takes the same port again.
+        /// </summary>
+        private sealed class Puerta
+        {
+            private readonly string[] destino;
+            private readonly List<TcpClient> abiertas = new List<TcpClient>();
+            private TcpListener oido;
+            public int Puerto;
+
+            public Puerta(string servidor)
+            {
+                destino = servidor.Split(',');
+                Abrir();
+            }
+
+            public void Abrir()
+            {
+                oido = new TcpListener(IPAddress.Loopback, Puerto);
+                oido.Server.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.ReuseAddress, true);
+                oido.Start();
+                Puerto = ((IPEndPoint)oido.LocalEndpoint).Port;
+                oido.BeginAcceptTcpClient(Aceptar, oido);
+            }
+
+            private void Aceptar(IAsyncResult r)
+            {
+                var o = (TcpListener)r.AsyncState;
+                try
+                {
+                    TcpClient cliente = o.EndAcceptTcpClient(r), servidor = new TcpClient(destino[0], int.Parse(destino[1]));
+                    lock (abiertas) abiertas.AddRange(new[] { cliente, servidor });
+                    cliente.GetStream().CopyToAsync(servidor.GetStream()).ContinueWith(t => servidor.Close());
+                    servidor.GetStream().CopyToAsync(cliente.GetStream()).ContinueWith(t => cliente.Close());
+                    o.BeginAcceptTcpClient(Aceptar, o);
+                }
+                catch (Exception) { } // the door was closed
+            }
+
+            public void Cerrar()
+            {
+                oido.Stop();
+                lock (abiertas) { abiertas.ForEach(c => c.Close()); abiertas.Clear(); }
+            }
+        }
+
         [Fact]
         public void Sensor_MarcaLaConexionYSesionEnOtroEquipoCierra()
         {
-            var menu = ListadosTests.Abrir();
-            string servidor = MdlVariables.mi_Servidor;
+            var puerta = new Puerta(Environment.GetEnvironmentVariable("PRODUCCION_SERVIDOR") ?? "127.0.0.1,1433");
+            var menu = ListadosTests.Abrir("127.0.0.1," + puerta.Puerto);
             try
             {
-                MdlVariables.mi_Servidor = "127.0.0.1,1";
+                puerta.Cerrar();
                 Assert.True(Esperar(() => menu.bd_OFF.Visible && !menu.bd_ON.Visible, 15));
-                MdlVariables.mi_Servidor = servidor;
+                // The session check (every 3 s) reads during the outage as well.
+                Esperar(() => false, 4);
+                puerta.Abrir();
                 Assert.True(Esperar(() => menu.bd_ON.Visible && !menu.bd_OFF.Visible, 15));
                 Assert.Contains("Conexión Reestablecida", MdlVariables.msjballoon2);
 
@@ -106,9 +158,9 @@ namespace Produccion.Tests
             }
             finally
             {
-                MdlVariables.mi_Servidor = servidor;
                 MdlVariables.Insertar_Log(true);
                 ListadosTests.Cerrar(menu);
+                puerta.Cerrar();
             }
         }
     }
