@@ -45,8 +45,8 @@ namespace Produccion
 
         /// <summary>
         /// Reads the host of the login's newest session into hostObus. False when the login has no
-        /// session. A database error is logged and changes nothing: hostObus and the answer stay
-        /// those of the last read.
+        /// session. A database error is written to the log file (the session check reads on a worker
+        /// thread, with no UI) and changes nothing: hostObus and the answer stay those of the last read.
         /// </summary>
         public bool LeerUsuarioObusToken()
         {
@@ -57,7 +57,7 @@ namespace Produccion
             }
             catch (SqlException ex)
             {
-                MdlVariables.Log(MdlVariables.dirdellog, "ERROR – Sesion usuario: " + ex.Message, null);
+                MdlVariables.ErrorLog(MdlVariables.dirdellog, "ERROR – Sesion usuario: " + ex.Message);
             }
             return _hostObus != null;
         }
