@@ -35,11 +35,11 @@ namespace Produccion
             this.dgvParametros.AllowUserToAddRows = false; this.dgvParametros.AllowUserToDeleteRows = false; this.dgvParametros.RowHeadersVisible = false;
             this.dgvParametros.Columns.AddRange(new DataGridViewColumn[] { this.colParametro, this.colValor });
             this.dgvParametros.Location = new Point(10, 10); this.dgvParametros.Name = "dgvParametros"; this.dgvParametros.Size = new Size(340, 400);
-            this.colSubModulo.DataPropertyName = "SubModulo"; this.colSubModulo.HeaderText = "Proceso"; this.colSubModulo.Name = "DgvColumnsProceso"; this.colSubModulo.Width = 110;
+            this.colSubModulo.HeaderText = "Proceso"; this.colSubModulo.Name = "DgvColumnsProceso"; this.colSubModulo.Width = 110;
             this.colSubModulo.Items.AddRange(new object[] { "EMISIÓN OP", "LIBERACIÓN OP" });
-            this.colTipoReceptor.DataPropertyName = "tipoReceptor"; this.colTipoReceptor.HeaderText = "Tipo"; this.colTipoReceptor.Name = "DgvColumsTipo"; this.colTipoReceptor.Width = 60;
-            this.colEmailReceptor.DataPropertyName = "EmailReceptor"; this.colEmailReceptor.HeaderText = "Email"; this.colEmailReceptor.Name = "DgvColumnsEmail"; this.colEmailReceptor.Width = 160;
-            this.colNombreReceptor.DataPropertyName = "NombreReceptor"; this.colNombreReceptor.HeaderText = "Nombre"; this.colNombreReceptor.Name = "DgvColumnsNombre"; this.colNombreReceptor.Width = 130;
+            this.colTipoReceptor.HeaderText = "Tipo"; this.colTipoReceptor.Name = "DgvColumsTipo"; this.colTipoReceptor.Width = 60;
+            this.colEmailReceptor.HeaderText = "Email"; this.colEmailReceptor.Name = "DgvColumnsEmail"; this.colEmailReceptor.Width = 160;
+            this.colNombreReceptor.HeaderText = "Nombre"; this.colNombreReceptor.Name = "DgvColumnsNombre"; this.colNombreReceptor.Width = 130;
             this.dgvCorreos.AutoGenerateColumns = false; this.dgvCorreos.RowHeadersVisible = false;
             this.dgvCorreos.Columns.AddRange(new DataGridViewColumn[] { this.colSubModulo, this.colTipoReceptor, this.colEmailReceptor, this.colNombreReceptor });
             this.dgvCorreos.Location = new Point(360, 30); this.dgvCorreos.Name = "dgvCorreos"; this.dgvCorreos.Size = new Size(480, 250);
