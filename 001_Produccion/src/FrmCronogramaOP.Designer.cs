@@ -5,7 +5,7 @@ namespace Produccion
     {
         private System.ComponentModel.IContainer components;
         internal DevComponents.DotNetBar.LabelX LabelX1;
-        internal DevComponents.DotNetBar.Controls.TextBoxX txtMaquina;
+        internal System.Windows.Forms.NumericUpDown txtMaquina;
         internal DevComponents.DotNetBar.ButtonX BtnActualizar;
         internal DevComponents.DotNetBar.Controls.DataGridViewX DgvCronograma;
 
@@ -21,7 +21,7 @@ namespace Produccion
         private void InitializeComponent()
         {
             this.LabelX1 = new DevComponents.DotNetBar.LabelX { Text = "Máquina (0 = todas)", Location = new System.Drawing.Point(10, 10), AutoSize = true };
-            this.txtMaquina = new DevComponents.DotNetBar.Controls.TextBoxX { Name = "txtMaquina", Text = "0", Location = new System.Drawing.Point(130, 10), Width = 60 };
+            this.txtMaquina = new System.Windows.Forms.NumericUpDown { Name = "txtMaquina", Maximum = 99999, Location = new System.Drawing.Point(130, 10), Width = 60 };
             this.BtnActualizar = new DevComponents.DotNetBar.ButtonX { Name = "BtnActualizar", Text = "Actualizar", Location = new System.Drawing.Point(200, 8), Size = new System.Drawing.Size(90, 25) };
             this.DgvCronograma = new DevComponents.DotNetBar.Controls.DataGridViewX { Name = "DgvCronograma", Location = new System.Drawing.Point(10, 40), Size = new System.Drawing.Size(950, 400), ReadOnly = true };
             this.DgvCronograma.AllowUserToAddRows = false;

@@ -17,7 +17,7 @@ namespace Produccion
         private void BtnActualizar_Click(object sender, EventArgs e)
         {
             DataView etapas = new OrdenProduccion(MdlVariables.StrCon).EtapasOpAll().DefaultView;
-            int maquina = Conversions.ToInteger("0" + txtMaquina.Text.Trim());
+            int maquina = (int)txtMaquina.Value;
             etapas.RowFilter = maquina == 0 ? "" : "maquina = " + maquina;
             etapas.Sort = "maquina, inicio";
             DgvCronograma.DataSource = etapas;

@@ -11,8 +11,8 @@ namespace Produccion
         internal TextBoxX TxtIdLiberacion;
         internal LabelX LblOP;
         internal LabelX LblCosto;
-        internal TextBoxX TxtParteEntrada;
-        internal TextBoxX TxtParteRechazo;
+        internal NumericUpDown TxtParteEntrada;
+        internal NumericUpDown TxtParteRechazo;
         internal ButtonX BtnGrabar;
         internal LabelX LblEstado;
 
@@ -34,8 +34,8 @@ namespace Produccion
             this.TxtIdLiberacion = new TextBoxX { Name = "TxtIdLiberacion", Width = 100 };
             this.LblOP = new LabelX { Name = "LblOP", AutoSize = true };
             this.LblCosto = new LabelX { Name = "LblCosto", AutoSize = true };
-            this.TxtParteEntrada = new TextBoxX { Name = "TxtParteEntrada", Width = 100 };
-            this.TxtParteRechazo = new TextBoxX { Name = "TxtParteRechazo", Width = 100 };
+            this.TxtParteEntrada = new NumericUpDown { Name = "TxtParteEntrada", Maximum = int.MaxValue, Width = 100 };
+            this.TxtParteRechazo = new NumericUpDown { Name = "TxtParteRechazo", Maximum = int.MaxValue, Width = 100 };
             this.BtnGrabar = new ButtonX { Name = "BtnGrabar", Text = "Grabar", Enabled = false };
             this.LblEstado = new LabelX { Name = "LblEstado", AutoSize = true };
             var tabla = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 2, AutoSize = true };

@@ -45,21 +45,21 @@ namespace Produccion
             int etapa = lib["etapa"] is DBNull ? 0 : Conversions.ToInteger(lib["etapa"]);
             LblOP.Text = "OP " + unaOp.IdOp + "   Artículo " + lib["codbus"] + "   Aceptado " + cantidad + "   Rechazado " + lib["cantidadBaseRechazada"];
             LblCosto.Text = "Costo unitario " + unaOp.CostoUnitario(ref fecha, ref cantidad, ref etapa).ToString("N4");
-            TxtParteEntrada.Text = lib["parteentrada"].ToString();
-            TxtParteRechazo.Text = lib["parteentradarechazado"].ToString();
+            TxtParteEntrada.Value = lib["parteentrada"] is DBNull ? 0 : Conversions.ToDecimal(lib["parteentrada"]);
+            TxtParteRechazo.Value = lib["parteentradarechazado"] is DBNull ? 0 : Conversions.ToDecimal(lib["parteentradarechazado"]);
         }
 
         private void BtnGrabar_Click(object sender, EventArgs e)
         {
-            unaOp.parteentrada = Conversions.ToInteger("0" + TxtParteEntrada.Text.Trim());
-            unaOp.parteentradarechazo = Conversions.ToInteger("0" + TxtParteRechazo.Text.Trim());
+            unaOp.parteentrada = (int)TxtParteEntrada.Value;
+            unaOp.parteentradarechazo = (int)TxtParteRechazo.Value;
             bool grabado = unaOp.LiberacionActualizaParteEntrada() && unaOp.LiberacionActualizaParteEntradaRechazo();
             int pedido = unaOp.parteentrada;
             CargarLiberacion(Conversions.ToLong(unaOp.id));
             if (!grabado)
                 LblEstado.Text = "No se pudo grabar el parte de entrada";
-            else if (TxtParteEntrada.Text != pedido.ToString())
-                LblEstado.Text = "La liberación ya tenía el parte de entrada " + TxtParteEntrada.Text;
+            else if (TxtParteEntrada.Value != pedido)
+                LblEstado.Text = "La liberación ya tenía el parte de entrada " + TxtParteEntrada.Value;
             else
                 LblEstado.Text = "Parte de entrada grabado";
         }

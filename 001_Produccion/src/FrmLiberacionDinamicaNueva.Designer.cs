@@ -10,7 +10,7 @@ namespace Produccion
         private System.ComponentModel.IContainer components;
         internal DateTimePicker DtpFecIni;
         internal DateTimePicker DtpFecFin;
-        internal TextBoxX TxtEtapa;
+        internal NumericUpDown TxtEtapa;
         internal ButtonX BtnBuscar;
         internal ButtonX BtnEliminar;
         internal DataGridViewX DgvLiberaciones;
@@ -32,7 +32,7 @@ namespace Produccion
         {
             this.DtpFecIni = new DateTimePicker { Name = "DtpFecIni", Format = DateTimePickerFormat.Short, Width = 100 };
             this.DtpFecFin = new DateTimePicker { Name = "DtpFecFin", Format = DateTimePickerFormat.Short, Width = 100 };
-            this.TxtEtapa = new TextBoxX { Name = "TxtEtapa", Text = "0", Width = 50 };
+            this.TxtEtapa = new NumericUpDown { Name = "TxtEtapa", Maximum = 99999, Width = 50 };
             this.BtnBuscar = new ButtonX { Name = "BtnBuscar", Text = "Buscar" };
             this.BtnEliminar = new ButtonX { Name = "BtnEliminar", Text = "Eliminar" };
             this.DgvLiberaciones = new DataGridViewX { Name = "DgvLiberaciones", Dock = DockStyle.Fill, AllowUserToAddRows = false, ReadOnly = true, RowHeadersVisible = false, SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false };

@@ -24,7 +24,7 @@ namespace Produccion
             var filtro = new Dictionary<string, string>();
             filtro["FecIni"] = Conversions.ToString(DtpFecIni.Value.Date);
             filtro["FecFin"] = Conversions.ToString(DtpFecFin.Value.Date.AddDays(1).AddSeconds(-1));
-            filtro["Etapa"] = Conversions.ToString(Conversions.ToInteger("0" + TxtEtapa.Text.Trim()));
+            filtro["Etapa"] = Conversions.ToString((int)TxtEtapa.Value);
             filtro["Sucursal"] = "0";
             DataSet ds = unaentrada.GrillaLiberaciones(filtro);
             DgvLiberaciones.DataSource = ds.Tables.Count > 0 ? ds.Tables[0] : null;

@@ -8,8 +8,8 @@ namespace Produccion
     public partial class FrmMezclas
     {
         private System.ComponentModel.IContainer components;
-        internal TextBoxX TxtReceta;
-        internal TextBoxX TxtEtapa;
+        internal NumericUpDown TxtReceta;
+        internal NumericUpDown TxtEtapa;
         internal TextBoxX TxtArticulo;
         internal ButtonX BtnBuscar;
         internal DataGridViewX DgvMezclas;
@@ -29,8 +29,8 @@ namespace Produccion
 
         private void InitializeComponent()
         {
-            this.TxtReceta = new TextBoxX { Name = "TxtReceta", Width = 60 };
-            this.TxtEtapa = new TextBoxX { Name = "TxtEtapa", Width = 60 };
+            this.TxtReceta = new NumericUpDown { Name = "TxtReceta", Maximum = 99999999, Width = 60 };
+            this.TxtEtapa = new NumericUpDown { Name = "TxtEtapa", Maximum = 99999, Width = 60 };
             this.TxtArticulo = new TextBoxX { Name = "TxtArticulo", Width = 120 };
             this.BtnBuscar = new ButtonX { Name = "BtnBuscar", Text = "Buscar" };
             this.DgvMezclas = new DataGridViewX { Name = "DgvMezclas", Dock = DockStyle.Fill, AllowUserToAddRows = false, ReadOnly = true, RowHeadersVisible = false };

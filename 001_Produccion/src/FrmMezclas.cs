@@ -17,8 +17,8 @@ namespace Produccion
 
         private void BtnBuscar_Click(object sender, EventArgs e)
         {
-            unaOp.Formula = Conversions.ToInteger("0" + TxtReceta.Text.Trim());
-            unaOp.Etapa = Conversions.ToInteger("0" + TxtEtapa.Text.Trim());
+            unaOp.Formula = (int)TxtReceta.Value;
+            unaOp.Etapa = (int)TxtEtapa.Value;
             unaOp.Codbus = TxtArticulo.Text.Trim();
             DgvMezclas.DataSource = unaOp.Mezclas();
         }

@@ -8,9 +8,9 @@ namespace Produccion
         internal DevComponents.DotNetBar.LabelX LabelX2;
         internal DevComponents.DotNetBar.LabelX LabelX3;
         internal DevComponents.DotNetBar.LabelX lblAviso;
-        internal DevComponents.DotNetBar.Controls.TextBoxX txtNumeroOP;
+        internal System.Windows.Forms.NumericUpDown txtNumeroOP;
         internal DevComponents.Editors.DateTimeAdv.DateTimeInput dtpInicio;
-        internal DevComponents.DotNetBar.Controls.TextBoxX txtMaquina;
+        internal System.Windows.Forms.NumericUpDown txtMaquina;
         internal DevComponents.DotNetBar.Controls.DataGridViewX DgvEtapas;
         internal DevComponents.DotNetBar.Controls.DataGridViewX DgvDetenciones;
         internal DevComponents.DotNetBar.ButtonX BtnLeer;
@@ -42,11 +42,11 @@ namespace Produccion
             this.LabelX2 = new DevComponents.DotNetBar.LabelX { Text = "Desde", Location = new System.Drawing.Point(230, 10), AutoSize = true };
             this.LabelX3 = new DevComponents.DotNetBar.LabelX { Text = "Máquina (0 = todas)", Location = new System.Drawing.Point(10, 300), AutoSize = true };
             this.lblAviso = new DevComponents.DotNetBar.LabelX { Name = "lblAviso", Location = new System.Drawing.Point(10, 270), Size = new System.Drawing.Size(860, 20) };
-            this.txtNumeroOP = new DevComponents.DotNetBar.Controls.TextBoxX { Name = "txtNumeroOP", Location = new System.Drawing.Point(60, 10), Width = 80 };
+            this.txtNumeroOP = new System.Windows.Forms.NumericUpDown { Name = "txtNumeroOP", Maximum = 99999999, Location = new System.Drawing.Point(60, 10), Width = 80 };
             this.dtpInicio = new DevComponents.Editors.DateTimeAdv.DateTimeInput { Name = "dtpInicio", Location = new System.Drawing.Point(280, 10), Width = 150 };
             this.dtpInicio.CustomFormat = "dd-MM-yyyy HH:mm";
             ((System.Windows.Forms.DateTimePicker)this.dtpInicio).Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.txtMaquina = new DevComponents.DotNetBar.Controls.TextBoxX { Name = "txtMaquina", Text = "0", Location = new System.Drawing.Point(140, 300), Width = 60 };
+            this.txtMaquina = new System.Windows.Forms.NumericUpDown { Name = "txtMaquina", Maximum = 99999, Location = new System.Drawing.Point(140, 300), Width = 60 };
             this.DgvEtapas = new DevComponents.DotNetBar.Controls.DataGridViewX { Name = "DgvEtapas", Location = new System.Drawing.Point(10, 40), Size = new System.Drawing.Size(860, 220) };
             this.DgvEtapas.AllowUserToAddRows = false;
             this.DgvEtapas.AllowUserToDeleteRows = false;

@@ -34,13 +34,15 @@ namespace Produccion
             DgvDetenciones.DataSource = null;
             DgvDetenciones.DataSource = reservas.tReservas(TipoDetencion);
             DgvDetenciones.Columns["ID"].ReadOnly = true;
+            // The machine stays as inserted (ClsGestionarReservas.Modificar does not change it).
+            DgvDetenciones.Columns["codigo"].ReadOnly = true;
             DgvDetenciones.Columns["tipo"].Visible = false;
         }
 
         private void BtnLeer_Click(object sender, EventArgs e)
         {
             tEtapas = new OrdenProduccion(MdlVariables.StrCon).EtapasOpAll();
-            tEtapas.DefaultView.RowFilter = "idOp = " + Conversions.ToInteger("0" + txtNumeroOP.Text.Trim());
+            tEtapas.DefaultView.RowFilter = "idOp = " + (int)txtNumeroOP.Value;
             tEtapas.DefaultView.Sort = "linea";
             DgvEtapas.DataSource = tEtapas.DefaultView;
             foreach (DataGridViewColumn columna in DgvEtapas.Columns)
@@ -138,7 +140,7 @@ namespace Produccion
                 for (DateTime dia = detencion.dtpDesde.Value.Date; dia <= detencion.dtpHasta.Value.Date; dia = dia.AddDays(1))
                 {
                     reservas.Tipo = TipoDetencion;
-                    reservas.Codigo = Conversions.ToInteger("0" + txtMaquina.Text.Trim());
+                    reservas.Codigo = (int)txtMaquina.Value;
                     reservas.Inicio = dia + detencion.TimeIni.Value.TimeOfDay;
                     reservas.Termino = dia + detencion.TimeFin.Value.TimeOfDay;
                     reservas.Descripcion = detencion.Tag.ToString();

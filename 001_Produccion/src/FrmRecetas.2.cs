@@ -216,7 +216,8 @@ namespace Produccion
 					{
 						n = DgvInsumos.Rows.Add();
 						var renglon = DgvInsumos.Rows[n];
-						renglon.Cells["ColumnCodEtapa"].Value = etapa;
+						// Supply rows carry stage code 4, as the supply pickers set it.
+						renglon.Cells["ColumnCodEtapa"].Value = 4;
 						renglon.Cells[codinsumo.Index].Value = RuntimeHelpers.GetObjectValue(row["codbus"]);
 						renglon.Cells[nominsumo.Index].Value = RuntimeHelpers.GetObjectValue(row["nomart"]);
 						renglon.Cells[DgvInsumoColumnUnidad.Index].Value = RuntimeHelpers.GetObjectValue(row["abruni"]);

@@ -2052,13 +2052,15 @@ namespace Produccion
 
             }
 
+            int ELEMENTO_ETAPA2 = 0;
+
             ////Guardar los insumos
             for (int j = 0; j <= DgvInsumos.RowCount - 1; j++)
             {
-                if (!unareceta.ExisteElementosMarteriasPrimas(Int64.Parse(txtcodreceta.Text), Int64.Parse(DgvEtapas.CurrentRow.Cells["DgvEtapasColumnCodEtapa"].Value.ToString()), Int64.Parse(DgvInsumos.Rows[j].Cells["codinsumo"].Value.ToString())))
+                if (!unareceta.ExisteElementosMarteriasPrimas(Int64.Parse(txtcodreceta.Text), Int64.Parse(DgvInsumos.Rows[j].Cells["ColumnCodEtapa"].Value.ToString()), Int64.Parse(DgvInsumos.Rows[j].Cells["codinsumo"].Value.ToString())))
                 {
                     unareceta.cod_receta = Convert.ToInt64(txtcodreceta.Text);
-                    unareceta.cod_etapa = Convert.ToInt64(DgvEtapas.CurrentRow.Cells["DgvEtapasColumnCodEtapa"].Value);
+                    unareceta.cod_etapa = Convert.ToInt64(DgvInsumos.Rows[j].Cells["ColumnCodEtapa"].Value);
                     unareceta.cod_articulo_ref = Convert.ToInt64(DgvInsumos.Rows[j].Cells["codinsumo"].Value);
                     unareceta.cantidad = Convert.ToDecimal(DgvInsumos.Rows[j].Cells["DgvInsumoCantidad"].Value);
                     unareceta.unidad_medida = Convert.ToInt32(unareceta.EncontrarUnidadPorCategoria(DgvInsumos.Rows[j].Cells["DgvInsumosUnidadMedida"].Value.ToString())); ;
@@ -2066,26 +2068,30 @@ namespace Produccion
                     unareceta.creado = DateTime.Now;
                     unareceta.modificado = null;
                     unareceta.modificado_por = null;
-                    unareceta.ELEMENTO_ETAPA = DgvEtapas.CurrentRow.Index;
+                    unareceta.ELEMENTO_ETAPA = ELEMENTO_ETAPA2;
                     unareceta.cod_creador = Sistema.usuario.codigo;
                     unareceta.cod_modificador = "";
 
                     unareceta.GuardarDatosMatPrimasEtapasBD();
+                    
+                    ELEMENTO_ETAPA2++;
                 }
                 else
                 {
                     unareceta.cod_receta = Convert.ToInt64(txtcodreceta.Text);
-                    unareceta.cod_etapa = Convert.ToInt64(DgvEtapas.CurrentRow.Cells["DgvEtapasColumnCodEtapa"].Value);
+                    unareceta.cod_etapa = Convert.ToInt64(DgvInsumos.Rows[j].Cells["ColumnCodEtapa"].Value);
                     unareceta.cod_articulo_ref = Convert.ToInt64(DgvInsumos.Rows[j].Cells["codinsumo"].Value);
                     unareceta.cantidad = Convert.ToDecimal(DgvInsumos.Rows[j].Cells["DgvInsumoCantidad"].Value);
                     unareceta.unidad_medida = Convert.ToInt32(unareceta.EncontrarUnidadPorCategoria(DgvInsumos.Rows[j].Cells["DgvInsumosUnidadMedida"].Value.ToString())); ;
                     unareceta.modificado_por = Sistema.usuario.nombre;
                     unareceta.modificado = System.DateTime.Now;
-                    unareceta.ELEMENTO_ETAPA = DgvEtapas.CurrentRow.Index;
+                    unareceta.ELEMENTO_ETAPA = ELEMENTO_ETAPA2;
                     unareceta.cod_modificador = Sistema.usuario.codigo;
                     
 
                     unareceta.ActulizarDatosMateriasPrimasEtapas();
+                    
+                    ELEMENTO_ETAPA2++;
                 }
 
             }

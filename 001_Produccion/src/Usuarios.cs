@@ -12,7 +12,8 @@ namespace Produccion
     public class Usuarios
     {
         private string _strCon;
-        private string _hostObus;
+        // Until a read answers, the session is the one that this start opens on this machine.
+        private string _hostObus = My.MyProject.Computer.Name;
 
         public Usuarios(string strCon)
         {
@@ -46,7 +47,8 @@ namespace Produccion
         /// <summary>
         /// Reads the host of the login's newest session into hostObus. False when the login has no
         /// session. A database error is written to the log file (the session check reads on a worker
-        /// thread, with no UI) and changes nothing: hostObus and the answer stay those of the last read.
+        /// thread, with no UI) and changes nothing: hostObus and the answer stay those of the last read,
+        /// or this machine's before the first read that answers.
         /// </summary>
         public bool LeerUsuarioObusToken()
         {

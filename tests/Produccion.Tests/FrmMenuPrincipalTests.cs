@@ -140,13 +140,18 @@ namespace Produccion.Tests
         public void Sensor_MarcaLaConexionYSesionEnOtroEquipoCierra()
         {
             var puerta = new Puerta(Environment.GetEnvironmentVariable("PRODUCCION_SERVIDOR") ?? "127.0.0.1,1433");
-            var menu = ListadosTests.Abrir("127.0.0.1," + puerta.Puerto);
+            FrmMenuPrincipal menu = null;
             try
             {
+                // This machine's session, as an earlier start left it; this start finds the server down.
+                Entorno.Sql("INSERT INTO Log (empresa, sistema, hostname, hostprocess, login_id) VALUES ('76000000', 'Produccion', @p0, 1, 'produccion')", Dns.GetHostName());
                 puerta.Cerrar();
+                MdlVariables.modoexit = "0";
+                Entorno.ConDialogos(() => menu = ListadosTests.Abrir("127.0.0.1," + puerta.Puerto), d => d.DialogResult = DialogResult.OK);
                 Assert.True(Esperar(() => menu.bd_OFF.Visible && !menu.bd_ON.Visible, 15));
-                // The session check (every 3 s) reads during the outage as well.
-                Esperar(() => false, 4);
+                // The session check (every 3 s) reads during the outage as well, and keeps the window open.
+                Esperar(() => false, 7);
+                Assert.Equal("0", MdlVariables.modoexit);
                 puerta.Abrir();
                 Assert.True(Esperar(() => menu.bd_ON.Visible && !menu.bd_OFF.Visible, 15));
                 Assert.Contains("Conexión Reestablecida", MdlVariables.msjballoon2);
@@ -159,7 +164,7 @@ namespace Produccion.Tests
             finally
             {
                 MdlVariables.Insertar_Log(true);
-                ListadosTests.Cerrar(menu);
+                if (menu != null) ListadosTests.Cerrar(menu);
                 puerta.Cerrar();
             }
         }

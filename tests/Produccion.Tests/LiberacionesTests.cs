@@ -69,8 +69,8 @@ namespace Produccion.Tests
                 frm.Show();
                 frm.CargarLiberacion(10002);
                 Assert.Equal("Costo unitario 5,0000", frm.LblCosto.Text);
-                frm.TxtParteEntrada.Text = "10500";
-                frm.TxtParteRechazo.Text = "10501";
+                frm.TxtParteEntrada.Value = 10500;
+                frm.TxtParteRechazo.Value = 10501;
                 frm.BtnGrabar.PerformClick();
                 Assert.Equal("Parte de entrada grabado", frm.LblEstado.Text);
                 DataRow lib = FrmCalidad.LeerLiberacion(10002);
@@ -92,7 +92,7 @@ namespace Produccion.Tests
             {
                 frm.Show();
                 frm.CargarLiberacion(10003);
-                frm.TxtParteEntrada.Text = "10600";
+                frm.TxtParteEntrada.Value = 10600;
                 frm.BtnGrabar.PerformClick();
                 Assert.Equal("La liberación ya tenía el parte de entrada 10550", frm.LblEstado.Text);
                 Assert.Equal(10550, Convert.ToInt32(FrmCalidad.LeerLiberacion(10003)["parteentrada"]));
@@ -228,8 +228,8 @@ namespace Produccion.Tests
             try
             {
                 frm.Show();
-                frm.TxtReceta.Text = "10070";
-                frm.TxtEtapa.Text = "10";
+                frm.TxtReceta.Value = 10070;
+                frm.TxtEtapa.Value = 10;
                 frm.TxtArticulo.Text = "LIB-10077";
                 frm.BtnBuscar.PerformClick();
                 Assert.Equal(1, frm.DgvMezclas.Rows.Count);
@@ -283,7 +283,7 @@ namespace Produccion.Tests
                 frm.Show();
                 frm.DtpFecIni.Value = new DateTime(2040, 3, 15);
                 frm.DtpFecFin.Value = new DateTime(2040, 3, 15);
-                frm.TxtEtapa.Text = "10";
+                frm.TxtEtapa.Value = 10;
                 frm.BtnBuscar.PerformClick();
                 frm.DgvLiberaciones.CurrentCell = Fila(frm.DgvLiberaciones, "id", 10009).Cells["id"];
                 frm.BtnEliminar.PerformClick();

@@ -184,7 +184,7 @@ namespace Produccion.Tests
         {
             Orden(9104, 9001);
             var f = Abrir(new FrmProgramarOP());
-            f.txtMaquina.Text = "9001";
+            f.txtMaquina.Value = 9001;
             Entorno.ConDialogos(() => f.BtnDetencion.PerformClick(), dialogo =>
             {
                 var detencion = (FrmAgregaDetencionMasiva)dialogo;
@@ -195,7 +195,7 @@ namespace Produccion.Tests
                 detencion.ButtonX1.PerformClick();
             });
             Assert.Contains(f.DgvDetenciones.Rows.Cast<DataGridViewRow>(), r => r.Cells["descripcion"].Value.ToString() == "Mantención");
-            f.txtNumeroOP.Text = "9104";
+            f.txtNumeroOP.Value = 9104;
             f.BtnLeer.PerformClick();
             f.dtpInicio.Value = new DateTime(2040, 1, 2, 9, 0, 0);
             f.BtnProgramar.PerformClick();
@@ -278,7 +278,7 @@ namespace Produccion.Tests
             Orden(9110, 9004);
             Assert.True(new ClsGestionarReservas { Tipo = 1, Codigo = 9004, Inicio = new DateTime(2040, 3, 1, 8, 0, 0), Termino = new DateTime(2040, 3, 1, 9, 0, 0), Descripcion = "Inventario" }.Insertar());
             var cronograma = Abrir(new FrmCronogramaOP());
-            cronograma.txtMaquina.Text = "9004";
+            cronograma.txtMaquina.Value = 9004;
             cronograma.BtnActualizar.PerformClick();
             Assert.Equal(new[] { "9001", "9002" }, cronograma.DgvCronograma.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["etapa"].Value.ToString()));
             cronograma.Close();

@@ -123,7 +123,7 @@ namespace Produccion.Tests
                 insumo.Cells["codinsumo"].Value = "6103";
                 insumo.Cells["nominsumo"].Value = "CAJA 6103";
                 insumo.Cells["DgvInsumosUnidadMedida"].Value = "UNIDADES";
-                insumo.Cells["ColumnCodEtapa"].Value = 6001;
+                insumo.Cells["ColumnCodEtapa"].Value = 4; // as the supply pickers set it
                 insumo.Cells["DgvInsumoCantidad"].Value = 2m;
                 insumo.Cells["DgvInsumoCantidadPro"].Value = 1m;
                 insumo.Cells["DgvInsumosCostoEne"].Value = 7m;
@@ -261,7 +261,11 @@ namespace Produccion.Tests
             Assert.Equal(new[] { "6103 UNIDADES 2" }, Filas(g.DgvInsumos, "codinsumo", "DgvInsumosUnidadMedida", "DgvInsumoCantidad"));
             var h = Abrir();
             ConDialogos(() => Entorno.Clic(Control<Button>(h, "Button8")), Elegir("cod_receta", codigo));
-            Assert.Equal(new[] { "6102 KILOGRAMOS 4", "6103 UNIDADES 2", "6104 UNIDADES 3" }, Filas(h.DgvMateriasPrimas, "codMP", "DgvMateriasPrimasUnidadMedida", "canMP"));
+            Assert.Equal(new[] { "6102 KILOGRAMOS 4", "6104 UNIDADES 3" }, Filas(h.DgvMateriasPrimas, "codMP", "DgvMateriasPrimasUnidadMedida", "canMP"));
+            // Saved after the picker's load, the supply stays a supply.
+            ConDialogos(h.BtnGuardar.PerformClick);
+            Assert.Equal("6103", Convert.ToString(Tabla("SELECT codComponente FROM proRecetaInsumos WHERE codReceta = " + codigo).Rows.Cast<DataRow>().Single()[0]));
+            Assert.Empty(Tabla("SELECT 1 FROM proRecetaMP WHERE codComponente = '6103' AND codReceta = " + codigo).Rows);
         }
 
         [Fact]
