@@ -902,16 +902,14 @@ namespace Reports
 
         public void Text31__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            // Unlike the other footers, this one uses SumRunning over GroupHeaderBand3 rather than
-            // Sum. That is a running total, so the value it prints depends on how the engine
-            // accumulates it across OP groups. If it is changed to Sum, the figure it shows
-            // changes too.
-            e.Value = ("#%#{SumRunning(GroupHeaderBand3,sp_proCalculoCostosPorEtapa.costo_liberado)}");
+            // Like the other OP footers, this one uses Sum over GroupHeaderBand3, the OP group on
+            // this page. The result is the total for the current order only.
+            e.Value = ("#%#{Sum(GroupHeaderBand3,sp_proCalculoCostosPorEtapa.costo_liberado)}");
             e.StoreToPrinted = true;
         }
 
         /// <summary>
-        /// This resolves the running total stored in Text31_Sum once rendering reaches the end. The
+        /// This resolves the OP total stored in Text31_Sum once the OP group has finished. The
         /// conversion and formatting follow the other _End methods.
         /// </summary>
         public string Text31_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
