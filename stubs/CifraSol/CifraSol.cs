@@ -1,5 +1,5 @@
 // Stand-in for the maker's CifraSol library. The program imports its namespaces CifraSol and
-// CifraSol.Mensajes (FrmMenuPrincipal.4.Designer.cs, ClsOPCostosGlobales.cs) and calls nothing from
+// CifraSol.Mensajes (FrmMenuPrincipal.FiltroRecetasYMateriales.cs, ClsOPCostosGlobales.cs) and calls nothing from
 // them, so this assembly only makes the two namespaces exist.
 namespace CifraSol
 {

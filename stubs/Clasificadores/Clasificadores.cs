@@ -1,5 +1,5 @@
 // Stand-in for the maker's Clasificadores library (not available): the form and shell helpers that the
-// recipes form (FrmRecetas.cs, FrmRecetas.2.cs) calls, members as called there.
+// recipes form (FrmRecetas.cs, FrmRecetas.CargaPorCodigo.cs) calls, members as called there.
 using System;
 using System.Drawing;
 using System.Globalization;
