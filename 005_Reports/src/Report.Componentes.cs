@@ -1,11 +1,11 @@
 // Restores the generated parts of the releases report that the first commit lacks: the fields, the
 // constructor and InitializeComponent, InitializeComponent3 and InitializeComponent4 (InitializeComponent2
-// and InitializeComponent5 are in Report.3.cs and Report.4.cs), the page-1 handlers that
-// InitializeComponent2 hooks and page 1's print condition. Components are created as the handlers and
-// the band lists name them; a created text takes the place of its twin on another page (same handler)
-// or of its column title. Page 1's twins are the texts at the same place in the band lists of page 3's
-// order-note block: page 1's texts created here take their twins' handlers; Text29 and the texts that
-// InitializeComponent2 hooks have their own.
+// and InitializeComponent5 are in Report.ComponentesLiberacionSolicitud.cs and Report.Estructura.cs), the
+// page-1 handlers that InitializeComponent2 hooks and page 1's print condition. Components are created as
+// the handlers and the band lists name them; a created text takes the place of its twin on another page
+// (same handler) or of its column title. Page 1's twins are the texts at the same place in the band lists
+// of page 3's order-note block: page 1's texts created here take their twins' handlers; Text29 and the
+// texts that InitializeComponent2 hooks have their own.
 using System;
 using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report;
@@ -499,7 +499,7 @@ namespace Reports
         // InitializeComponent2). Page 1 is the notes-of-order layout of page 3's first block: its
         // numeric cells (Text29, Text34, Text36, Text43), group total (Text3, Text45, Text47) and report
         // total (Text193-195) read the same columns as page 3's Text159-162, Text163-165 and Text202-204,
-        // and feed the sums that GroupHeaderBand1 and DataBand1 compute (Report.2.cs).
+        // and feed the sums that GroupHeaderBand1 and DataBand1 compute (Report.ValoresYTotales.cs).
         public void Text29__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e) // Text29
         {
             e.Value = this.Text29.TextFormat.Format(this.CheckExcelValue(sender, this.sp_proInformeLiberacion_NP.cantliberada));
