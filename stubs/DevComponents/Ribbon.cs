@@ -163,9 +163,8 @@ namespace DevComponents.DotNetBar
             {
                 if (i is ItemContainer) { AddMenuItems(target, i.SubItems); continue; }
                 var m = new ToolStripMenuItem(i.Text, i.Image) { Enabled = i.Enabled, Visible = i.Visible };
-                BaseItem item = i;
                 if (i.SubItems.Count > 0) AddMenuItems(m.DropDownItems, i.SubItems);
-                else m.Click += (s, e) => item.PerformClick();
+                else m.Click += (s, e) => i.PerformClick();
                 target.Add(m);
             }
         }

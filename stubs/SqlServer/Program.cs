@@ -73,7 +73,7 @@ namespace SqlServer
         };
     }
 
-    class Col { public string Name; public byte T, L, Scale; public bool Plp; }
+    class Col { public string Name; public byte Type, Length, Scale; public bool Plp; }
 
     class Session
     {
@@ -457,17 +457,17 @@ namespace SqlServer
             {
                 Type t = r.GetFieldType(i); string dn = r.GetDataTypeName(i);
                 var c = cols[i] = new Col { Name = Tsql.Spell(spell, r.GetName(i)) };
-                if (t == typeof(int) || t == typeof(short) || t == typeof(long) || t == typeof(byte)) { c.T = 0x26; c.L = (byte)(t == typeof(int) ? 4 : t == typeof(short) ? 2 : t == typeof(long) ? 8 : 1); }
-                else if (t == typeof(bool)) { c.T = 0x68; c.L = 1; }
-                else if (t == typeof(decimal) && dn == "money") { c.T = 0x6E; c.L = 8; }
-                else if (t == typeof(decimal)) { c.T = 0x6A; c.Scale = (byte)rows.Where(x => x[i] != null).Select(x => (decimal.GetBits((decimal)x[i])[3] >> 16) & 0xFF).DefaultIfEmpty(0).Max(); }
-                else if (t == typeof(float) || t == typeof(double)) { c.T = 0x6D; c.L = (byte)(t == typeof(float) ? 4 : 8); }
-                else if (t == typeof(DateTime) || t == typeof(DateOnly)) c.T = dn == "date" ? (byte)0x28 : (byte)0x2A;
-                else if (t == typeof(TimeOnly) || t == typeof(TimeSpan) && dn.StartsWith("time")) c.T = 0x29;
-                else if (t == typeof(byte[])) { c.T = 0xA5; c.Plp = rows.Any(x => x[i] != null && ((byte[])x[i]).Length > 8000); }
+                if (t == typeof(int) || t == typeof(short) || t == typeof(long) || t == typeof(byte)) { c.Type = 0x26; c.Length = (byte)(t == typeof(int) ? 4 : t == typeof(short) ? 2 : t == typeof(long) ? 8 : 1); }
+                else if (t == typeof(bool)) { c.Type = 0x68; c.Length = 1; }
+                else if (t == typeof(decimal) && dn == "money") { c.Type = 0x6E; c.Length = 8; }
+                else if (t == typeof(decimal)) { c.Type = 0x6A; c.Scale = (byte)rows.Where(x => x[i] != null).Select(x => (decimal.GetBits((decimal)x[i])[3] >> 16) & 0xFF).DefaultIfEmpty(0).Max(); }
+                else if (t == typeof(float) || t == typeof(double)) { c.Type = 0x6D; c.Length = (byte)(t == typeof(float) ? 4 : 8); }
+                else if (t == typeof(DateTime) || t == typeof(DateOnly)) c.Type = dn == "date" ? (byte)0x28 : (byte)0x2A;
+                else if (t == typeof(TimeOnly) || t == typeof(TimeSpan) && dn.StartsWith("time")) c.Type = 0x29;
+                else if (t == typeof(byte[])) { c.Type = 0xA5; c.Plp = rows.Any(x => x[i] != null && ((byte[])x[i]).Length > 8000); }
                 else
                 {
-                    c.T = 0xE7;
+                    c.Type = 0xE7;
                     foreach (var x in rows) if (x[i] != null) x[i] = x[i] as string ?? Convert.ToString(x[i], CultureInfo.InvariantCulture);
                     c.Plp = rows.Any(x => x[i] != null && ((string)x[i]).Length > 4000);
                 }
@@ -477,11 +477,11 @@ namespace SqlServer
             w.Write((byte)0x81); w.Write((ushort)n);
             foreach (var c in cols)
             {
-                w.Write(0u); w.Write((ushort)0x09); w.Write(c.T);
-                if (c.T == 0x26 || c.T == 0x68 || c.T == 0x6D || c.T == 0x6E) w.Write(c.L);
-                else if (c.T == 0x6A) { w.Write((byte)17); w.Write((byte)38); w.Write(c.Scale); }
-                else if (c.T == 0x29 || c.T == 0x2A) w.Write((byte)7);
-                else if (c.T == 0xE7 || c.T == 0xA5) { w.Write((ushort)(c.Plp ? 0xFFFF : 8000)); if (c.T == 0xE7) w.Write(Collation); }
+                w.Write(0u); w.Write((ushort)0x09); w.Write(c.Type);
+                if (c.Type == 0x26 || c.Type == 0x68 || c.Type == 0x6D || c.Type == 0x6E) w.Write(c.Length);
+                else if (c.Type == 0x6A) { w.Write((byte)17); w.Write((byte)38); w.Write(c.Scale); }
+                else if (c.Type == 0x29 || c.Type == 0x2A) w.Write((byte)7);
+                else if (c.Type == 0xE7 || c.Type == 0xA5) { w.Write((ushort)(c.Plp ? 0xFFFF : 8000)); if (c.Type == 0xE7) w.Write(Collation); }
                 BVar(c.Name);
             }
             foreach (var row in rows)
@@ -494,12 +494,12 @@ namespace SqlServer
 
         void Write(Col c, object v)
         {
-            if (v == null && c.T != 0xE7 && c.T != 0xA5) { w.Write((byte)0); return; }
-            switch (c.T)
+            if (v == null && c.Type != 0xE7 && c.Type != 0xA5) { w.Write((byte)0); return; }
+            switch (c.Type)
             {
-                case 0x26: w.Write(c.L); w.Write(BitConverter.GetBytes(Convert.ToInt64(v)), 0, c.L); break;
+                case 0x26: w.Write(c.Length); w.Write(BitConverter.GetBytes(Convert.ToInt64(v)), 0, c.Length); break;
                 case 0x68: w.Write((byte)1); w.Write((bool)v ? (byte)1 : (byte)0); break;
-                case 0x6D: w.Write(c.L); if (c.L == 4) w.Write((float)v); else w.Write((double)v); break;
+                case 0x6D: w.Write(c.Length); if (c.Length == 4) w.Write((float)v); else w.Write((double)v); break;
                 case 0x6E: { long m = (long)decimal.Round((decimal)v * 10000); w.Write((byte)8); w.Write((int)(m >> 32)); w.Write((uint)m); break; }
                 case 0x6A:
                     {

@@ -8,15 +8,15 @@ using System.Text.RegularExpressions;
 
 namespace SqlServer
 {
-    enum K { Word, Str, Num, Param, Punct }
+    enum TokKind { Word, Str, Num, Param, Punct }
 
     class Tok
     {
-        public K Kind; public string Text; public bool Quoted;      // Quoted: [name] or "name"
-        public Tok(K k, string t, bool q = false) { Kind = k; Text = t; Quoted = q; }
-        public bool Is(string s) => (Kind == K.Punct || Kind == K.Word && !Quoted) && string.Equals(Text, s, StringComparison.OrdinalIgnoreCase);
+        public TokKind Kind; public string Text; public bool Quoted;      // Quoted: [name] or "name"
+        public Tok(TokKind k, string t, bool q = false) { Kind = k; Text = t; Quoted = q; }
+        public bool Is(string s) => (Kind == TokKind.Punct || Kind == TokKind.Word && !Quoted) && string.Equals(Text, s, StringComparison.OrdinalIgnoreCase);
         public override string ToString() =>
-            Kind == K.Str ? "'" + Text.Replace("'", "''") + "'" : Kind == K.Word && Quoted ? Tsql.Quote(Text) : Text;
+            Kind == TokKind.Str ? "'" + Text.Replace("'", "''") + "'" : Kind == TokKind.Word && Quoted ? Tsql.Quote(Text) : Text;
     }
 
     class Stmt
@@ -42,13 +42,13 @@ namespace SqlServer
             var l = new List<Tok>();
             foreach (Match m in Lexer.Matches(sql))
             {
-                if (m.Groups["s"].Success) { var s = m.Value.TrimStart('N', 'n'); l.Add(new Tok(K.Str, s.Substring(1, s.Length - 2).Replace("''", "'"))); }
-                else if (m.Groups["b"].Success) l.Add(new Tok(K.Word, m.Groups["b"].Value, true));
-                else if (m.Groups["q"].Success) l.Add(new Tok(K.Word, m.Groups["q"].Value, true));
-                else if (m.Groups["p"].Success) l.Add(new Tok(K.Param, m.Value));
-                else if (m.Groups["n"].Success) l.Add(new Tok(K.Num, m.Value));
-                else if (m.Groups["w"].Success) l.Add(new Tok(K.Word, m.Value));
-                else if (m.Groups["o"].Success || m.Groups["r"].Success) l.Add(new Tok(K.Punct, m.Value));
+                if (m.Groups["s"].Success) { var s = m.Value.TrimStart('N', 'n'); l.Add(new Tok(TokKind.Str, s.Substring(1, s.Length - 2).Replace("''", "'"))); }
+                else if (m.Groups["b"].Success) l.Add(new Tok(TokKind.Word, m.Groups["b"].Value, true));
+                else if (m.Groups["q"].Success) l.Add(new Tok(TokKind.Word, m.Groups["q"].Value, true));
+                else if (m.Groups["p"].Success) l.Add(new Tok(TokKind.Param, m.Value));
+                else if (m.Groups["n"].Success) l.Add(new Tok(TokKind.Num, m.Value));
+                else if (m.Groups["w"].Success) l.Add(new Tok(TokKind.Word, m.Value));
+                else if (m.Groups["o"].Success || m.Groups["r"].Success) l.Add(new Tok(TokKind.Punct, m.Value));
             }
             return l;
         }
@@ -63,7 +63,7 @@ namespace SqlServer
             var t = Lex(sql); int i = 0;
             var l = new List<Stmt>();
             // A procedure name as the batch's first word: "sp_x 'a',1" is "EXEC sp_x 'a',1".
-            if (t.Count > 0 && t[0].Kind == K.Word && (t[0].Quoted || !Starts.Contains(t[0].Text) && !t[0].Is("COMMIT") && !t[0].Is("ROLLBACK")))
+            if (t.Count > 0 && t[0].Kind == TokKind.Word && (t[0].Quoted || !Starts.Contains(t[0].Text) && !t[0].Is("COMMIT") && !t[0].Is("ROLLBACK")))
                 l.Add(Call(t, ref i));
             while (i < t.Count) { var s = Next(t, ref i); if (s != null) l.Add(s); }
             return l;
@@ -78,7 +78,7 @@ namespace SqlServer
                 // IF [NOT] EXISTS (...) BEGIN ... END [ELSE ...]: the stand-in tests the condition, then runs a branch.
                 var s = new Stmt { Kind = "if" }; i++;
                 int d = 0;
-                while (i < t.Count && !(d == 0 && t[i].Kind == K.Word && Starts.Contains(t[i].Text)))
+                while (i < t.Count && !(d == 0 && t[i].Kind == TokKind.Word && Starts.Contains(t[i].Text)))
                 { d += t[i].Is("(") ? 1 : t[i].Is(")") ? -1 : 0; s.Toks.Add(t[i++]); }
                 s.Then = Branch(t, ref i);
                 if (i < t.Count && t[i].Is("ELSE")) { i++; s.Else = Branch(t, ref i); }
@@ -123,7 +123,7 @@ namespace SqlServer
                 if (k.Is("(")) d++;
                 else if (k.Is(")")) d--;
                 else if (d == 0 && k.Is(";")) { i++; return; }
-                else if (d == 0 && !ddl && k.Kind == K.Word && !k.Quoted && Starts.Contains(k.Text))
+                else if (d == 0 && !ddl && k.Kind == TokKind.Word && !k.Quoted && Starts.Contains(k.Text))
                 {
                     var prev = cur[cur.Count - 1];
                     bool goesOn = k.Is("SELECT") && (prev.Is("UNION") || prev.Is("ALL") || prev.Is("EXCEPT") || prev.Is("INTERSECT") || insert && !values || cur[0].Is("WITH"))
@@ -143,20 +143,20 @@ namespace SqlServer
             var name = new List<Tok> { t[i++] };
             while (i + 1 < t.Count && t[i].Is(".")) { name.Add(t[i++]); name.Add(t[i++]); }
             var args = new List<Tok>();
-            if (i < t.Count && !t[i].Is(";") && !(t[i].Kind == K.Word && !t[i].Quoted && Starts.Contains(t[i].Text))) { args.Add(t[i++]); Collect(t, ref i, args); }
-            s.Toks.AddRange(Lex("SELECT * FROM")); s.Toks.AddRange(name); s.Toks.Add(new Tok(K.Punct, "("));
+            if (i < t.Count && !t[i].Is(";") && !(t[i].Kind == TokKind.Word && !t[i].Quoted && Starts.Contains(t[i].Text))) { args.Add(t[i++]); Collect(t, ref i, args); }
+            s.Toks.AddRange(Lex("SELECT * FROM")); s.Toks.AddRange(name); s.Toks.Add(new Tok(TokKind.Punct, "("));
             foreach (var a in Split(args))
             {
-                if (s.Toks.Count > 4 + name.Count) s.Toks.Add(new Tok(K.Punct, ","));
+                if (s.Toks.Count > 4 + name.Count) s.Toks.Add(new Tok(TokKind.Punct, ","));
                 var v = a;
-                if (a.Count > 2 && a[0].Kind == K.Param && a[1].Is("="))
-                { s.Toks.Add(new Tok(K.Word, "p_" + a[0].Text.Substring(1))); s.Toks.Add(new Tok(K.Punct, "=>")); v = a.GetRange(2, a.Count - 2); }
-                if (v.Count == 1 && (v[0].Kind == K.Num || v[0].Kind == K.Word && !v[0].Is("NULL") && !v[0].Is("DEFAULT")))
-                    v = new List<Tok> { new Tok(K.Str, v[0].Text) };
-                else if (v.Count == 2 && v[0].Is("-") && v[1].Kind == K.Num) v = new List<Tok> { new Tok(K.Str, "-" + v[1].Text) };
+                if (a.Count > 2 && a[0].Kind == TokKind.Param && a[1].Is("="))
+                { s.Toks.Add(new Tok(TokKind.Word, "p_" + a[0].Text.Substring(1))); s.Toks.Add(new Tok(TokKind.Punct, "=>")); v = a.GetRange(2, a.Count - 2); }
+                if (v.Count == 1 && (v[0].Kind == TokKind.Num || v[0].Kind == TokKind.Word && !v[0].Is("NULL") && !v[0].Is("DEFAULT")))
+                    v = new List<Tok> { new Tok(TokKind.Str, v[0].Text) };
+                else if (v.Count == 2 && v[0].Is("-") && v[1].Kind == TokKind.Num) v = new List<Tok> { new Tok(TokKind.Str, "-" + v[1].Text) };
                 s.Toks.AddRange(v);
             }
-            s.Toks.Add(new Tok(K.Punct, ")"));
+            s.Toks.Add(new Tok(TokKind.Punct, ")"));
             return s;
         }
 
@@ -180,11 +180,11 @@ namespace SqlServer
             for (int i = 0; i < t.Count; i++)
             {
                 // db.dbo.table, db..table and dbo.table -> table (every catalog is the one PostgreSQL database)
-                if (t[i].Kind == K.Word && i + 3 < t.Count && t[i + 1].Is(".") && Dbo(t[i + 2]) && t[i + 3].Is(".")) t.RemoveRange(i, 4);
-                else if (t[i].Kind == K.Word && i + 2 < t.Count && t[i + 1].Is(".") && t[i + 2].Is(".")) t.RemoveRange(i, 3);
+                if (t[i].Kind == TokKind.Word && i + 3 < t.Count && t[i + 1].Is(".") && Dbo(t[i + 2]) && t[i + 3].Is(".")) t.RemoveRange(i, 4);
+                else if (t[i].Kind == TokKind.Word && i + 2 < t.Count && t[i + 1].Is(".") && t[i + 2].Is(".")) t.RemoveRange(i, 3);
                 else if (Dbo(t[i]) && i + 1 < t.Count && t[i + 1].Is(".") && (i == 0 || !t[i - 1].Is("."))) t.RemoveRange(i, 2);
             }
-            if (t.Count > 1 && t[0].Is("DELETE") && !t[1].Is("FROM")) t.Insert(1, new Tok(K.Word, "FROM"));     // DELETE t WHERE
+            if (t.Count > 1 && t[0].Is("DELETE") && !t[1].Is("FROM")) t.Insert(1, new Tok(TokKind.Word, "FROM"));     // DELETE t WHERE
             if (t.Count > 1 && t[0].Is("UPDATE")) UpdateFrom(t);
             for (int i = 0; i < t.Count; i++)
             {
@@ -195,19 +195,19 @@ namespace SqlServer
                     t.RemoveRange(i, t[i + 1].Is("(") ? 4 : 2);
                     int j = i, d = 0;
                     for (; j < t.Count; j++) { if (t[j].Is("(")) d++; else if (t[j].Is(")") && d-- == 0) break; }
-                    t.InsertRange(j, new[] { new Tok(K.Word, "LIMIT"), n });
+                    t.InsertRange(j, new[] { new Tok(TokKind.Word, "LIMIT"), n });
                     i--;
                 }
-                else if (t[i].Kind == K.Param && t[i].Text.Equals("@@IDENTITY", StringComparison.OrdinalIgnoreCase))
-                    t[i] = new Tok(K.Word, "lastval()");
-                else if (t[i].Is("LIKE")) t[i] = new Tok(K.Word, "ILIKE");      // the server's collation is case-insensitive
+                else if (t[i].Kind == TokKind.Param && t[i].Text.Equals("@@IDENTITY", StringComparison.OrdinalIgnoreCase))
+                    t[i] = new Tok(TokKind.Word, "lastval()");
+                else if (t[i].Is("LIKE")) t[i] = new Tok(TokKind.Word, "ILIKE");      // the server's collation is case-insensitive
                 else if (t[i].Is("CONVERT") && i + 1 < t.Count && t[i + 1].Is("(")) Convert(t, i);
-                else if (t[i].Kind == K.Param)
+                else if (t[i].Kind == TokKind.Param)
                 {
                     var n = t[i].Text.Substring(1);
                     int k = used.FindIndex(u => u.Equals(n, StringComparison.OrdinalIgnoreCase));
                     if (k < 0) { used.Add(n); k = used.Count - 1; }
-                    t[i] = new Tok(K.Word, "$" + (k + 1));
+                    t[i] = new Tok(TokKind.Word, "$" + (k + 1));
                 }
             }
             var sb = new System.Text.StringBuilder();
@@ -219,7 +219,7 @@ namespace SqlServer
             return sb.ToString();
         }
 
-        static bool Dbo(Tok k) => k.Kind == K.Word && k.Text.Equals("dbo", StringComparison.OrdinalIgnoreCase);
+        static bool Dbo(Tok k) => k.Kind == TokKind.Word && k.Text.Equals("dbo", StringComparison.OrdinalIgnoreCase);
 
         // CONVERT(varchar, x, 105) -> tsql_convert(x, 105) (tsql.sql); CONVERT(type, x) -> CAST(x AS type)
         static void Convert(List<Tok> t, int i)
@@ -291,7 +291,7 @@ namespace SqlServer
                         if (!r.Success || !r.Value.StartsWith(")")) continue;
                         p = r.Index + r.Length - 1;
                     }
-                    var cols = Split(Lex(Inner(text, p))).Where(c => c.Count > 0 && c[0].Kind == K.Word).Select(c => c[0].Text)
+                    var cols = Split(Lex(Inner(text, p))).Where(c => c.Count > 0 && c[0].Kind == TokKind.Word).Select(c => c[0].Text)
                         .Where(c => !Regex.IsMatch(c, "^(constraint|primary|unique|foreign|check)$", RegexOptions.IgnoreCase)).ToList();
                     Objects[m.Groups[2].Value.Split('.').Last().ToLowerInvariant()] = cols;
                 }
@@ -315,9 +315,9 @@ namespace SqlServer
         public static Dictionary<string, string> Spellings(List<Tok> stmt)
         {
             var d = new Dictionary<string, string>();
-            foreach (var k in stmt) if (k.Kind == K.Word) d.TryAdd(k.Text.ToLowerInvariant(), k.Text);
+            foreach (var k in stmt) if (k.Kind == TokKind.Word) d.TryAdd(k.Text.ToLowerInvariant(), k.Text);
             foreach (var k in stmt)
-                if (k.Kind == K.Word && Objects.TryGetValue(k.Text.ToLowerInvariant(), out var cols))
+                if (k.Kind == TokKind.Word && Objects.TryGetValue(k.Text.ToLowerInvariant(), out var cols))
                     foreach (var c in cols) d.TryAdd(c.ToLowerInvariant(), c);
             return d;
         }

@@ -53,9 +53,9 @@ namespace Stimulsoft.Report.Engine
         readonly Dictionary<StiSimpleText, List<StiRenderedText>> pending = new Dictionary<StiSimpleText, List<StiRenderedText>>();
         readonly Dictionary<StiSimpleText, StiGetValue> ends = new Dictionary<StiSimpleText, StiGetValue>();
         StiPage page;
-        StiRenderedPage current;
+        StiRenderedPage renderedPage;
         double used;
-        bool body;
+        bool bodyPrinted;
 
         internal StiRenderState(StiReport report) { this.report = report; }
 
@@ -226,11 +226,11 @@ namespace Stimulsoft.Report.Engine
 
         void NewPage()
         {
-            current = new StiRenderedPage { Name = page.Name, Number = report.RenderedPages.Count + 1 };
-            report.RenderedPages.Add(current);
-            report.PageNumber = current.Number;
+            renderedPage = new StiRenderedPage { Name = page.Name, Number = report.RenderedPages.Count + 1 };
+            report.RenderedPages.Add(renderedPage);
+            report.PageNumber = renderedPage.Number;
             used = 0;
-            body = false;
+            bodyPrinted = false;
             foreach (StiPageHeaderBand b in page.Components.OfType<StiPageHeaderBand>()) Print(b, true);
         }
 
@@ -247,19 +247,19 @@ namespace Stimulsoft.Report.Engine
             {
                 double room = page.PageHeight - page.Margins.Top - page.Margins.Bottom
                     - page.Components.OfType<StiPageFooterBand>().Where(b => b.Enabled).Sum(b => b.ClientRectangle.Height);
-                if (used + Math.Max(band.ClientRectangle.Height, 0.6) > room && body)
+                if (used + Math.Max(band.ClientRectangle.Height, 0.6) > room && bodyPrinted)
                 {
                     ClosePage();
                     NewPage();
                 }
             }
             used += band.ClientRectangle.Height > 0 || band.Components.Count == 0 ? band.ClientRectangle.Height : 0.6;
-            body |= !pageBand;
+            bodyPrinted |= !pageBand;
             var rb = new StiRenderedBand { Name = band.Name };
             foreach (StiSimpleText text in band.Components.OfType<StiSimpleText>().Where(t => t.Enabled).OrderBy(t => t.ClientRectangle.Left))
             {
                 var e = text.InvokeGetValue();
-                var rt = new StiRenderedText { Name = text.Name, Component = text, PageNumber = current.Number, Sticky = pageBand };
+                var rt = new StiRenderedText { Name = text.Name, Component = text, PageNumber = renderedPage.Number, Sticky = pageBand };
                 rt.Value = e.StoreToPrinted ? "" : Convert.ToString(e.Value);
                 if (e.StoreToPrinted)
                 {
@@ -268,7 +268,7 @@ namespace Stimulsoft.Report.Engine
                 }
                 rb.Texts.Add(rt);
             }
-            current.Bands.Add(rb);
+            renderedPage.Bands.Add(rb);
         }
 
         /// <summary>StiSimpleText.SetText: the texts printed with a placeholder take the value the report's code now gives.</summary>
