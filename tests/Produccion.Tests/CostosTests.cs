@@ -41,16 +41,16 @@ namespace Produccion.Tests
 
         // Recipe 8001 (article 8003) in 2040: stage 8001 with raw material 8001 (3 x 2), supply 8002 (4 x 0,5),
         // machine 8001 (2 x 10 in March) and cost 8001 (5 in March); stage 8002 with raw material 8001 (1 x 2) and a
-        // finished product worth 4 in March. Costs "Flete i8" and "Energía i8"; article family 80 / subfamily 01.
+        // finished product worth 4 in March. Costs "Flete 8001" and "Energía 8002"; article family 80 / subfamily 01.
         private static void Receta()
         {
-            Sql("INSERT INTO invFamilia (codfam, nomfam) VALUES ('80', 'Familia i8')",
-                "INSERT INTO invSubFamilia (codfam, codsub, nomsub) VALUES ('80', '01', 'Sub i8')",
-                "INSERT INTO invArticulos (codbus, codfam, codsub, codart, nomart, costo) VALUES ('8001', '80', '01', '8001', 'Tela i8', 2), ('8002', '80', '01', '8002', 'Hilo i8', 0.5), ('8003', '80', '01', '8003', 'Polera i8', 0)",
-                "INSERT INTO proCostos (codCosto, nomCosto, checkreceta) VALUES (8001, 'Flete i8', 1), (8002, 'Energía i8', 1)",
-                "INSERT INTO proMaquinas (codMaquina, periodo, nomMaquina, costo3) VALUES (8001, 2040, 'Telar i8', 10)",
-                "INSERT INTO proetapas (codEtapa, periodo, nomEtapa) VALUES (8001, 2040, 'Corte i8'), (8002, 2040, 'Costura i8')",
-                "INSERT INTO proReceta (codReceta, codArticulo, periodo, nomReceta) VALUES (8001, '8003', 2040, 'Receta i8')",
+            Sql("INSERT INTO invFamilia (codfam, nomfam) VALUES ('80', 'Familia 80')",
+                "INSERT INTO invSubFamilia (codfam, codsub, nomsub) VALUES ('80', '01', 'Sub 01')",
+                "INSERT INTO invArticulos (codbus, codfam, codsub, codart, nomart, costo) VALUES ('8001', '80', '01', '8001', 'Tela 8001', 2), ('8002', '80', '01', '8002', 'Hilo 8002', 0.5), ('8003', '80', '01', '8003', 'Polera 8003', 0)",
+                "INSERT INTO proCostos (codCosto, nomCosto, checkreceta) VALUES (8001, 'Flete 8001', 1), (8002, 'Energía 8002', 1)",
+                "INSERT INTO proMaquinas (codMaquina, periodo, nomMaquina, costo3) VALUES (8001, 2040, 'Telar 8001', 10)",
+                "INSERT INTO proetapas (codEtapa, periodo, nomEtapa) VALUES (8001, 2040, 'Corte 8001'), (8002, 2040, 'Costura 8002')",
+                "INSERT INTO proReceta (codReceta, codArticulo, periodo, nomReceta) VALUES (8001, '8003', 2040, 'Receta 8001')",
                 "INSERT INTO proRecetaEtapas (codReceta, codArticulo, codEtapa, periodo, factor, costo3) VALUES (8001, '8003', 8001, 2040, 1, 0), (8001, '8003', 8002, 2040, 1, 0)",
                 "INSERT INTO proRecetaMP (codReceta, codArticulo, codEtapa, periodo, codComponente, cantidad) VALUES (8001, '8003', 8001, 2040, '8001', 3), (8001, '8003', 8002, 2040, '8001', 1)",
                 "INSERT INTO proRecetaInsumos (codReceta, codArticulo, codEtapa, periodo, codComponente, cantidad) VALUES (8001, '8003', 8001, 2040, '8002', 4)",
@@ -74,8 +74,8 @@ namespace Produccion.Tests
             var f = Abrir(new FrmCorrCostos());
             f.txtPeriodo.Text = "2040";
             f.txtReceta.Text = "8001";
-            f.txtFamilia.Text = "Familia i8";
-            f.txtNomCosto.Text = "Flete i8";
+            f.txtFamilia.Text = "Familia 80";
+            f.txtNomCosto.Text = "Flete 8001";
             f.btnCargar.PerformClick();
             return f;
         }
@@ -88,9 +88,9 @@ namespace Produccion.Tests
             {
                 Assert.Equal(1, f.dgvCostos.Rows.Count);
                 DataRowView fila = (DataRowView)f.dgvCostos.Rows[0].DataBoundItem;
-                Assert.Equal("Receta i8", fila["nomreceta"]);
-                Assert.Equal("Corte i8", fila["nomEtapa"]);
-                Assert.Equal("Sub i8", fila["nomsub"]);
+                Assert.Equal("Receta 8001", fila["nomreceta"]);
+                Assert.Equal("Corte 8001", fila["nomEtapa"]);
+                Assert.Equal("Sub 01", fila["nomsub"]);
                 Assert.Equal(5M, fila["costo3"]);
             }
             finally { f.Close(); }
@@ -128,7 +128,7 @@ namespace Produccion.Tests
                 f.btnLeer.PerformClick();
                 Assert.Equal(1, f.dgvCostos.Rows.Count);
                 DataRowView fila = (DataRowView)f.dgvCostos.Rows[0].DataBoundItem;
-                Assert.Equal("Receta i8", fila["nomreceta"]);
+                Assert.Equal("Receta 8001", fila["nomreceta"]);
                 Assert.Equal(9M, fila["costoact"]);
                 f.btnEliminar.PerformClick();
                 Assert.Equal(0L, Convert.ToInt64(Entorno.Sql("SELECT COUNT(*) FROM proCorrCostos WHERE CodCorrCosto = 8500")));
@@ -208,8 +208,8 @@ namespace Produccion.Tests
         // Document 8001: orders 8001 (10 units at 5) and 8002 (30 units at 7), net amount 400, rut 8001 (order note).
         private static void Documento()
         {
-            Sql("INSERT INTO invArticulos (codbus, nomart) VALUES ('8003', 'Polera i8')",
-                "INSERT INTO cotNotaPedido (numdoc, rut, nomcte) VALUES (8001, '8001', 'Cliente i8')",
+            Sql("INSERT INTO invArticulos (codbus, nomart) VALUES ('8003', 'Polera 8003')",
+                "INSERT INTO cotNotaPedido (numdoc, rut, nomcte) VALUES (8001, '8001', 'Cliente 8001')",
                 "INSERT INTO proOPCostosGlobales (numcosto, idop, codbus, costoUni, cantidad, rut, dv, numdoc, montoNeto, codcosto, fecing) VALUES " +
                 "(8001, 8001, '8003', 5, 10, 8001, 'k', 77, 400, 8001, '01-12-2040'), (8001, 8002, '8003', 7, 30, 8001, 'k', 77, 400, 8001, '01-12-2040')");
         }
@@ -230,8 +230,8 @@ namespace Produccion.Tests
                 });
                 Assert.Equal("8001", f.txtNumCosto.Text);
                 Assert.Equal("8001", f.txtIdOP.Text);
-                Assert.Equal("Polera i8", f.txtNomArt.Text);
-                Assert.Equal("Cliente i8", f.txtNomCte.Text);
+                Assert.Equal("Polera 8003", f.txtNomArt.Text);
+                Assert.Equal("Cliente 8001", f.txtNomCte.Text);
                 Assert.Equal("10,0000", f.txtNetoUnidad.Text);
                 Assert.Equal("15,0000", f.txtCostoActualizado.Text);
                 Assert.True(f.btnActualizar.Enabled);
@@ -247,7 +247,7 @@ namespace Produccion.Tests
         [Fact]
         public void CostosGenerales_GrabaUnDocumentoNuevo()
         {
-            Sql("INSERT INTO invArticulos (codbus, nomart) VALUES ('8003', 'Polera i8')");
+            Sql("INSERT INTO invArticulos (codbus, nomart) VALUES ('8003', 'Polera 8003')");
             var f = Abrir(new FrmCostosGenerales());
             try
             {
@@ -307,7 +307,7 @@ namespace Produccion.Tests
         [Fact]
         public void ClsCostos_UnCostoNuevoSinMarcasSeGrabaSinMarcar()
         {
-            var costo = new ClsCostos(MdlVariables.StrCon) { CodCosto = "8003", NomCosto = "Seguro i8" };
+            var costo = new ClsCostos(MdlVariables.StrCon) { CodCosto = "8003", NomCosto = "Seguro 8003" };
             Assert.True(costo.Grabar());
             Assert.Equal("0|0", Entorno.Sql("SELECT checketapa || '|' || checkreceta FROM proCostos WHERE codCosto = 8003"));
         }

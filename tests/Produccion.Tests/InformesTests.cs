@@ -11,7 +11,7 @@ namespace Produccion.Tests
 {
     /// <summary>
     /// The six reports as the program shows them (the main window's Informe(n) and the report forms' button),
-    /// on orders 5001-5003 of article I5A: two releases of stage 5001 and one of 5002 for order 5001, one for
+    /// on orders 5001-5003 of article A5001: two releases of stage 5001 and one of 5002 for order 5001, one for
     /// 5002 (both for order note 5001), one for 5003 (request 5001), and the recipe's costs of this month.
     /// </summary>
     public class InformesTests
@@ -24,34 +24,34 @@ namespace Produccion.Tests
             MdlVariables.rutempresa = "5005";
             string mes = Hoy.Month == 1 ? "costo" : "costo" + Hoy.Month;
             Ejecutar("DELETE FROM priRegistro WHERE rutemp = 5005; DELETE FROM invUnidadMedida WHERE coduni = 5001;" +
-                " DELETE FROM invArticulos WHERE codbus = 'I5A'; DELETE FROM invFamilia WHERE codfam = 'F5'; DELETE FROM invSubFamilia WHERE codfam = 'F5';" +
+                " DELETE FROM invArticulos WHERE codbus = 'A5001'; DELETE FROM invFamilia WHERE codfam = 'F5'; DELETE FROM invSubFamilia WHERE codfam = 'F5';" +
                 " DELETE FROM proetapas WHERE codEtapa IN (5001, 5002); DELETE FROM proCostos WHERE codCosto IN (5001, 5002);" +
                 " DELETE FROM proRecetaCostos WHERE codReceta = 5001; DELETE FROM cotNotaPedido WHERE numdoc = 5001;" +
                 " DELETE FROM cotNotaPedidoDetalle WHERE numdoc = 5001; DELETE FROM proOP WHERE idOP BETWEEN 5001 AND 5003;" +
                 " DELETE FROM proOPDetalleNP WHERE idOP BETWEEN 5001 AND 5003; DELETE FROM proOPDetalleSolicitud WHERE idOP BETWEEN 5001 AND 5003;" +
                 " DELETE FROM proOPEtapas WHERE idOp BETWEEN 5001 AND 5003; DELETE FROM proLiberacion WHERE idOP BETWEEN 5001 AND 5003;" +
                 " DELETE FROM proTurnos WHERE codTurno = 5001");
-            Ejecutar("INSERT INTO priRegistro (rutemp, digemp, empresa, nombre_fantasia) VALUES (5005, 'K', 'Fabrica I5 Ltda', 'Fabrica I5');" +
+            Ejecutar("INSERT INTO priRegistro (rutemp, digemp, empresa, nombre_fantasia) VALUES (5005, 'K', 'Fabrica 5005 Ltda', 'Fabrica 5005');" +
                 " INSERT INTO invUnidadMedida VALUES (5001, 'Unidad', 'UN'); INSERT INTO invFamilia (codfam, nomfam) VALUES ('F5', 'Familia 5');" +
                 " INSERT INTO invSubFamilia VALUES ('F5', 'S5', 'Sub 5');" +
-                " INSERT INTO invArticulos (codbus, codfam, codsub, nomart, coduni) VALUES ('I5A', 'F5', 'S5', 'Articulo I5', 5001);" +
-                " INSERT INTO proetapas (codEtapa, periodo, nomEtapa, unidadbase) VALUES (5001, @agno, 'Corte I5', 5001), (5002, @agno, 'Armado I5', 5001);" +
+                " INSERT INTO invArticulos (codbus, codfam, codsub, nomart, coduni) VALUES ('A5001', 'F5', 'S5', 'Articulo 5001', 5001);" +
+                " INSERT INTO proetapas (codEtapa, periodo, nomEtapa, unidadbase) VALUES (5001, @agno, 'Corte 5001', 5001), (5002, @agno, 'Armado 5002', 5001);" +
                 " INSERT INTO proCostos (codCosto, nomCosto) VALUES (5001, 'Mano de obra'), (5002, 'Energia');" +
                 " INSERT INTO proRecetaCostos (codReceta, codArticulo, codEtapa, periodo, codCosto, " + mes + ") VALUES" +
-                " (5001, 'I5A', 5001, @agno, 5001, 10), (5001, 'I5A', 5001, @agno, 5002, 2.5), (5001, 'I5A', 5002, @agno, 5001, 4);" +
-                " INSERT INTO cotNotaPedido (coddoc, numdoc, rut, nomcte, fecha_termino) VALUES (2, 5001, '5001-K', 'Cliente I5', @hoy);" +
-                " INSERT INTO cotNotaPedidoDetalle (coddoc, numdoc, numlin, cod_articulo, nomart, cantidad) VALUES (2, 5001, 1, 'I5A', 'Articulo I5', 100);" +
-                " INSERT INTO proOP (idOP, codbus, fecha_ingreso) VALUES (5001, 'I5A', @hoy), (5002, 'I5A', @hoy), (5003, 'I5A', @hoy);" +
-                " INSERT INTO proOPDetalleNP (idOP, NP, codbus, cantidad) VALUES (5001, 5001, 'I5A', 60), (5002, 5001, 'I5A', 40);" +
-                " INSERT INTO proOPDetalleSolicitud VALUES (5003, 5001, 'I5A', 30);" +
-                " INSERT INTO proTurnos (codTurno, descripcion) VALUES (5001, 'Turno I5');" +
+                " (5001, 'A5001', 5001, @agno, 5001, 10), (5001, 'A5001', 5001, @agno, 5002, 2.5), (5001, 'A5001', 5002, @agno, 5001, 4);" +
+                " INSERT INTO cotNotaPedido (coddoc, numdoc, rut, nomcte, fecha_termino) VALUES (2, 5001, '5001-K', 'Cliente 5001', @hoy);" +
+                " INSERT INTO cotNotaPedidoDetalle (coddoc, numdoc, numlin, cod_articulo, nomart, cantidad) VALUES (2, 5001, 1, 'A5001', 'Articulo 5001', 100);" +
+                " INSERT INTO proOP (idOP, codbus, fecha_ingreso) VALUES (5001, 'A5001', @hoy), (5002, 'A5001', @hoy), (5003, 'A5001', @hoy);" +
+                " INSERT INTO proOPDetalleNP (idOP, NP, codbus, cantidad) VALUES (5001, 5001, 'A5001', 60), (5002, 5001, 'A5001', 40);" +
+                " INSERT INTO proOPDetalleSolicitud VALUES (5003, 5001, 'A5001', 30);" +
+                " INSERT INTO proTurnos (codTurno, descripcion) VALUES (5001, 'Turno 5001');" +
                 " INSERT INTO proOPEtapas (idOp, linea, etapa, cantTotal, cantProceso, formula, inicio, termino, turno) VALUES" +
                 " (5001, 1, 5001, 60, 60, 5001, @hoy, @hoy, 5001), (5001, 2, 5002, 60, 60, 5001, @hoy, @hoy, 5001)," +
                 " (5002, 1, 5001, 40, 40, 5001, @hoy, @hoy, 5001), (5003, 1, 5001, 30, 30, 5001, @hoy, @hoy, 5001);" +
                 " INSERT INTO proLiberacion (idOP, linea, etapa, codbus, inicio, cantidadBase, cantidadA1, cantidadBaseRechazada, costo, costoActualizado, checkcalidad, parteentrada) VALUES" +
-                " (5001, 1, 5001, 'I5A', @hoy, 20, 2, 1, 3, 5, 1, 0), (5001, 1, 5001, 'I5A', @hoy, 10, 1, 0, 3, 5, 0, 77)," +
-                " (5001, 2, 5002, 'I5A', @hoy, 15, 0, 0, 4, 4, 0, 0), (5002, 1, 5001, 'I5A', @hoy, 5, 0, 0, 2, 2, 0, 0)," +
-                " (5003, 1, 5001, 'I5A', @hoy, 7, 0, 0, 10, 10, 0, 0)");
+                " (5001, 1, 5001, 'A5001', @hoy, 20, 2, 1, 3, 5, 1, 0), (5001, 1, 5001, 'A5001', @hoy, 10, 1, 0, 3, 5, 0, 77)," +
+                " (5001, 2, 5002, 'A5001', @hoy, 15, 0, 0, 4, 4, 0, 0), (5002, 1, 5001, 'A5001', @hoy, 5, 0, 0, 2, 2, 0, 0)," +
+                " (5003, 1, 5001, 'A5001', @hoy, 7, 0, 0, 10, 10, 0, 0)");
         }
 
         static void Ejecutar(string sql)
@@ -113,10 +113,10 @@ namespace Produccion.Tests
         public void Informe1_ProduccionPorEtapa_TotalDeEtapaConMermas()
         {
             StiRenderedPage pagina = Informe(1).RenderedPages[0];
-            Assert.Equal("MERMA", Texto(pagina, "Text15", "Corte I5", "DataListadoCuentas", "Text13", 1));
-            Assert.Equal("43,00", Texto(pagina, "Text15", "Corte I5", "GroupFooterBand1", "Text5"));
-            Assert.Equal("3,00", Texto(pagina, "Text15", "Corte I5", "GroupFooterBand1", "Text20"));
-            Assert.Equal("15,00", Texto(pagina, "Text15", "Armado I5", "GroupFooterBand1", "Text5"));
+            Assert.Equal("MERMA", Texto(pagina, "Text15", "Corte 5001", "DataListadoCuentas", "Text13", 1));
+            Assert.Equal("43,00", Texto(pagina, "Text15", "Corte 5001", "GroupFooterBand1", "Text5"));
+            Assert.Equal("3,00", Texto(pagina, "Text15", "Corte 5001", "GroupFooterBand1", "Text20"));
+            Assert.Equal("15,00", Texto(pagina, "Text15", "Armado 5002", "GroupFooterBand1", "Text5"));
         }
 
         [Fact]
@@ -136,8 +136,8 @@ namespace Produccion.Tests
             StiRenderedPage pagina = Pagina(Informe(4), "Detallado");
             Assert.Equal("15,0000", Texto(pagina, "Text17", "5001", "DataBand1", "Text13"));
             Assert.Equal("35,0000", Texto(pagina, "Text17", "5002", "DataBand1", "Text13"));
-            Assert.Equal("100,0000", Texto(pagina, "Text4", "I5A", "GroupFooterBand1", "Text21"));
-            Assert.Equal("50,0000", Texto(pagina, "Text4", "I5A", "GroupFooterBand1", "Text23"));
+            Assert.Equal("100,0000", Texto(pagina, "Text4", "A5001", "GroupFooterBand1", "Text21"));
+            Assert.Equal("50,0000", Texto(pagina, "Text4", "A5001", "GroupFooterBand1", "Text23"));
         }
 
         [Fact]
@@ -195,7 +195,7 @@ namespace Produccion.Tests
 
             // Order 5003 for order note 5002 as well: origin "Notas de Pedido" prints only its page, a group per
             // note with the note's rows and totals; origin "Solicitudes" does not print that page.
-            Ejecutar("INSERT INTO proOPDetalleNP (idOP, NP, codbus, cantidad) VALUES (5003, 5002, 'I5A', 30)");
+            Ejecutar("INSERT INTO proOPDetalleNP (idOP, NP, codbus, cantidad) VALUES (5003, 5002, 'A5001', 30)");
             StiReport informe = Liberaciones(1);
             Assert.All(informe.RenderedPages, p => Assert.Equal("Liberacion_NP", p.Name));
             pagina = informe.RenderedPages[0];
@@ -237,10 +237,10 @@ namespace Produccion.Tests
             var form = new FrmInformePlanificacion();
             form.numTurno.Value = 5001;
             StiRenderedPage pagina = Boton(form, form.btnInforme).RenderedPages[0];
-            Assert.Equal("Corte I5", Texto(pagina, "Text19", Hoy.ToString("dd-MM-yyyy"), "GroupHeaderBand3", "Text29"));
-            Assert.Equal("40", Texto(pagina, "Text29", "Corte I5", "DataBand1", "Text9", 1));
-            Assert.Equal("Cliente I5", Texto(pagina, "Text29", "Corte I5", "DataBand1", "Text2"));
-            Assert.Equal("60", Texto(pagina, "Text29", "Armado I5", "DataBand1", "Text9"));
+            Assert.Equal("Corte 5001", Texto(pagina, "Text19", Hoy.ToString("dd-MM-yyyy"), "GroupHeaderBand3", "Text29"));
+            Assert.Equal("40", Texto(pagina, "Text29", "Corte 5001", "DataBand1", "Text9", 1));
+            Assert.Equal("Cliente 5001", Texto(pagina, "Text29", "Corte 5001", "DataBand1", "Text2"));
+            Assert.Equal("60", Texto(pagina, "Text29", "Armado 5002", "DataBand1", "Text9"));
             Assert.Equal(new ClsTurnos(MdlVariables.StrCon).Primer_Turno(), Informe(6)["codTurno"]);
         }
     }
