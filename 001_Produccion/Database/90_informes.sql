@@ -1,6 +1,6 @@
 -- The reports' procedures (002..007_Reports): each returns the columns its report's data source declares.
 
--- sp_Registro_Sel: the company's letterhead; no table holds it in the first commit, so it lives here.
+-- sp_Registro_Sel: the company's letterhead; no other file holds its table, so it lives here.
 CREATE TABLE priRegistro (
     rutemp integer PRIMARY KEY, digemp varchar(1), empresa varchar(200), nombre_fantasia varchar(200),
     diremp varchar(200), idcomuna integer, Comuna varchar(100), regemp integer, ciudad varchar(100),

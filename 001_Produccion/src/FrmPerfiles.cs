@@ -6,7 +6,7 @@ namespace Produccion
 {
     /// <summary>
     /// Perfiles: the menu nodes the user (MdlVariables.login_id) may open, as ClsIngModulos reads
-    /// them. Read only: the first commit has no code that writes permissions.
+    /// them. Read only: the program has no code that writes permissions.
     /// </summary>
     public partial class FrmPerfiles : DevComponents.DotNetBar.Office2007Form
     {

@@ -1,6 +1,6 @@
-// Restores the generated parts of the releases report that the first commit lacks: the fields, the
-// constructor and InitializeComponent, InitializeComponent3 and InitializeComponent4 (InitializeComponent2
-// and InitializeComponent5 are in Report.ComponentesLiberacionSolicitud.cs and Report.Estructura.cs), the
+// The generated parts of the releases report that its other files do not hold: the fields, the constructor
+// and InitializeComponent, InitializeComponent3 and InitializeComponent4 (InitializeComponent2 and
+// InitializeComponent5 are in Report.ComponentesLiberacionSolicitud.cs and Report.Estructura.cs), the
 // page-1 handlers that InitializeComponent2 hooks and page 1's print condition. Components are created as
 // the handlers and the band lists name them; a created text takes the place of its twin on another page
 // (same handler) or of its column title. Page 1's twins are the texts at the same place in the band lists
