@@ -50,10 +50,10 @@ namespace Produccion
         private void DgvFeriados_SelectionChanged(object sender, EventArgs e)
         {
             // While a row is being added its cells are still empty.
-            if (dgvFeriados.CurrentRow == null || dgvFeriados.CurrentRow.Cells[2].Value == null) return;
-            txtDescripcion.Text = Conversions.ToString(dgvFeriados.CurrentRow.Cells[1].Value);
-            dtiInicio.Value = Conversions.ToDate(dgvFeriados.CurrentRow.Cells[2].Value);
-            dtiTermino.Value = Conversions.ToDate(dgvFeriados.CurrentRow.Cells[3].Value);
+            if (dgvFeriados.CurrentRow == null || dgvFeriados.CurrentRow.Cells[colInicio.Index].Value == null) return;
+            txtDescripcion.Text = Conversions.ToString(dgvFeriados.CurrentRow.Cells[colDescripcion.Index].Value);
+            dtiInicio.Value = Conversions.ToDate(dgvFeriados.CurrentRow.Cells[colInicio.Index].Value);
+            dtiTermino.Value = Conversions.ToDate(dgvFeriados.CurrentRow.Cells[colTermino.Index].Value);
         }
 
         private bool Valido()
@@ -71,13 +71,13 @@ namespace Produccion
         private void BtnActualizar_Click(object sender, EventArgs e)
         {
             if (dgvFeriados.CurrentRow == null || !Valido()) return;
-            if (Feriado().Actualizar_Feriado(Conversions.ToInteger(dgvFeriados.CurrentRow.Cells[0].Value))) CargarFeriados();
+            if (Feriado().Actualizar_Feriado(Conversions.ToInteger(dgvFeriados.CurrentRow.Cells[colId.Index].Value))) CargarFeriados();
         }
 
         private void BtnEliminar_Click(object sender, EventArgs e)
         {
             if (dgvFeriados.CurrentRow == null) return;
-            if (Feriado().Eliminar_Feriado(Conversions.ToInteger(dgvFeriados.CurrentRow.Cells[0].Value))) CargarFeriados();
+            if (Feriado().Eliminar_Feriado(Conversions.ToInteger(dgvFeriados.CurrentRow.Cells[colId.Index].Value))) CargarFeriados();
         }
     }
 }

@@ -109,7 +109,7 @@ namespace Produccion
             etapa.MargenSobreLiberar = (decimal)txtMargen.Value;
             if (!etapa.Grabar() || !etapa.Borrar_Maquinas()) return;
             foreach (DataGridViewRow fila in dgvMaquinas.Rows)
-                if (Conversions.ToBoolean(fila.Cells[0].Value)) etapa.Grabar_Maquina(Conversions.ToString(fila.Cells[1].Value));
+                if (Conversions.ToBoolean(fila.Cells[colAsignada.Index].Value)) etapa.Grabar_Maquina(Conversions.ToString(fila.Cells[colCodMaquina.Index].Value));
             MdlVariables.Mensaje_Balloom(this, "Etapas", "Etapa grabada", 2);
         }
 

@@ -133,7 +133,7 @@ namespace Produccion
 
         private void txtDocumento_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Return)
             {
                 e.Handled = true;
                 CargarDocumento();
@@ -287,7 +287,7 @@ namespace Produccion
 
         private void BtnEliminar_Click(object sender, EventArgs e)
         {
-            if (!leida || MdlVariables.PreguntaSimple_Msgbox("¿ Eliminar la Orden de Producción N° " + unaOp.IdOp + " ?") != 6)
+            if (!leida || MdlVariables.PreguntaSimple_Msgbox("¿ Eliminar la Orden de Producción N° " + unaOp.IdOp + " ?") != (int)DialogResult.Yes)
                 return;
             if (unaOp.Borrar(Origen))
             {

@@ -49,7 +49,7 @@ namespace Produccion
         // The costs go as the class expects them: text in the program's culture (decimal comma).
         private string Costo(int mes)
         {
-            return Conversions.ToString(Conversions.ToDouble(dgvCostos.Rows[mes].Cells[1].Value ?? 0d));
+            return Conversions.ToString(Conversions.ToDouble(dgvCostos.Rows[mes].Cells[colCosto.Index].Value ?? 0d));
         }
 
         private void BtnNuevo_Click(object sender, EventArgs e)
@@ -73,7 +73,7 @@ namespace Produccion
             txtNombre.Text = maquina.NomMaquina;
             txtVidaUtil.Value = Conversions.ToDouble(maquina.VidaUtil);
             string[] costos = { maquina.costo, maquina.costo2, maquina.costo3, maquina.costo4, maquina.costo5, maquina.costo6, maquina.costo7, maquina.costo8, maquina.costo9, maquina.costo10, maquina.costo11, maquina.costo12 };
-            for (int mes = 0; mes < 12; mes++) dgvCostos.Rows[mes].Cells[1].Value = Conversions.ToDouble(costos[mes] ?? "0");
+            for (int mes = 0; mes < 12; mes++) dgvCostos.Rows[mes].Cells[colCosto.Index].Value = Conversions.ToDouble(costos[mes] ?? "0");
             cmbUnidadCosto.SelectedIndex = Conversions.ToInteger(maquina.UnidadCosto ?? "0") == 2 ? 1 : 0;
             cmbUnidad.SelectedValue = Conversions.ToInteger(maquina.UnidadMedida ?? "0");
             chkExclusiva.Checked = maquina.Exclusiva == "1";

@@ -55,15 +55,15 @@ namespace Produccion
             dgvCorreos.EndEdit();
             foreach (DataGridViewRow fila in dgvParametros.Rows)
             {
-                PropertyInfo propiedad = typeof(ParametrosPro).GetProperty(Conversions.ToString(fila.Cells[0].Value));
-                string valor = Conversions.ToString(fila.Cells[1].Value);
+                PropertyInfo propiedad = typeof(ParametrosPro).GetProperty(Conversions.ToString(fila.Cells[colParametro.Index].Value));
+                string valor = Conversions.ToString(fila.Cells[colValor.Index].Value);
                 propiedad.SetValue(parametros, propiedad.PropertyType == typeof(int) ? (object)(valor == "" ? 0 : Conversions.ToInteger(valor)) : valor);
             }
             // GrabarEmail reads the grid's columns by name, the process as 1 (EMISIÓN OP) or 2 (LIBERACIÓN OP).
             var correos = new DataTable();
             foreach (DataGridViewColumn columna in dgvCorreos.Columns) correos.Columns.Add(columna.Name);
             foreach (DataGridViewRow fila in dgvCorreos.Rows)
-                if (!fila.IsNewRow) correos.Rows.Add(colSubModulo.Items.IndexOf(fila.Cells[0].Value) + 1, fila.Cells[1].Value, fila.Cells[2].Value, fila.Cells[3].Value);
+                if (!fila.IsNewRow) correos.Rows.Add(colSubModulo.Items.IndexOf(fila.Cells[colSubModulo.Index].Value) + 1, fila.Cells[colTipoReceptor.Index].Value, fila.Cells[colEmailReceptor.Index].Value, fila.Cells[colNombreReceptor.Index].Value);
             parametros.EmailTransaccional = correos;
             bool grabado = parametros.Grabar() & parametros.GrabarEmail();
             if (Versioned.IsNumeric(sucursal.codsuc))

@@ -31,7 +31,7 @@ namespace Produccion
             this.cmbDiaComienzo = new ComboBox();
             this.txtTipoJornada = new NumericUpDown();
             this.dgvDescansos = new DataGridViewX();
-            this.colNumDescanso = new DataGridViewTextBoxColumn(); this.colDiaDescanso = new DataGridViewTextBoxColumn();
+            this.colNumDia = new DataGridViewTextBoxColumn(); this.colDiaDescanso = new DataGridViewTextBoxColumn();
             this.colInicioDescanso = new DataGridViewTextBoxColumn(); this.colTerminoDescanso = new DataGridViewTextBoxColumn();
             this.cmbDiaDescanso = new ComboBox();
             this.dtiInicioDescanso = new DateTimeInput();
@@ -59,13 +59,13 @@ namespace Produccion
             this.chkPrimerTurno.Location = new Point(170, 324); this.chkPrimerTurno.Name = "chkPrimerTurno"; this.chkPrimerTurno.Size = new Size(150, 20); this.chkPrimerTurno.Text = "Primer turno del día";
             this.cmbDiaComienzo.DropDownStyle = ComboBoxStyle.DropDownList; this.cmbDiaComienzo.Location = new Point(125, 268); this.cmbDiaComienzo.Name = "cmbDiaComienzo"; this.cmbDiaComienzo.Size = new Size(120, 21);
             this.txtTipoJornada.Location = new Point(125, 296); this.txtTipoJornada.Name = "txtTipoJornada"; this.txtTipoJornada.Size = new Size(60, 20);
-            this.colNumDescanso.Name = "colNumDescanso"; this.colNumDescanso.Visible = false;
+            this.colNumDia.Name = "colNumDia"; this.colNumDia.Visible = false;
             this.colDiaDescanso.HeaderText = "Día"; this.colDiaDescanso.Name = "colDiaDescanso"; this.colDiaDescanso.Width = 90;
             this.colInicioDescanso.HeaderText = "Inicio"; this.colInicioDescanso.Name = "colInicioDescanso"; this.colInicioDescanso.Width = 70;
             this.colTerminoDescanso.HeaderText = "Término"; this.colTerminoDescanso.Name = "colTerminoDescanso"; this.colTerminoDescanso.Width = 70;
             this.dgvDescansos.AllowUserToAddRows = false; this.dgvDescansos.AllowUserToDeleteRows = false; this.dgvDescansos.ReadOnly = true; this.dgvDescansos.RowHeadersVisible = false;
             this.dgvDescansos.SelectionMode = DataGridViewSelectionMode.FullRowSelect; this.dgvDescansos.MultiSelect = false;
-            this.dgvDescansos.Columns.AddRange(new DataGridViewColumn[] { this.colNumDescanso, this.colDiaDescanso, this.colInicioDescanso, this.colTerminoDescanso });
+            this.dgvDescansos.Columns.AddRange(new DataGridViewColumn[] { this.colNumDia, this.colDiaDescanso, this.colInicioDescanso, this.colTerminoDescanso });
             this.dgvDescansos.Location = new Point(380, 40); this.dgvDescansos.Name = "dgvDescansos"; this.dgvDescansos.Size = new Size(250, 218);
             this.cmbDiaDescanso.DropDownStyle = ComboBoxStyle.DropDownList; this.cmbDiaDescanso.Location = new Point(380, 268); this.cmbDiaDescanso.Name = "cmbDiaDescanso"; this.cmbDiaDescanso.Size = new Size(90, 21);
             this.dtiInicioDescanso.Format = eDateTimePickerFormat.Time; this.dtiInicioDescanso.Location = new Point(475, 268); this.dtiInicioDescanso.Name = "dtiInicioDescanso"; this.dtiInicioDescanso.Size = new Size(75, 20);
@@ -96,7 +96,7 @@ namespace Produccion
         internal LabelX LabelX1, LabelX2, LabelX3, LabelX4, LabelX5;
         internal TextBoxX txtCodigo, txtDescripcion;
         internal DataGridViewX dgvDias, dgvDescansos;
-        internal DataGridViewTextBoxColumn colDia, colInicio, colTermino, colNumDescanso, colDiaDescanso, colInicioDescanso, colTerminoDescanso;
+        internal DataGridViewTextBoxColumn colDia, colInicio, colTermino, colNumDia, colDiaDescanso, colInicioDescanso, colTerminoDescanso;
         internal DataGridViewCheckBoxColumn colActivo;
         internal CheckBoxX chkPredeterminado, chkPrimerTurno;
         internal ComboBox cmbDiaComienzo, cmbDiaDescanso;

@@ -59,14 +59,14 @@ namespace Produccion
 
         private void Mostrar(int dia, int? activo, string inicio, string termino)
         {
-            dgvDias.Rows[dia].Cells[1].Value = activo == 1;
-            dgvDias.Rows[dia].Cells[2].Value = inicio;
-            dgvDias.Rows[dia].Cells[3].Value = termino;
+            dgvDias.Rows[dia].Cells[colActivo.Index].Value = activo == 1;
+            dgvDias.Rows[dia].Cells[colInicio.Index].Value = inicio;
+            dgvDias.Rows[dia].Cells[colTermino.Index].Value = termino;
         }
 
-        private int Activo(int dia) { return Conversions.ToBoolean(dgvDias.Rows[dia].Cells[1].Value) ? 1 : 0; }
-        private string Inicio(int dia) { return Conversions.ToString(dgvDias.Rows[dia].Cells[2].Value); }
-        private string Termino(int dia) { return Conversions.ToString(dgvDias.Rows[dia].Cells[3].Value); }
+        private int Activo(int dia) { return Conversions.ToBoolean(dgvDias.Rows[dia].Cells[colActivo.Index].Value) ? 1 : 0; }
+        private string Inicio(int dia) { return Conversions.ToString(dgvDias.Rows[dia].Cells[colInicio.Index].Value); }
+        private string Termino(int dia) { return Conversions.ToString(dgvDias.Rows[dia].Cells[colTermino.Index].Value); }
 
         private void BtnBuscar_Click(object sender, EventArgs e)
         {
@@ -142,8 +142,8 @@ namespace Produccion
         {
             if (!Versioned.IsNumeric(txtCodigo.Text) || dgvDescansos.CurrentRow == null) return;
             var turno = Turno();
-            turno.Dia = Conversions.ToString(dgvDescansos.CurrentRow.Cells[0].Value);
-            turno.inicio = Conversions.ToString(dgvDescansos.CurrentRow.Cells[2].Value);
+            turno.Dia = Conversions.ToString(dgvDescansos.CurrentRow.Cells[colNumDia.Index].Value);
+            turno.inicio = Conversions.ToString(dgvDescansos.CurrentRow.Cells[colInicioDescanso.Index].Value);
             if (turno.Eliminar_Descanso()) CargarDescansos();
         }
     }
