@@ -327,7 +327,7 @@ namespace Produccion
 		IEnumerator enumerator = null;
 		IEnumerator enumerator2 = null;
 		object migridobject;
-		Control etiqueta = LblInfoOP.Visible ? LblInfoOP : lblinfoLiberacion.Visible ? lblinfoLiberacion : LblInfoLiberaciones.Visible ? (Control)LblInfoLiberaciones : null;
+		Control etiqueta = LblInfoOP.Visible ? LblInfoOP : lblinfoLiberacion.Visible ? lblinfoLiberacion : LblInfoLiberaciones.Visible ? LblInfoLiberaciones : null;
 		if (etiqueta != null)
 		{
 			textoinicial = etiqueta.Text;

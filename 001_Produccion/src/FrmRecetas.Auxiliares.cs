@@ -9,7 +9,7 @@ using Microsoft.VisualBasic.CompilerServices;
 namespace Produccion
 {
     /// <summary>
-    /// The members the two generations of the form call and no file held: totals, tab captions,
+    /// Members that the rest of the recipes form calls: totals, tab captions,
     /// the picked-rows tables, the stage menu handler and the keyboard-only jobs.
     /// </summary>
     public partial class FrmRecetas

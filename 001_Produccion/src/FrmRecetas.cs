@@ -2273,9 +2273,7 @@ namespace Produccion
         {
             //Columnas a comparar
 
-            var c2 = ColumnaMes(row.DataGridView, columnaComparar - 2);
-
-            return Convert.ToDecimal(row.Cells[c2.Index].Value);
+            return Convert.ToDecimal(row.Cells[ColumnaMes(row.DataGridView, columnaComparar - 2).Index].Value);
         }
 
         /// <summary>
