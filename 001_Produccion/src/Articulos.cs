@@ -664,10 +664,10 @@ namespace Produccion
         {
             Boolean devolver;
             string sql = " SELECT * FROM InvArticulos WHERE ";
-            sql = sql + "     codbus = '" + EscaparSql(MdlVariables.codigobus) + "'";
-            sql = sql + "     OR codbar = '" + EscaparSql(MdlVariables.codigobus) + "'";
-            // AND binds tighter than OR in SQL, so this reads codbus = x OR (codbar = x AND
-            // codunipro > 0). A codbus match is returned even when codunipro is 0.
+            sql = sql + "     (codbus = '" + EscaparSql(MdlVariables.codigobus) + "'";
+            sql = sql + "     OR codbar = '" + EscaparSql(MdlVariables.codigobus) + "')";
+            // The codbus and codbar matches are grouped, so codunipro > 0 applies to both and an
+            // article whose codunipro is 0 is not returned.
             sql = sql + " AND codunipro > 0";
 
 
@@ -902,9 +902,9 @@ namespace Produccion
                 devolver = true;
             }
 
-            // The flag is set to true even after a delete or when nothing was deleted, so a
-            // following Grabar runs an UPDATE on a row that may be gone.
-            _isondatabase = true;
+            // The flag is cleared after a delete or when nothing was deleted, so a following
+            // Grabar runs an INSERT.
+            _isondatabase = false;
 
 
             return devolver;
