@@ -15,7 +15,7 @@ namespace Produccion
 
         public void BDD_(string BDD)
         {
-            MdlVariables.StrCon = "Data Source=" + MdlVariables.mi_Servidor + ";Initial Catalog=" + MdlVariables.bdempresa + ";Persist Security Info=False;User ID=" + MdlVariables.usuario + ";Password=" + MdlVariables.pass + ";Connect Timeout=40";
+            MdlVariables.StrCon = "Data Source=" + MdlVariables.mi_Servidor + ";Initial Catalog=" + BDD + ";Persist Security Info=False;User ID=" + MdlVariables.usuario + ";Password=" + MdlVariables.pass + ";Connect Timeout=40";
         }
     }
 }
