@@ -183,9 +183,9 @@ namespace Produccion
             Boolean Rinfo;
             string query = " SELECT * FROM InvDetalle ";
             query += " WHERE coddoc = 6";
-            query += " AND   numinv = " + _docref;
+            query += " AND   numinv = '" + Escapar(_docref) + "'";
             query += " AND   codbus = '" + Escapar(_codbus) + "'";
-            query += " AND   numlin = " + _numlinorden;
+            query += " AND   numlin = '" + Escapar(_numlinorden) + "'";
 
             SqlDataReader dr = _bd.obtenerDatos(query);
 
@@ -370,11 +370,11 @@ namespace Produccion
             }
 
             MdlVariables.mensaje_exeption = query;
-            _bd.EjecutarSQL(query);
+            Boolean grabado = _bd.EjecutarSQL(query);
 
-            _isondatabase = true;
+            if (grabado) _isondatabase = true;
 
-            return true;
+            return grabado;
 
 
 
@@ -414,9 +414,8 @@ namespace Produccion
             query += ",0" + _boddes;
             query += ",0" + _tipo_anu;
 
-            _bd.EjecutarSQL(query);
-            Rinfo = true;
-            _isondatabase = false;
+            Rinfo = _bd.EjecutarSQL(query);
+            if (Rinfo) _isondatabase = false;
             return Rinfo;
 
         }
