@@ -226,14 +226,13 @@ namespace Produccion {
             // The name and the account are always quoted with doubled quotes, and null becomes an
             // empty string. Unlike the numeric fields, they are never sent unquoted.
             str_sql = str_sql + ",'" + (_nomEtapa ?? "").Replace("'", "''") + "'"; ;
-            // The "0" is written before the literal, so a blank unit still sends 0. A numeric code
-            // keeps its value with a leading zero, so "5" becomes 05. A non-numeric code becomes
-            // 0'X', which does not form a single value.
-            str_sql = str_sql + ",0" + LiteralNumerico(_unidadBase.ToString());
-            str_sql = str_sql + ",0" + LiteralNumerico(_unidadA1.ToString());
-            str_sql = str_sql + ",0" + LiteralNumerico(_unidadA2.ToString());
-            str_sql = str_sql + ",0" + LiteralNumerico(_Series.ToString());
-            str_sql = str_sql + ",0" + LiteralNumerico(_periodo.ToString());
+            // A blank unit, series or period still sends 0. Any other value is sent as its
+            // literal, unquoted when numeric and quoted otherwise.
+            str_sql = str_sql + "," + (string.IsNullOrWhiteSpace(_unidadBase.ToString()) ? "0" : LiteralNumerico(_unidadBase.ToString()));
+            str_sql = str_sql + "," + (string.IsNullOrWhiteSpace(_unidadA1.ToString()) ? "0" : LiteralNumerico(_unidadA1.ToString()));
+            str_sql = str_sql + "," + (string.IsNullOrWhiteSpace(_unidadA2.ToString()) ? "0" : LiteralNumerico(_unidadA2.ToString()));
+            str_sql = str_sql + "," + (string.IsNullOrWhiteSpace(_Series.ToString()) ? "0" : LiteralNumerico(_Series.ToString()));
+            str_sql = str_sql + "," + (string.IsNullOrWhiteSpace(_periodo.ToString()) ? "0" : LiteralNumerico(_periodo.ToString()));
             str_sql = str_sql + ",'" + (_cuentaproductoproceso ?? "").Replace("'", "''") + "'";
             str_sql = str_sql + "," + Convert.ToString(_chkCalculoAutoPar);
             str_sql = str_sql + "," + Convert.ToString(_chkLiberarSobrePal);
