@@ -1,6 +1,7 @@
 using System;
 using System.Data.SqlClient;
 using System.Data;
+using System.Globalization;
 
 namespace Produccion
 {
@@ -83,9 +84,9 @@ namespace Produccion
         {
             string strSql = "INSERT INTO proPlanReservas (tipo, codigo, inicio, termino, descripcion, fecing, loging, fecmod, logmod) values ";
             // Creation and modification audit columns both get the current time and
-            // MdlVariables.login_id. Dates are formatted with the current culture's
-            // DateTime.ToString.
-            strSql += string.Format("({0},{1},'{2}','{3}','{4}','{5}','{6}','{7}','{8}')",Tipo, Codigo, Inicio, Termino, EscaparTexto(Descripcion), DateTime.Now, MdlVariables.login_id, DateTime.Now, MdlVariables.login_id);
+            // MdlVariables.login_id. Dates are formatted as invariant yyyyMMdd HH:mm:ss
+            // literals.
+            strSql += string.Format(CultureInfo.InvariantCulture, "({0},{1},'{2:yyyyMMdd HH:mm:ss}','{3:yyyyMMdd HH:mm:ss}','{4}','{5:yyyyMMdd HH:mm:ss}','{6}','{7:yyyyMMdd HH:mm:ss}','{8}')",Tipo, Codigo, Inicio, Termino, EscaparTexto(Descripcion), DateTime.Now, MdlVariables.login_id, DateTime.Now, MdlVariables.login_id);
 
             return miBD.EjecutarSQL(strSql);
         }
