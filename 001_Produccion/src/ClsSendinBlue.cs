@@ -373,6 +373,8 @@ namespace Produccion
             strSql = strSql + " AND numDoc = " + numDoc.ToString();
             SqlCommand comando = new SqlCommand(strSql, sqlCon);
             object valor = comando.ExecuteScalar();
+            sqlCon.Close();
+            comando.Dispose();
             string constr = (valor == null || Convert.IsDBNull(valor)) ? null : valor.ToString();
             if (constr != null)
             {
