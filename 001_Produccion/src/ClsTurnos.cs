@@ -480,6 +480,12 @@ namespace Produccion
             return valor == null ? null : valor.Replace("'", "''");
         }
 
+        // Devuelve el valor entero para SQL o NULL cuando no tiene valor
+        private static string ValorNulable(int? valor)
+        {
+            return valor.HasValue ? valor.Value.ToString() : "NULL";
+        }
+
         /// <summary>
         /// Reads one turn by _codTurno into the fields and returns true only when a row exists;
         /// fields whose column is NULL keep their previous values rather than being reset.
@@ -615,27 +621,27 @@ namespace Produccion
             {
                 strSql += " UPDATE proTurnos";
                 strSql += " SET descripcion ='" + Escapar(_descripcion) + "'";
-                // A null nullable day flag concatenates as an empty string, leaving "LUNActivo ="
-                // with no value, so every day flag must be set before saving.
-                strSql += " , LUNActivo =" + _LUNActivo;
+                // A null nullable day flag is written as NULL, so an unset day flag is saved
+                // without a value.
+                strSql += " , LUNActivo =" + ValorNulable(_LUNActivo);
                 strSql += " , LUNinicio ='" + Escapar(_LUNinicio) + "'";
                 strSql += " , LUNTermino ='" + Escapar(_LUNtermino) + "'";
-                strSql += " , MARActivo =" + _mArActivo;
+                strSql += " , MARActivo =" + ValorNulable(_mArActivo);
                 strSql += " , MARinicio ='" + Escapar(_mARinicio) + "'";
                 strSql += " , MARTermino ='" + Escapar(_mARtermino) + "'";
-                strSql += " , MIEActivo =" + _mIEActivo;
+                strSql += " , MIEActivo =" + ValorNulable(_mIEActivo);
                 strSql += " , MIEinicio ='" + Escapar(_mIEinicio) + "'";
                 strSql += " , MIETermino ='" + Escapar(_mIEtermino) + "'";
-                strSql += " , JUEActivo =" + _jUEActivo;
+                strSql += " , JUEActivo =" + ValorNulable(_jUEActivo);
                 strSql += " , JUEinicio ='" + Escapar(_jUEinicio) + "'";
                 strSql += " , JUETermino ='" + Escapar(_jUEtermino) + "'";
-                strSql += " , VIEActivo =" + _vIEActivo;
+                strSql += " , VIEActivo =" + ValorNulable(_vIEActivo);
                 strSql += " , VIEinicio ='" + Escapar(_vIEinicio) + "'";
                 strSql += " , VIETermino ='" + Escapar(_vIEtermino) + "'";
-                strSql += " , SABActivo =" + _sABActivo;
+                strSql += " , SABActivo =" + ValorNulable(_sABActivo);
                 strSql += " , SABinicio ='" + Escapar(_sABinicio) + "'";
                 strSql += " , SABTermino ='" + Escapar(_sABtermino) + "'";
-                strSql += " , DOMActivo =" + _DOMActivo;
+                strSql += " , DOMActivo =" + ValorNulable(_DOMActivo);
                 strSql += " , DOMinicio ='" + Escapar(_dOMinicio) + "'";
                 strSql += " , DOMTermino ='" + Escapar(_dOMtermino) + "'";
                 // These four flags are written as quoted text; SQL Server converts them back to
@@ -680,27 +686,27 @@ namespace Produccion
                 strSql += ")";
                 strSql += "   VALUES (" + _codTurno;
                 strSql += ",'" + Escapar(_descripcion) + "'";
-                // As in the update, each null day flag produces nothing between the commas of the
+                // As in the update, each null day flag is written as NULL in the
                 // VALUES list.
-                strSql += "," + _LUNActivo;
+                strSql += "," + ValorNulable(_LUNActivo);
                 strSql += ",'" + Escapar(_LUNinicio) + "'";
                 strSql += ",'" + Escapar(_LUNtermino) + "'";
-                strSql += "," + _mArActivo;
+                strSql += "," + ValorNulable(_mArActivo);
                 strSql += ",'" + Escapar(_mARinicio) + "'";
                 strSql += ",'" + Escapar(_mARtermino) + "'";
-                strSql += "," + _mIEActivo;
+                strSql += "," + ValorNulable(_mIEActivo);
                 strSql += ",'" + Escapar(_mIEinicio) + "'";
                 strSql += ",'" + Escapar(_mIEtermino) + "'";
-                strSql += "," + _jUEActivo;
+                strSql += "," + ValorNulable(_jUEActivo);
                 strSql += ",'" + Escapar(_jUEinicio) + "'";
                 strSql += ",'" + Escapar(_jUEtermino) + "'";
-                strSql += "," + _vIEActivo;
+                strSql += "," + ValorNulable(_vIEActivo);
                 strSql += ",'" + Escapar(_vIEinicio) + "'";
                 strSql += ",'" + Escapar(_vIEtermino) + "'";
-                strSql += "," + _sABActivo;
+                strSql += "," + ValorNulable(_sABActivo);
                 strSql += ",'" + Escapar(_sABinicio) + "'";
                 strSql += ",'" + Escapar(_sABtermino) + "'";
-                strSql += "," + _DOMActivo;
+                strSql += "," + ValorNulable(_DOMActivo);
                 strSql += ",'" + Escapar(_dOMinicio) + "'";
                 strSql += ",'" + Escapar(_dOMtermino) + "'";
                 strSql += ",'" + _predeterminado + "'";
@@ -790,9 +796,8 @@ namespace Produccion
             Comando = Comando + " and   dia = '" + Escapar(_Dia) + "'";
             Comando = Comando + " and  inicio = '" + Escapar(_inicio) + "'";
             borrar = _bd.EjecutarSQL(Comando);
-            // Resetting the flag after deleting a break or holiday means a later Grabar on this
-            // object inserts the turn instead of updating it.
-            _isondatabase = false;
+            // Deleting a break leaves the turn row untouched, so the read state of this object
+            // is kept for a later Grabar.
             return borrar;
         }
         public bool Eliminar_Feriado(int id)
