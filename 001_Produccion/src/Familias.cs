@@ -190,7 +190,7 @@ namespace Produccion
                 _bd.EjecutarSQL(strsql);
                 Resultado = true;
             }
-            _isondatabase = true;
+            _isondatabase = false;
             return Resultado;
         }
 
