@@ -435,7 +435,7 @@ namespace Produccion
                         {
                             int i = 0;
                             int x = 0;
-                        foreach (DataRow x1 in ds.Tables[0].Rows)   
+                        foreach (DataGridViewRow x1 in DgvLiberaciones.Rows)   
                         {
                             if (Operators.ConditionalCompareObjectEqual(DgvLiberaciones.Rows[i].Cells["id"].Value, ds.Tables[0].Rows[x].ItemArray[0], false)) DgvLiberaciones.Rows[i].Cells["CostoCosto"].Value = ds.Tables[0].Rows[x].ItemArray[2];
                             if (Operators.ConditionalCompareObjectEqual(DgvLiberaciones.Rows[i].Cells["id"].Value, ds.Tables[0].Rows[x].ItemArray[0], false)) DgvLiberaciones.Rows[i].Cells["CostoInsumo"].Value = ds.Tables[0].Rows[x + 1].ItemArray[2];
@@ -570,12 +570,10 @@ namespace Produccion
         }
 
         /// <summary>
-        /// Puts the cost totals of the checked releases into the total boxes. The click on the
-        /// check box is committed first, so the row just clicked counts.
+        /// Puts the cost totals of the checked releases into the total boxes.
         /// </summary>
         private void Calcula_Totales()
         {
-            DgvLiberaciones.CommitEdit(DataGridViewDataErrorContexts.Commit);
             string[] columnas = { "CostoCosto", "CostoInsumo", "CostoMP", "costoMaquinaria", "costo" };
             TextBox[] cajas = { CostoCosto, CostoInsumo, CostoMP, CostoMaquinaria, TextBox2 };
             decimal[] totales = new decimal[columnas.Length];
@@ -590,6 +588,7 @@ namespace Produccion
 
        private void DgvLiberaciones_CellContentClick(object sender, System.Windows.Forms.DataGridViewCellEventArgs e)
         {
+            this.DgvLiberaciones.CommitEdit(DataGridViewDataErrorContexts.Commit);
             if (e.ColumnIndex == this.DgvLiberaciones.Columns["CheckBox"].Index)
                 Calcula_Totales();
 
