@@ -238,10 +238,11 @@ namespace Produccion
         private void Carga_Menu_Etapas()
         {
             string strSql;
+            System.Data.SqlClient.SqlConnection Cnn = null;
 
             try
             {
-                var Cnn = new System.Data.SqlClient.SqlConnection(MdlVariables.StrCon);
+                Cnn = new System.Data.SqlClient.SqlConnection(MdlVariables.StrCon);
                 Cnn.Open();
 
                 strSql = "sp_proEtapa_Sel_All 0, " + txtPeriodo.Value;
@@ -279,6 +280,11 @@ namespace Produccion
             catch (Exception ex)
             {
                 MdlVariables.Log(MdlVariables.dirdellog, string.Format("ERROR – ‘{0}’", ex.Message), ex.StackTrace, true, System.Windows.Forms.MessageBoxIcon.Asterisk, "Cuadro de Mensaje", false);
+            }
+            finally
+            {
+                if (Cnn != null)
+                    Cnn.Dispose();
             }
         }
 
@@ -359,7 +365,14 @@ namespace Produccion
                 data_adapter.SelectCommand.Parameters.AddWithValue("@periodo", txtPeriodo.Value.ToString());
             }
             var data_Set = new System.Data.DataSet();
-            data_adapter.Fill(data_Set);
+            try
+            {
+                data_adapter.Fill(data_Set);
+            }
+            finally
+            {
+                Cnn.Dispose();
+            }
             int codEtapa;
             string nomEtapa, nomComentario;
             int codunidad;
