@@ -35,7 +35,8 @@ namespace Produccion
 				// One connection and one adapter serve every query below; only CommandText
 				// changes, so all parameters must be declared up front even if a given query does
 				// not use them.
-				var cn = new SqlConnection(MdlVariables.StrCon);
+				using (var cn = new SqlConnection(MdlVariables.StrCon))
+				{
 				var da = new SqlDataAdapter(strSQL, cn);
 				da.SelectCommand.Parameters.AddWithValue("@codArticulo", txtcodarticulo.Text);
 				// Machines and extra costs match the article code trimmed, while the other grids
@@ -333,6 +334,7 @@ namespace Produccion
 					da.Fill(DS, "Productos_Terminados");
 					foreach (DataRow row in DS.Tables["Productos_Terminados"].Rows)
 						DgvProductosTerminados.Rows.Add(row["codEtapa"].ToString(), row["codbus"].ToString(), row["nomart"].ToString(), row["abruni"].ToString(), row["unidadMedida"].ToString(), row["cantidad"].ToString(), row["porcentaje"].ToString(), row["costo"].ToString(), row["costo2"].ToString(), row["costo3"].ToString(), row["costo4"].ToString(), row["costo5"].ToString(), row["costo6"].ToString(), row["costo7"].ToString(), row["costo8"].ToString(), row["costo9"].ToString(), row["costo10"].ToString(), row["costo11"].ToString(), row["costo12"].ToString());
+				}
 				}
 			}
 			else
