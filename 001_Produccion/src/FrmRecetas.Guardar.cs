@@ -41,9 +41,8 @@ namespace Produccion
                     unareceta.costoEtapaOct = Conversions.ToDecimal(XCA.Cells[DgvEtapasCostoOct.Index].Value);
                     unareceta.costoEtapaNov = Conversions.ToDecimal(XCA.Cells[DgvEtapasCostoNov.Index].Value);
                     unareceta.costoEtapaDic = Conversions.ToDecimal(XCA.Cells[DgvEtapasCostoDic.Index].Value);
-                    // Unlike the comment below, a null factor cell is not mapped to empty text:
-                    // ToString on it throws.
-                    unareceta.Factor = XCA.Cells[DgvEtapasColumnFactor.Index].Value.ToString();
+                    // Like the comment below, a null factor cell is mapped to empty text.
+                    unareceta.Factor = XCA.Cells[DgvEtapasColumnFactor.Index].Value == null ? "" : XCA.Cells[DgvEtapasColumnFactor.Index].Value.ToString();
                     // An empty comment cell is stored as an empty string.
                     unareceta.Comentario = XCA.Cells[DgvComentarioEtapa.Index].Value == null ? "" : XCA.Cells[DgvComentarioEtapa.Index].Value.ToString();
                     // Rows saved before a rejected one stay written; the remaining rows are not
@@ -112,8 +111,10 @@ namespace Produccion
                     }
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                MsgBox(ex.Message.ToString(), MsgBoxStyle.OkOnly, null);
+                return false;
             }
             return true;
         }
