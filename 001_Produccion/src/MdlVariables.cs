@@ -136,7 +136,7 @@ namespace Produccion
         public static Boolean maquinasOk=false;
         public static int ultimaOP = 0;
         public static Boolean bloqueaDialogo = false;
-        public static string StrCon = "Data Source=SERVERALREMEX\\SQLEXPRESS;Initial Catalog=Peldarex_00000000;Persist Security Info=True;User ID=sa;Password=<password>;Connect Timeout=40";
+        public static string StrCon = "Data Source=SERVERALREMEX\\SQLEXPRESS;Initial Catalog=Peldarex_00000000;Persist Security Info=True;Connect Timeout=40";
         /// <summary>
         /// Paths sit next to the executable, so the install folder must be writable for the log and
         /// config files.
