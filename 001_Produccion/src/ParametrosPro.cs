@@ -221,9 +221,9 @@ namespace Produccion
             finally
             {
             }
-            // The returned value always comes from the local clock in the client's culture format,
-            // whatever the query returned.
-            Fecha = Convert.ToString(DateTime.Now);
+            // The returned value comes from the local clock in the client's culture format only
+            // when the query returned no value.
+            if (string.IsNullOrEmpty(Fecha)) Fecha = Convert.ToString(DateTime.Now);
             return Fecha;
         }
 
