@@ -62,6 +62,7 @@ namespace Produccion
                     // so this write does not run Actualizar again.
                     elementos[0].Checked = true;
                     elementoTrue = 0;
+                    this.HabilitarGroup(elementoTrue);
                 }
             }
             catch (System.Exception ex)
