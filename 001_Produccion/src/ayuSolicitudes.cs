@@ -64,7 +64,7 @@ namespace Produccion
 
 
                 // codigo
-                DataGridViewColumn Col1 = dgvAyuda.Columns["numdoc"];
+                DataGridViewColumn Col1 = dgvAyuda.Columns[0];
                 Col1.Width = 50;
                 Col1.HeaderText = "N° Sol.";
                 Col1.AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells;
@@ -128,9 +128,12 @@ namespace Produccion
 
                 M_SQL += "  SELECT proOPDetalleSolicitud.numdoc, proOPDetalleSolicitud.codbus, invArticulos.nomart FROM invArticulos INNER JOIN";
                 M_SQL += "  proOPDetalleSolicitud ON invArticulos.codbus = proOPDetalleSolicitud.codbus ";
+                if (txtBuscar.Text.Trim() != "")
+                    M_SQL += "  WHERE CAST(proOPDetalleSolicitud.numdoc AS varchar(10)) LIKE @buscar OR proOPDetalleSolicitud.codbus LIKE @buscar OR invArticulos.nomart LIKE @buscar ";
                 M_SQL += "  group by proOPDetalleSolicitud.numdoc, proOPDetalleSolicitud.codbus, invArticulos.nomart ";
 
                 SqlDataAdapter _SQLComand = new SqlDataAdapter(M_SQL, conn);
+                _SQLComand.SelectCommand.Parameters.AddWithValue("@buscar", "%" + txtBuscar.Text.Trim() + "%");
                 DataSet _Dts = new DataSet();
                 _SQLComand.Fill(_Dts);
 
@@ -193,6 +196,8 @@ namespace Produccion
         private void dgvAyuda_KeyPress(object sender, KeyPressEventArgs e)
         {
 
+            if (dgvAyuda.CurrentCell == null)
+                return;
             DataGridViewRow row = dgvAyuda.CurrentRow;
             int indice = dgvAyuda.CurrentCell.ColumnIndex;
 
@@ -220,6 +225,8 @@ namespace Produccion
 
         private void dgvAyuda_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0 || dgvAyuda.CurrentRow == null)
+                return;
             DataGridViewRow rows = dgvAyuda.Rows[dgvAyuda.CurrentRow.Index];
             MdlVariables.retornoInteger = Conversions.ToLong(rows.Cells[0].Value);
             this.Close();
