@@ -25,7 +25,7 @@ namespace Reports
 
         public void Getsp_proCalculoCostosPorEtapa_SqlCommand(object sender, System.EventArgs e)
         {
-            this.sp_proCalculoCostosPorEtapa.SqlCommand = "execute sp_proCalculoCostosPorEtapa " + base.ToString((object)this.opini) + ", " + base.ToString((object)this.opfin) + ", " + base.ToString((object)this.artini) + ", " + base.ToString((object)this.artfin) + ", " + base.ToString((object)this.mes);
+            this.sp_proCalculoCostosPorEtapa.SqlCommand = "execute sp_proCalculoCostosPorEtapa " + base.ToString((object)this.opini) + ", " + base.ToString((object)this.opfin) + ", N'" + (base.ToString((object)this.artini) ?? "").Replace("'", "''") + "', N'" + (base.ToString((object)this.artfin) ?? "").Replace("'", "''") + "', " + base.ToString((object)this.mes);
             this.sp_proCalculoCostosPorEtapa.Parameters["@OPini"].ParameterValue = 0;
             this.sp_proCalculoCostosPorEtapa.Parameters["@OPfin"].ParameterValue = 999999;
             this.sp_proCalculoCostosPorEtapa.Parameters["@Artini"].ParameterValue = '0';
