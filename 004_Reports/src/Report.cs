@@ -328,17 +328,17 @@ namespace Reports
         }
 
         /// <summary>
-        /// The header shows the number range as entered for this run. The range labels on this page
-        /// all read numDesde and numHasta, and never read opini or opFin.
+        /// The header shows the operation range as entered for this run. The operation-range labels
+        /// read opini and opFin, and the number-range labels read numDesde and numHasta.
         /// </summary>
         public void Text101__GetValue(System.Object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            e.Value = ToString(sender, numDesde, true);
+            e.Value = ToString(sender, opini, true);
         }
 
         public void Text102__GetValue(System.Object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            e.Value = ToString(sender, numHasta, true);
+            e.Value = ToString(sender, opFin, true);
         }
 
         public void Text1__GetValue(System.Object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
@@ -352,7 +352,7 @@ namespace Reports
         }
 
         /// <summary>
-        /// This prints the same numDesde value as Text101, only under a different caption.
+        /// This prints numDesde under the number-range caption.
         /// </summary>
         public void Text3__GetValue(System.Object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
@@ -627,12 +627,12 @@ namespace Reports
 
         public void Text56__GetValue(System.Object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            e.Value = ToString(sender, numDesde, true);
+            e.Value = ToString(sender, opini, true);
         }
 
         public void Text57__GetValue(System.Object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            e.Value = ToString(sender, numHasta, true);
+            e.Value = ToString(sender, opFin, true);
         }
 
         public void Text58__GetValue(System.Object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
