@@ -130,7 +130,7 @@ namespace Produccion
             Boolean Rinfo;
             string query = "sp_InvSaldo_Art_Orden ";
 
-            query += _docref;
+            query += "'" + Escapar(_docref) + "'";
             query += ", '" + Escapar(_codbus) + "'";
 
             SqlDataReader dr = _bd.obtenerDatos(query);
