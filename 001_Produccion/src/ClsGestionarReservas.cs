@@ -95,7 +95,7 @@ namespace Produccion
         {
             // Only the dates, description and modification audit columns change. tipo and codigo
             // stay as inserted.
-            string strSql = string.Format("UPDATE proPlanReservas Set inicio = '{0}', termino = '{1}', descripcion='{2}', fecmod='{3}', logmod= '{4}'", Inicio, Termino, EscaparTexto(Descripcion), DateTime.Now, MdlVariables.login_id);
+            string strSql = string.Format(CultureInfo.InvariantCulture, "UPDATE proPlanReservas Set inicio = '{0:yyyyMMdd HH:mm:ss}', termino = '{1:yyyyMMdd HH:mm:ss}', descripcion='{2}', fecmod='{3:yyyyMMdd HH:mm:ss}', logmod= '{4}'", Inicio, Termino, EscaparTexto(Descripcion), DateTime.Now, MdlVariables.login_id);
             strSql += string.Format(" WHERE ID = {0}",ID);
 
 
