@@ -813,7 +813,6 @@ namespace Produccion
             Comando = Comando + " AND  id = '" + id + "'";
             Comando = Comando + " AND  codigo = " + numCodigo;
             borrar = _bd.EjecutarSQL(Comando);
-            _isondatabase = false;
             return borrar;
         }
 
