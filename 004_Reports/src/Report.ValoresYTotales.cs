@@ -205,11 +205,11 @@ PRODUCCIÓN";
         }
         public void Text103__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            e.Value = ToString(sender, numDesde, true);
+            e.Value = ToString(sender, opini, true);
         }
         public void Text104__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            e.Value = ToString(sender, numHasta, true);
+            e.Value = ToString(sender, opFin, true);
         }
         public void Text109__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
