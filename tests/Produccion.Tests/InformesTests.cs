@@ -165,6 +165,8 @@ namespace Produccion.Tests
             Assert.Equal("160,00", Texto(pagina, "Text112", "5001", "GroupFooterBand6", "Text126"));
             Assert.Equal("70,0000", Texto(pagina, "Text136", "5003", "GroupFooterBand8", "Text148"));
             Assert.Equal("230,0000", Pie(pagina, "Text152"));
+            // The header prints the OP range under its OP captions, not the number range.
+            Assert.Equal(new[] { "5001", "5003" }, new[] { "Text103", "Text104" }.Select(n => pagina.Bands.SelectMany(b => b.Texts).First(t => t.Name == n).Value.Trim()));
         }
 
         [Fact]
@@ -178,6 +180,7 @@ namespace Produccion.Tests
             StiRenderedPage pagina = Assert.Single(Boton(form, form.btnInforme).RenderedPages);
             Assert.Equal("Costos_Prod__NP", pagina.Name);
             Assert.Equal("210,0000", Texto(pagina, "Text9", "5001", "GroupFooterBand2", "Text34"));
+            Assert.Equal(new[] { "5001", "5001" }, new[] { "Text101", "Text102" }.Select(n => pagina.Bands.SelectMany(b => b.Texts).First(t => t.Name == n).Value.Trim()));
         }
 
         [Fact]

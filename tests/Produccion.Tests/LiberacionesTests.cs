@@ -180,6 +180,10 @@ namespace Produccion.Tests
                     Assert.False(frm.ChkOP.Checked);
                     Assert.True(frm.TxtCodFam.Enabled && frm.TxtCodSub.Enabled);
                     Assert.False(frm.TxtCodOP0.Enabled);
+                    // Unticking the ticked box goes back to the date range.
+                    frm.ChkFamilia.Checked = false;
+                    Assert.True(frm.ChkFechas.Checked && frm.DtpFecIni.Enabled);
+                    Assert.False(frm.TxtCodFam.Enabled);
                 }
                 finally
                 {

@@ -180,6 +180,23 @@ namespace Produccion.Tests
         }
 
         [Fact]
+        public void AyuSolicitudes_EnterBuscaElTexto_YSinFilasLaGrillaNoFalla()
+        {
+            Sql("DELETE FROM proOPDetalleSolicitud WHERE idOP = 9105");
+            Sql("INSERT INTO proOPDetalleSolicitud (idOP, numdoc, codbus, cantidad) VALUES (9105, 9105, '9002', 1), (9105, 9106, '9003', 1)");
+            var ayuda = Abrir(new ayuSolicitudes());
+            ayuda.txtBuscar.Text = "9106";
+            Evento(ayuda, "txtBuscar_KeyPress", new KeyPressEventArgs('\r'));
+            Assert.Equal("9003", Assert.Single(ayuda.dgvAyuda.Rows.Cast<DataGridViewRow>()).Cells["codbus"].Value);
+            // With no rows, a key or a double click on the grid does nothing.
+            ayuda.txtBuscar.Text = "Ninguna";
+            Evento(ayuda, "txtBuscar_KeyPress", new KeyPressEventArgs('\r'));
+            Evento(ayuda, "dgvAyuda_KeyPress", new KeyPressEventArgs('a'));
+            Evento(ayuda, "dgvAyuda_CellDoubleClick", new DataGridViewCellEventArgs(0, -1));
+            Assert.True(ayuda.Visible);
+        }
+
+        [Fact]
         public void FrmProgramarOP_ProgramaLasEtapasAlrededorDeUnaDetencion()
         {
             Orden(9104, 9001);
