@@ -228,11 +228,11 @@ namespace Produccion {
             str_sql = str_sql + ",'" + (_nomEtapa ?? "").Replace("'", "''") + "'"; ;
             // A blank unit, series or period still sends 0. Any other value is sent as its
             // literal, unquoted when numeric and quoted otherwise.
-            str_sql = str_sql + "," + (string.IsNullOrWhiteSpace(_unidadBase.ToString()) ? "0" : LiteralNumerico(_unidadBase.ToString()));
-            str_sql = str_sql + "," + (string.IsNullOrWhiteSpace(_unidadA1.ToString()) ? "0" : LiteralNumerico(_unidadA1.ToString()));
-            str_sql = str_sql + "," + (string.IsNullOrWhiteSpace(_unidadA2.ToString()) ? "0" : LiteralNumerico(_unidadA2.ToString()));
-            str_sql = str_sql + "," + (string.IsNullOrWhiteSpace(_Series.ToString()) ? "0" : LiteralNumerico(_Series.ToString()));
-            str_sql = str_sql + "," + (string.IsNullOrWhiteSpace(_periodo.ToString()) ? "0" : LiteralNumerico(_periodo.ToString()));
+            str_sql = str_sql + "," + LiteralNumericoOCero(_unidadBase.ToString());
+            str_sql = str_sql + "," + LiteralNumericoOCero(_unidadA1.ToString());
+            str_sql = str_sql + "," + LiteralNumericoOCero(_unidadA2.ToString());
+            str_sql = str_sql + "," + LiteralNumericoOCero(_Series.ToString());
+            str_sql = str_sql + "," + LiteralNumericoOCero(_periodo.ToString());
             str_sql = str_sql + ",'" + (_cuentaproductoproceso ?? "").Replace("'", "''") + "'";
             str_sql = str_sql + "," + Convert.ToString(_chkCalculoAutoPar);
             str_sql = str_sql + "," + Convert.ToString(_chkLiberarSobrePal);
@@ -356,6 +356,12 @@ namespace Produccion {
             if (decimal.TryParse(valor, NumberStyles.AllowLeadingSign | NumberStyles.AllowDecimalPoint, CultureInfo.InvariantCulture, out numero))
                 return valor;
             return "'" + valor.Replace("'", "''") + "'";
+        }
+
+        /// <summary>As LiteralNumerico, but a null, empty or blank value is sent as 0.</summary>
+        private static string LiteralNumericoOCero(string valor)
+        {
+            return string.IsNullOrWhiteSpace(valor) ? "0" : LiteralNumerico(valor);
         }
 
         public string UltimoCodEtapa()
