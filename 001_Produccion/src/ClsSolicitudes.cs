@@ -44,8 +44,8 @@ namespace Produccion
 
         /// <summary>
         /// The steps run in a fixed order. The default recipe is read before Formula is set from
-        /// it. Stage data is loaded before Procesar runs. The shared form is cleared so rows from
-        /// an earlier order do not mix into this one.
+        /// it. Stage data is loaded before Procesar runs, and Procesar does not run when that load
+        /// fails. The shared form is cleared so rows from an earlier order do not mix into this one.
         /// </summary>
         public ClsSolicitudes(string idOP, bool mostrarSolicitud)
         {
@@ -66,7 +66,7 @@ namespace Produccion
             unaReceta.LeerRecetaPred(ref codbus);
             unaOrdenOP.Codbus = codbus;
             unaOrdenOP.Formula = Conversions.ToInteger(unaReceta.CodReceta);
-            CargarValores(idOP);
+            if (!CargarValores(idOP)) return;
             // Sets the global document code to "8", matching the code used for the deleted and
             // created headers.
             MdlVariables.codigodoc = "8";
@@ -75,25 +75,13 @@ namespace Produccion
         }
 
         /// <summary>
-        /// Replaces the order's requisitions. Existing ones are deleted before any new rows are
-        /// built. When the dialog is cancelled, the method returns without creating anything.
+        /// Replaces the order's requisitions. Existing ones are deleted once the new rows are built
+        /// and confirmed. When the dialog is cancelled, the method returns and the order keeps them.
         /// </summary>
         private void Procesar(bool mostrarSolicitud)
         {
             try
             {
-                // eliminar solicitudes generadas de esta OP
-                tSolicitudes = unaOrdenOP.Listado_Solicitudes();
-
-                // Only documents whose Borrar succeeds are recorded in lSolEliminadas.
-                foreach (DataRow row in tSolicitudes.Rows)
-                {
-                    unEncabezadoInv.numinv = row["numinv"].ToString();
-                    unEncabezadoInv.coddoc = "8";
-                    if (unEncabezadoInv.Borrar())
-                        lSolEliminadas.Add(row["numinv"].ToString());
-                }
-
                 foreach (DataRow row in tEtapas.Rows)
                 {
                     unaReceta.codEtapa = Conversions.ToInteger(row["codEtapa"]);
@@ -131,6 +119,18 @@ namespace Produccion
                 {
                     // Ajustar las columnas del datagridview de solicitud y generarlas
                     My.MyProject.Forms.FrmSolicitar.FormatGrid();
+                }
+
+                // eliminar solicitudes generadas de esta OP
+                tSolicitudes = unaOrdenOP.Listado_Solicitudes();
+
+                // Only documents whose Borrar succeeds are recorded in lSolEliminadas.
+                foreach (DataRow row in tSolicitudes.Rows)
+                {
+                    unEncabezadoInv.numinv = row["numinv"].ToString();
+                    unEncabezadoInv.coddoc = "8";
+                    if (unEncabezadoInv.Borrar())
+                        lSolEliminadas.Add(row["numinv"].ToString());
                 }
 
                 string codigoEtapa = "";
@@ -466,9 +466,9 @@ namespace Produccion
 
         /// <summary>
         /// Loads the stages (table 0) and the total to produce (table 1). On error, a message is
-        /// shown and tEtapas stays empty, so no stage is processed.
+        /// shown and it returns false, so the order's requisitions are left as they are.
         /// </summary>
-        private void CargarValores(string idop)
+        private bool CargarValores(string idop)
         {
             SqlConnection conn = new SqlConnection(MdlVariables.StrCon);
             DataSet ds = new DataSet();
@@ -488,11 +488,13 @@ namespace Produccion
                 // Tabla Total MP
                 if (ds.Tables[1].Rows.Count > 0)
                     totalProducir = new decimal(Conversions.ToInteger(ds.Tables[1].Rows[0][0]));
+                return true;
             }
             catch (Exception ex)
             {
                 conn.Close();
                 Interaction.MsgBox(ex.Message);
+                return false;
             }
         }
 

@@ -150,6 +150,11 @@ namespace Produccion.Tests
             {
                 if (dialogo is FrmSolicitar solicitar) Entorno.Clic(solicitar.BtnAceptar); else Aceptar(dialogo);
             });
+            // A second run cancelled in the dialog keeps the order's requisitions.
+            Entorno.ConDialogos(() => Entorno.Clic(f.BtnSolicitudes), dialogo =>
+            {
+                if (dialogo is FrmSolicitar solicitar) Entorno.Clic(solicitar.BtnCancelar); else Aceptar(dialogo);
+            });
             f.Close();
 
             // One document per stage and kind: stage 9001 MEZCLA and MP, stage 9002 INSUMO and MP.
