@@ -1198,7 +1198,7 @@ namespace Reports
 			base.DataSources.Add(this.meses);
 			// Every data source in this dictionary goes through this one SQL Server database
 			// entry. Changing the server or catalog affects all three sources at once.
-			base.Dictionary.Databases.Add(new Stimulsoft.Report.Dictionary.StiSqlDatabase("CONECCIONAPRIXUS", "CONECCIONAPRIXUS", @"Initial Catalog=Prixus_Demo;Integrated Security=False;Password=<password>;User ID=sa;Data Source=sqlserver.example\INSTANCIA2012;Persist Security Info=True", false));
+			base.Dictionary.Databases.Add(new Stimulsoft.Report.Dictionary.StiSqlDatabase("CONECCIONAPRIXUS", "CONECCIONAPRIXUS", @"Initial Catalog=Prixus_Demo;Integrated Security=False;Data Source=sqlserver.example\INSTANCIA2012", false));
 			// These handlers run when each source connects and supply its SQL command. The command
 			// for the cost procedure is where the four range parameters take their values.
 			this.sp_Registro_Sel.Connecting += new System.EventHandler(this.Getsp_Registro_Sel_SqlCommand);

@@ -1704,7 +1704,7 @@ namespace Reports
             // The same string is used as both name and alias of this connection. Data sources
             // reach their database by this name, so renaming it means renaming the connection name
             // each source refers to, or those sources find no connection.
-            this.Dictionary.Databases.Add(new Stimulsoft.Report.Dictionary.StiSqlDatabase("CONECCIONAPRIXUS", "CONECCIONAPRIXUS", "Initial Catalog=ProduccionDb;Integrated Security=False;Password=<password>;User ID=<user>;Data Source=db.example,47910;Persist Security Info=True", false));
+            this.Dictionary.Databases.Add(new Stimulsoft.Report.Dictionary.StiSqlDatabase("CONECCIONAPRIXUS", "CONECCIONAPRIXUS", "Initial Catalog=ProduccionDb;Integrated Security=False;Data Source=db.example,47910", false));
             // Each handler is attached to one source and runs as that source connects, before its
             // rows are read. Whatever the handler sets therefore applies to that source's fetch on
             // each render. Wiring a source to another source's handler changes what is fetched for

@@ -1018,7 +1018,7 @@ namespace Reports
             // its SQL command just before it connects, so the parameter values are set at run time
             // and not in this layout.
             this.Dictionary.Databases.Add(new Stimulsoft.Report.Dictionary.StiSqlDatabase("Conexión", "Conexión", "Integrated Security=False;Data Source=dbserver.example\\SQLEXPRESS;Initial Ca" +
-                        "talog=ERP_DATABASE;Password=<password>;User ID=sa", false));
+                        "talog=ERP_DATABASE", false));
             ((Stimulsoft.Report.Dictionary.StiDataSource)(this.sp_Registro_Sel)).Connecting += new System.EventHandler(this.Getsp_Registro_Sel_SqlCommand);
             ((Stimulsoft.Report.Dictionary.StiDataSource)(this.sp_proInformeLiberacion_NP)).Connecting += new System.EventHandler(this.Getsp_proInformeLiberacion_NP_SqlCommand);
             ((Stimulsoft.Report.Dictionary.StiDataSource)(this.sp_proInformeLiberacion_Sol)).Connecting += new System.EventHandler(this.Getsp_proInformeLiberacion_Sol_SqlCommand);

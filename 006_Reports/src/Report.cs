@@ -1328,7 +1328,7 @@ e.Value = this.Text30.TextFormat.Format(CheckExcelValue(sender, this.sp_proInfor
             #endregion
             #region "Database Connections"
             this.Dictionary.Databases.Add(new Stimulsoft.Report.Dictionary.StiSqlDatabase("Conexión", "Conexión", "Integrated Security=False;Data Source=servidor-sql.example\\INSTANCIA;Initial Catalog=PELDAREX_96" +
-                        "562040;Password=<password>;User ID=sa", false));
+                        "562040", false));
             #endregion
             #region "Event handlers"
             this.sp_Registro_Sel.Connecting += new System.EventHandler(this.Getsp_Registro_Sel_SqlCommand);

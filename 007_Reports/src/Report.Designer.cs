@@ -1432,7 +1432,7 @@ this.InitializeComponent2();
                         new Stimulsoft.Report.Dictionary.StiDataColumn("series", "series", "series", typeof(long))});
             this.Dictionary.DataSources.Add(this.proEtapas);
         this.LIberaciones.Type = Stimulsoft.Report.Dictionary.StiSqlSourceType.StoredProcedure;
-            this.Dictionary.Databases.Add(new Stimulsoft.Report.Dictionary.StiSqlDatabase("CONECCIONAPRIXUS", "CONECCIONAPRIXUS", @"Initial Catalog=Peldarex_11111111;Integrated Security=False;Password=<password>;User ID=sa;Data Source=dbserver.example\SQLEXPRESS;Persist Security Info=True", false));
+            this.Dictionary.Databases.Add(new Stimulsoft.Report.Dictionary.StiSqlDatabase("CONECCIONAPRIXUS", "CONECCIONAPRIXUS", @"Initial Catalog=Peldarex_11111111;Integrated Security=False;Data Source=dbserver.example\SQLEXPRESS", false));
 
             this.sp_Registro_Sel.Connecting += new System.EventHandler(this.Getsp_Registro_Sel_SqlCommand);
             this.LIberaciones.Connecting += new System.EventHandler(this.GetLIberaciones_SqlCommand);
