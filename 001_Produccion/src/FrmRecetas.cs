@@ -620,15 +620,15 @@ namespace Produccion
         }
 
         /// <summary>
-        /// Every change to the base quantity recomputes and shows the equivalence, but only once an
-        /// alternative unit is chosen.
+        /// Every change to the base quantity recomputes and shows the equivalence, but only once a
+        /// base and an alternative unit are chosen.
         /// </summary>
         private void txtCantidadBase_ValueChanged(object sender, EventArgs e)
         {
             int MedidaBase = CmbUnidad.SelectedIndex + 1;
             int MedidaAlternativa = CmbUnidadAlt.SelectedIndex + 1;
 
-            if (MedidaAlternativa > 0)
+            if (MedidaBase > 0 && MedidaAlternativa > 0)
             {
                 //Realizar el cálculo del recibo ingresado y la cantidad base
                 MessageBox.Show("ESTE RECIBO ES EQUIVALENTE A " + listado_unidades[MedidaAlternativa] + " : " + CantidadBaseReal(listado_unidades[MedidaBase]));
@@ -777,7 +777,7 @@ namespace Produccion
 
                 if (row.Index >= 0)
                 {
-                    if (row.Cells["DgvcolumMPCheckBox"].Value.Equals(boolCheckBox))
+                    if (Convert.ToString(row.Cells["DgvcolumMPCheckBox"].Value) == boolCheckBox)
                     {
                         string nombreArticulo = row.Cells["DgvcolumMPCheckBox"].Value.ToString();
                         // The shared counter n selects the table row to mark. It advances only on
@@ -1532,7 +1532,7 @@ namespace Produccion
 
                 if (row.Index >= 0)
                 {
-                    if (row.Cells["ColumnInsumocheck"].Value.Equals(boolCheckBox))
+                    if (Convert.ToString(row.Cells["ColumnInsumocheck"].Value) == boolCheckBox)
                     {
                         string nombreArticulo = row.Cells["ColumnInsumocheck"].Value.ToString();
                         DtInsumos.Rows[n]["seleccionado"] = nombreArticulo + " -- True";
@@ -1809,7 +1809,9 @@ namespace Produccion
                 }
 
                 //Realizar el cálculo del recibo ingresado y la cantidad base
-                MessageBox.Show("ESTE RECIBO ES EQUIVALENTE A " + listado_unidades[MedidaAlternativa] + " : " + CantidadBaseReal(listado_unidades[MedidaBase]));
+                // A cleared base unit (Nuevo) has no equivalence to show.
+                if (MedidaBase > 0)
+                    MessageBox.Show("ESTE RECIBO ES EQUIVALENTE A " + listado_unidades[MedidaAlternativa] + " : " + CantidadBaseReal(listado_unidades[MedidaBase]));
             }
         }
 
@@ -2365,8 +2367,8 @@ namespace Produccion
                 if (fila.Index >= 0)
                 {
 
-                    DecimalComparacion(mes(celda1), fila);
-                    sumaTotalRow += DecimalComparacion(mes(celda1), fila);
+                    DecimalComparacion(mes(nombreColum), fila);
+                    sumaTotalRow += DecimalComparacion(mes(nombreColum), fila);
 
                 }
 
@@ -2377,8 +2379,8 @@ namespace Produccion
 
                 if (fila.Index >= 0)
                 {
-                    DecimalComparacion(mes(celda2), fila);
-                    sumaInsumos += DecimalComparacion(mes(celda2), fila);
+                    DecimalComparacion(mes(nombreColum), fila);
+                    sumaInsumos += DecimalComparacion(mes(nombreColum), fila);
 
                 }
 
@@ -2390,8 +2392,8 @@ namespace Produccion
 
                 if (fila.Index >= 0)
                 {
-                    DecimalComparacion(mes(celda3), fila);
-                    sumaMaquinas += DecimalComparacion(mes(celda3), fila);
+                    DecimalComparacion(mes(nombreColum), fila);
+                    sumaMaquinas += DecimalComparacion(mes(nombreColum), fila);
 
                 }
 
@@ -2407,16 +2409,16 @@ namespace Produccion
             // placeholder is skipped.
             if (celdaActualizar == "DgvMateriasPrimas" && DgvMateriasPrimas.Rows.Count - 1 >= 1)
             {
-                DgvMateriasPrimas.Rows[DgvMateriasPrimas.Rows.Count - 2].Cells[nombreColum].Value = sumaTotalRow;
+                DgvMateriasPrimas.Rows[DgvMateriasPrimas.Rows.Count - 2].Cells[celda1].Value = sumaTotalRow;
             }
 
             if (celdaActualizar == "DgvInsumos" && DgvInsumos.Rows.Count - 1 >= 1)
             {
-                DgvInsumos.Rows[DgvInsumos.Rows.Count - 2].Cells[nombreColum].Value = sumaInsumos;
+                DgvInsumos.Rows[DgvInsumos.Rows.Count - 2].Cells[celda2].Value = sumaInsumos;
             }
             if (celdaActualizar == "DgvMaquinas" && DgvMaquinas.Rows.Count - 1 >= 1)
             {
-                DgvMaquinas.Rows[DgvMaquinas.Rows.Count - 2].Cells[nombreColum].Value = sumaMaquinas;
+                DgvMaquinas.Rows[DgvMaquinas.Rows.Count - 2].Cells[celda3].Value = sumaMaquinas;
             }
 
 

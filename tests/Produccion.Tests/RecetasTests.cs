@@ -258,6 +258,9 @@ namespace Produccion.Tests
             Assert.Equal(unidades, Tabla("SELECT codComponente, unidadMedida FROM proRecetaMP WHERE codReceta = " + codigo + " UNION ALL SELECT codComponente, unidadMedida FROM proRecetaInsumos WHERE codReceta = " + codigo + " ORDER BY 1").Rows.Cast<DataRow>().Select(r => r[0] + " " + r[1]));
             var g = AbrirDesdeListado(codigo);
             Assert.Equal(new[] { "6102 KILOGRAMOS 4", "6104 UNIDADES 3" }, Filas(g.DgvMateriasPrimas, "codMP", "DgvMateriasPrimasUnidadMedida", "canMP"));
+            // "Marcar seleccionadas" passes over the unticked rows and the new-row placeholder.
+            Control<DevComponents.DotNetBar.TabControl>(g, "TabControl1").SelectedTab = Control<DevComponents.DotNetBar.TabItem>(g, "TabItemMateriasPrima");
+            Entorno.Clic(Control<Button>(g, "Button6"));
             Assert.Equal(new[] { "6103 UNIDADES 2" }, Filas(g.DgvInsumos, "codinsumo", "DgvInsumosUnidadMedida", "DgvInsumoCantidad"));
             var h = Abrir();
             ConDialogos(() => Entorno.Clic(Control<Button>(h, "Button8")), Elegir("cod_receta", codigo));
@@ -374,6 +377,8 @@ namespace Produccion.Tests
             var f = Abrir();
             ConDialogos(f.BtnNuevo.PerformClick);
             Assert.True(f.BtnGuardar.Enabled);
+            // The alternative unit and the quantity may be chosen before the base unit.
+            ConDialogos(() => { f.CmbUnidadAlt.SelectedIndex = 2; f.TxtCantidadBase.Value = 5; });
             string codigo = RecetaNueva(f);
             var g = AbrirDesdeListado(codigo);
 
