@@ -227,14 +227,14 @@ namespace Produccion
             else if (chkMesActualMat.Checked)
             {
                 fi = DateAndTime.DateSerial(DateTime.Now.Year, DateTime.Now.Month + 0, 1);
-                ff = DateAndTime.DateSerial(DateTime.Now.Year, DateTime.Now.Month + 1, 0);
+                ff = DateAndTime.DateSerial(DateTime.Now.Year, DateTime.Now.Month + 1, 0).AddDays(1).AddSeconds(-1);
             }
             else if (chkMesAnteriorMat.Checked)
             {
                 fi = DateTime.Now;
                 fi = DateAndTime.DateAdd(DateInterval.Month, -1, fi);
                 fi = DateAndTime.DateSerial(fi.Year, fi.Month + 0, 1);
-                ff = DateAndTime.DateSerial(fi.Year, fi.Month + 1, 0);
+                ff = DateAndTime.DateSerial(fi.Year, fi.Month + 1, 0).AddDays(1).AddSeconds(-1);
             }
             else if (chkHoyMat.Checked)
             {

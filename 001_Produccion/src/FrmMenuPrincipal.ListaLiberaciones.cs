@@ -49,14 +49,14 @@ namespace Produccion
                     if (w == this.chkMesActual.Checked)
                     {
                         _FecIni = Microsoft.VisualBasic.DateAndTime.DateSerial(Microsoft.VisualBasic.DateAndTime.Year(DateTime.Now), Microsoft.VisualBasic.DateAndTime.Month(DateTime.Now) + 0, 1);
-                        _FecFin = Microsoft.VisualBasic.DateAndTime.DateSerial(Microsoft.VisualBasic.DateAndTime.Year(DateTime.Now), Microsoft.VisualBasic.DateAndTime.Month(DateTime.Now) + 1, 0);
+                        _FecFin = Microsoft.VisualBasic.DateAndTime.DateSerial(Microsoft.VisualBasic.DateAndTime.Year(DateTime.Now), Microsoft.VisualBasic.DateAndTime.Month(DateTime.Now) + 1, 0).AddDays(1).AddSeconds(-1);
                     }
                     else if (w == this.chkMesAnterior.Checked)
                     {
                         _FecIni =System.DateTime.Now;
                         _FecIni =Microsoft.VisualBasic.DateAndTime.DateAdd("m", -1, _FecIni);
                         _FecIni = Microsoft.VisualBasic.DateAndTime.DateSerial(Microsoft.VisualBasic.DateAndTime.Year(_FecIni), Microsoft.VisualBasic.DateAndTime.Month(_FecIni) + 0, 1);
-                        _FecFin = Microsoft.VisualBasic.DateAndTime.DateSerial(Microsoft.VisualBasic.DateAndTime.Year(_FecIni), Microsoft.VisualBasic.DateAndTime.Month(_FecIni) + 1, 0);
+                        _FecFin = Microsoft.VisualBasic.DateAndTime.DateSerial(Microsoft.VisualBasic.DateAndTime.Year(_FecIni), Microsoft.VisualBasic.DateAndTime.Month(_FecIni) + 1, 0).AddDays(1).AddSeconds(-1);
                     }
                     else if (w == this.chkHoy.Checked)
                     {

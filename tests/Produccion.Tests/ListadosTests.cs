@@ -46,6 +46,11 @@ namespace Produccion.Tests
             Sql("INSERT INTO proOPEtapas (idOp, linea, etapa, inicio, termino, cantProceso, formula) VALUES (@p0, 1, 4001, @p1, @p2, 100, 4001)", idOP, inicio, inicio.AddHours(8));
         }
 
+        private static DateTime UltimoDiaDelMes()
+        {
+            return DateTime.Today.AddDays(1 - DateTime.Today.Day).AddMonths(1).AddDays(-1);
+        }
+
         private static int Liberacion(int idOP, int codsuc, decimal cantidad)
         {
             Sql("INSERT INTO proLiberacion (idOP, linea, etapa, codbus, inicio, cantidadBase, costo, codsuc) VALUES (@p0, 1, 4001, 'A4001', @p1, @p2, 7, @p3)", idOP, DateTime.Today.AddHours(9), cantidad, codsuc);
@@ -253,6 +258,12 @@ namespace Produccion.Tests
 
                 Entorno.ConDialogos(menu.BtnEliminarLiberacion.PerformClick, Responder(DialogResult.Yes));
                 Assert.Equal(new[] { l1 }, Filas(grilla, "idOP").Select(r => Convert.ToInt32(r.Cells["id"].Value)));
+
+                // A release on the month's last day, after midnight, is in the current month.
+                int l4 = Liberacion(4001, 4001, 1);
+                Sql("UPDATE proLiberacion SET inicio = @p0 WHERE id = @p1", UltimoDiaDelMes().AddHours(9), l4);
+                Entorno.ConDialogos(menu.ButtonX1.PerformClick, Responder(DialogResult.OK));
+                Assert.Equal(new[] { l1, l4 }, Filas(grilla, "idOP").Select(r => Convert.ToInt32(r.Cells["id"].Value)));
             }
             finally
             {
@@ -296,6 +307,13 @@ namespace Produccion.Tests
                 var fila = Assert.Single(menu.dgvMateriales.Rows.Cast<DataGridViewRow>());
                 Assert.Equal(4001, Convert.ToInt32(fila.Cells["idop"].Value));
                 Assert.Equal("300", menu.TxtTotalCostoMat.Text.Trim());
+
+                // A release on the month's last day, after midnight, is in the current month.
+                int l3 = Liberacion(4001, 4001, 1);
+                Sql("UPDATE proLiberacion SET inicio = @p0 WHERE id = @p1", UltimoDiaDelMes().AddHours(9), l3);
+                Sql(consumo, l3, 1, 1, 100, 4001, 4001);
+                Lanzar(menu.txtNPMat, "KeyPress", new KeyPressEventArgs('\r'));
+                Assert.Equal(2, menu.dgvMateriales.RowCount);
             }
             finally
             {
