@@ -966,9 +966,9 @@ namespace Produccion
                 // MAX returns null when there are no articles, so _codart keeps its earlier value.
                 if (!(Information.IsDBNull(dr["codart"]))) _codart = Convert.ToString(dr["codart"]);
 
-                // Setting the flag here makes the next Grabar an UPDATE. A caller that builds a
-                // new code from this maximum must reset the state before inserting.
-                _isondatabase = true;
+                // The maximum names no article to update, so a new code built from it is
+                // inserted by the next Grabar.
+                _isondatabase = false;
 
                 devolver = true;
             }

@@ -255,9 +255,9 @@ public class ClsCostos
                 new SqlParameter("@ctagastos", _ctagastos ?? ""));
 
             }
-        // Set even when the command failed, so a second Grabar after a failed INSERT tries an
-        // UPDATE instead.
-        _isondatabase = true;
+        // Set only when the command succeeded, so a second Grabar after a failed INSERT tries
+        // the INSERT again.
+        if (con) _isondatabase = true;
         return con;
 
     }

@@ -349,8 +349,8 @@ namespace Produccion
             query += " ,0" + _codcen.Trim();
             query += " ,0" + _codana.Trim();
             query += " ,0" + _item.Trim();
-            query += " ,0" + _preuniadi.ToString().Replace(",", ".");
-            query += " ,0" + _pretotadi.ToString().Replace(",", ".");
+            query += " ,0" + _preuniadi.ToString().Replace(".", "").Replace(",", ".");
+            query += " ,0" + _pretotadi.ToString().Replace(".", "").Replace(",", ".");
 
             if (Conversions.ToDouble(_saldoGral) >= 0) { query += " ,0" + _saldoGral.Replace(",", "."); }
             else { query += " ,0" + _saldoGral.Replace(",", "."); }

@@ -100,7 +100,8 @@ namespace Produccion
         }
 
         /// <summary>
-        /// Serializes the table as XML without a schema; returns null if anything fails.
+        /// Serializes the table as XML without a schema; a failure goes on to the caller, which
+        /// shows it instead of running the procedure with no data.
         /// </summary>
         private string cDataTableToXML(ref DataTable miTabla)
         {
@@ -134,7 +135,7 @@ namespace Produccion
             }
             catch (Exception ex)
             {
-                return null;
+                throw;
             }
         }
 
