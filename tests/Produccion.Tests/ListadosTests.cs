@@ -51,9 +51,9 @@ namespace Produccion.Tests
             return DateTime.Today.AddDays(1 - DateTime.Today.Day).AddMonths(1).AddDays(-1);
         }
 
-        private static int Liberacion(int idOP, int codsuc, decimal cantidad)
+        private static int Liberacion(int idOP, int codsuc, decimal cantidad, DateTime? inicio = null)
         {
-            Sql("INSERT INTO proLiberacion (idOP, linea, etapa, codbus, inicio, cantidadBase, costo, codsuc) VALUES (@p0, 1, 4001, 'A4001', @p1, @p2, 7, @p3)", idOP, DateTime.Today.AddHours(9), cantidad, codsuc);
+            Sql("INSERT INTO proLiberacion (idOP, linea, etapa, codbus, inicio, cantidadBase, costo, codsuc) VALUES (@p0, 1, 4001, 'A4001', @p1, @p2, 7, @p3)", idOP, inicio ?? DateTime.Today.AddHours(9), cantidad, codsuc);
             using (var cnx = new SqlConnection(MdlVariables.StrCon))
             {
                 var cmd = new SqlCommand("SELECT MAX(id) FROM proLiberacion WHERE idOP = @p0", cnx);
@@ -260,8 +260,7 @@ namespace Produccion.Tests
                 Assert.Equal(new[] { l1 }, Filas(grilla, "idOP").Select(r => Convert.ToInt32(r.Cells["id"].Value)));
 
                 // A release on the month's last day, after midnight, is in the current month.
-                int l4 = Liberacion(4001, 4001, 1);
-                Sql("UPDATE proLiberacion SET inicio = @p0 WHERE id = @p1", UltimoDiaDelMes().AddHours(9), l4);
+                int l4 = Liberacion(4001, 4001, 1, UltimoDiaDelMes().AddHours(9));
                 Entorno.ConDialogos(menu.ButtonX1.PerformClick, Responder(DialogResult.OK));
                 Assert.Equal(new[] { l1, l4 }, Filas(grilla, "idOP").Select(r => Convert.ToInt32(r.Cells["id"].Value)));
             }
@@ -309,8 +308,7 @@ namespace Produccion.Tests
                 Assert.Equal("300", menu.TxtTotalCostoMat.Text.Trim());
 
                 // A release on the month's last day, after midnight, is in the current month.
-                int l3 = Liberacion(4001, 4001, 1);
-                Sql("UPDATE proLiberacion SET inicio = @p0 WHERE id = @p1", UltimoDiaDelMes().AddHours(9), l3);
+                int l3 = Liberacion(4001, 4001, 1, UltimoDiaDelMes().AddHours(9));
                 Sql(consumo, l3, 1, 1, 100, 4001, 4001);
                 Lanzar(menu.txtNPMat, "KeyPress", new KeyPressEventArgs('\r'));
                 Assert.Equal(2, menu.dgvMateriales.RowCount);
